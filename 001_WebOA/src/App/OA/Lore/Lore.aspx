@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Web.App.OA.Lore.Lore" Title="" %>

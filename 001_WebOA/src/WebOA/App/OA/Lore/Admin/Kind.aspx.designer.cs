@@ -1,0 +1,13 @@
+namespace WebOA.App.OA.Lore.Admin
+{
+    public partial class Kind
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+        protected global::System.Web.UI.WebControls.SqlDataSource SqlDataSource1;
+
+        protected global::System.Web.UI.WebControls.TreeView TreeView1;
+
+        protected global::System.Web.UI.WebControls.FormView FormView1;
+    }
+}

@@ -1,0 +1,11 @@
+namespace Web.App.Common
+{
+    public partial class SelectRegion
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+        protected global::System.Web.UI.WebControls.TreeView TreeView1;
+
+        protected global::System.Web.UI.WebControls.Button btnSave;
+    }
+}

@@ -1,0 +1,27 @@
+namespace Web.App.Kit
+{
+    public partial class Shortcut
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+        protected global::System.Web.UI.WebControls.TreeView TreeView1;
+
+        protected global::System.Web.UI.WebControls.TreeView TreeView2;
+
+        protected global::System.Web.UI.WebControls.Panel Panel;
+
+        protected global::System.Web.UI.WebControls.DropDownList ddl_Expand;
+
+        protected global::System.Web.UI.WebControls.TextBox tbx_Keyword;
+
+        protected global::System.Web.UI.WebControls.Button btnSearch;
+
+        protected global::System.Web.UI.WebControls.Button btnAdd;
+
+        protected global::System.Web.UI.WebControls.Image imgHelp;
+
+        protected global::System.Web.UI.WebControls.Button btnDel;
+
+        protected global::System.Web.UI.WebControls.Image imgLamp;
+    }
+}

@@ -1,0 +1,18 @@
+namespace Web.App.Sys
+{
+    public partial class AddressList
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+        protected global::System.Web.UI.WebControls.Label lbl_Total;
+        protected global::System.Web.UI.WebControls.DropDownList ddl_Kind;
+        protected global::System.Web.UI.WebControls.ImageButton ibtKind;
+        protected global::System.Web.UI.WebControls.DropDownList ddl_Team;
+        protected global::System.Web.UI.WebControls.ImageButton ibtTeam;
+        protected global::System.Web.UI.WebControls.TextBox tbx_Keyword;
+        protected global::System.Web.UI.WebControls.Button btnSearch;
+        protected global::System.Web.UI.WebControls.SqlDataSource SqlDataSource1;
+        protected global::System.Web.UI.WebControls.GridView GridView1;
+        protected global::System.Web.UI.WebControls.Label lbl_SysMsg;
+        protected global::System.Web.UI.WebControls.HiddenField hdf_Kind;
+    }
+}

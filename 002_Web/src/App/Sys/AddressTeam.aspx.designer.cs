@@ -1,0 +1,10 @@
+namespace Web.App.Sys
+{
+    public partial class AddressTeam
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+        protected global::System.Web.UI.WebControls.SqlDataSource SqlDataSource1;
+        protected global::System.Web.UI.WebControls.TreeView TreeView1;
+        protected global::System.Web.UI.WebControls.FormView FormView1;
+    }
+}

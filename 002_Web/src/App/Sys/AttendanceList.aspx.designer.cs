@@ -1,0 +1,15 @@
+namespace Web.App.Sys
+{
+    public partial class AttendanceList
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+        protected global::System.Web.UI.WebControls.HiddenField hdf_YearMonth;
+
+        protected global::System.Web.UI.WebControls.SqlDataSource SqlDataSource1;
+
+        protected global::System.Web.UI.WebControls.GridView GridView1;
+
+        protected global::System.Web.UI.WebControls.GridView GridView2;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Web.App.Web.Info.Admin {
+    public partial class Kind {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+        protected global::System.Web.UI.WebControls.SqlDataSource SqlDataSource1;
+        protected global::System.Web.UI.WebControls.TreeView TreeView1;
+        protected global::System.Web.UI.WebControls.FormView FormView1;
+    }
+}

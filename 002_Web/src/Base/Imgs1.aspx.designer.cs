@@ -1,0 +1,7 @@
+namespace Web.Base
+{
+    public partial class Imgs1
+    {
+        protected global::System.Web.UI.WebControls.Literal ltlBody;
+    }
+}

@@ -1,0 +1,15 @@
+namespace Web.Help
+{
+    public partial class Help
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+        protected global::System.Web.UI.WebControls.TreeView TreeView1;
+
+        protected global::System.Web.UI.WebControls.SqlDataSource SqlDataSource1;
+
+        protected global::System.Web.UI.WebControls.HiddenField hdfId;
+
+        protected global::System.Web.UI.WebControls.FormView FormView1;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Web
+{
+    public partial class Index
+    {
+        protected global::System.Web.UI.WebControls.Literal ltlBody;
+    }
+}
