@@ -1,7 +1,7 @@
 namespace ASP {
     
     
-    public class app_sys_upgrade_aspx : WebOA.App.Sys.Upgrade, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
+    public class app_sys_upgrade_aspx : Web.App.Sys.Upgrade, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         private static bool @__initialized;
 
@@ -1607,7 +1607,7 @@ namespace ASP {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = ((System.Web.UI.WebControls.DropDownList)(sender));
             System.Object Container;
-            Container = ((WebOA.App.Sys.Upgrade)(@__ctrl.BindingContainer));
+            Container = ((Web.App.Sys.Upgrade)(@__ctrl.BindingContainer));
             @__ctrl.DataSource = Web.Lib.GetTable("system_Upgrade", "Version + CHAR(9) + Subject AS Text,Version", "Version IS NOT NULL ORDER BY Versi" +
                     "on");
         }

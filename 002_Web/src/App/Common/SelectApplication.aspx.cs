@@ -1,5 +1,4 @@
 using System;
-using System.Global;
 using System.Data.SqlClient;
 using System.Data;
 using System.Web;

@@ -1,5 +1,4 @@
 using System;
-using System.Global;
 using System.Data.SqlClient;
 using System.Web;
 using System.Web.UI.WebControls;

@@ -1,6 +1,4 @@
 using System;
-using System.Global;
-using App.Data;
 using System.Data.SqlClient;
 using System.Data;
 using System.Collections.Generic;

@@ -26,7 +26,7 @@ namespace Web.App.Kit
             }
 
             //读取当前用户图片
-            DataRow dr = Web.Lib.GetFields("system_UserDetail", "ImageType,Image", "UserName='" + username.Replace("'", "''") + "'");
+            DataRow dr = global::Web.Lib.GetFields("system_UserDetail", "ImageType,Image", "UserName='" + username.Replace("'", "''") + "'");
             if (!string.IsNullOrEmpty(dr["ImageType"].ToString()))
             {
                 object size = context.Request.QueryString["size"];//读取缩放的尺寸

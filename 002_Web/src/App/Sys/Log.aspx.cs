@@ -73,7 +73,7 @@ namespace Web.App.Sys
 
         protected void lbtDelete_Click(object sender, EventArgs e)
         {
-            SqlConnection conn = new SqlConnection(Web.Code.Lib.ConnWeb);
+            SqlConnection conn = new SqlConnection(global::Web.Lib.ConnWeb);
             SqlCommand comm = new SqlCommand("DELETE FROM system_Log WHERE DATEDIFF(day, @date1, SendTime) >= 0 AND DATEDIFF(day, @date2, SendTime) <= 0 AND Kind LIKE @kind + '%' AND Subject LIKE '%' + @keyword + '%'", conn);
             comm.Parameters.AddWithValue("@date1", Date1.Text);
             comm.Parameters.AddWithValue("@date2", Date2.Text);
@@ -117,7 +117,7 @@ namespace Web.App.Sys
 
             if (!string.IsNullOrEmpty(sql))
             {
-                SqlConnection conn = new SqlConnection(Web.Code.Lib.ConnWeb);
+                SqlConnection conn = new SqlConnection(global::Web.Lib.ConnWeb);
                 SqlCommand comm = new SqlCommand("DELETE FROM system_Log WHERE " + sql, conn);
                 try
                 {
@@ -146,7 +146,7 @@ namespace Web.App.Sys
         [WebMethod]
         public static string getData(string date1, string date2, string kind, string search)
         {
-            string json = Code.Lib.ToJson(Code.Lib.GetTable("system_Log", "CONVERT(varchar(19), SendTime, 120) AS date, url, subject, addresser", "kind = '" + Quote(kind) + "' AND DATEDIFF(day, '" + Quote(date1) + "', SendTime) >= 0 AND DATEDIFF(day, '" + Quote(date2) + "', SendTime) <= 0 AND subject LIKE '%" + Quote(search) + "%' ORDER BY SendTime DESC"));
+            string json = Lib.ToJson(Lib.GetTable("system_Log", "CONVERT(varchar(19), SendTime, 120) AS date, url, subject, addresser", "kind = '" + Quote(kind) + "' AND DATEDIFF(day, '" + Quote(date1) + "', SendTime) >= 0 AND DATEDIFF(day, '" + Quote(date2) + "', SendTime) <= 0 AND subject LIKE '%" + Quote(search) + "%' ORDER BY SendTime DESC"));
             return "{\"data\":" + json + ",\"error\":\"\"}";
         }
 

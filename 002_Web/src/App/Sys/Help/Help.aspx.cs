@@ -48,13 +48,13 @@ namespace Web.App.Sys.Help
             {
                 return false;
             }
-            return Web.Code.Lib.SetField("system_Help", "File" + fileNo + " = NULL, File" + fileNo + "Name = NULL, File" + fileNo + "Type = NULL, File" + fileNo + "Size = 0", "Id = " + fileId);
+            return global::Web.Lib.SetField("system_Help", "File" + fileNo + " = NULL, File" + fileNo + "Name = NULL, File" + fileNo + "Type = NULL, File" + fileNo + "Size = 0", "Id = " + fileId);
         }
 
         [WebMethod]
         public static bool InRuleManage(string kind)
         {
-            return Web.Code.Lib.InRule(Web.Code.Lib.GetField("system_HelpKind", "RuleManage", "Code = '" + (kind ?? "").Replace("'", "''") + "'"), HttpContext.Current.User.Identity.Name, 1);
+            return global::Web.Lib.InRule(global::Web.Lib.GetField("system_HelpKind", "RuleManage", "Code = '" + (kind ?? "").Replace("'", "''") + "'"), HttpContext.Current.User.Identity.Name, 1);
         }
 
         protected void UpdateCancelButton_Click(object sender, EventArgs e)
@@ -155,7 +155,7 @@ namespace Web.App.Sys.Help
             {
                 DropDownList ddl_Kind = (sender as FormView).FindControl("ddl_Kind") as DropDownList;
                 CheckBox cbx_Censor = (sender as FormView).FindControl("cbx_Censor") as CheckBox;
-                cbx_Censor.Checked = Web.Code.Lib.InRule(Web.Code.Lib.GetField("system_HelpKind", "RuleManage", "Code = '" + (ddl_Kind.SelectedValue ?? "").Replace("'", "''") + "'"), this.User.Identity.Name, 1);
+                cbx_Censor.Checked = global::Web.Lib.InRule(global::Web.Lib.GetField("system_HelpKind", "RuleManage", "Code = '" + (ddl_Kind.SelectedValue ?? "").Replace("'", "''") + "'"), this.User.Identity.Name, 1);
                 cbx_Censor.Enabled = cbx_Censor.Checked;//管理权限才能改
             }
 
@@ -163,14 +163,14 @@ namespace Web.App.Sys.Help
             StringBuilder sb = new StringBuilder();
             if (FormView1.DataKey.Value == null)
             {
-                System.Data.DataRow dr = Web.Code.Lib.GetFields("system_Help", "TOP 1 Id,File0Name,File0Size,File1Name,File1Size,File2Name,File2Size,File3Name,File3Size,File4Name,File4Size,File5Name,File5Size,File6Name,File6Size,File7Name,File7Size,File8Name,File8Size,File9Name,File9Size", "Subject Is Null AND Addresser = '" + (User.Identity.Name ?? "").Replace("'", "''") + "' ORDER BY Id");
+                System.Data.DataRow dr = global::Web.Lib.GetFields("system_Help", "TOP 1 Id,File0Name,File0Size,File1Name,File1Size,File2Name,File2Size,File3Name,File3Size,File4Name,File4Size,File5Name,File5Size,File6Name,File6Size,File7Name,File7Size,File8Name,File8Size,File9Name,File9Size", "Subject Is Null AND Addresser = '" + (User.Identity.Name ?? "").Replace("'", "''") + "' ORDER BY Id");
                 if (dr != null)
                 {
                     hdfId.Value = dr["Id"].ToString();
                     for (int i = 0; i <= 9; i++)
                     {
                         if (!string.IsNullOrEmpty(dr["File" + i + "Name"].ToString()))
-                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + dr["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + dr["File" + i + "Name"].ToString() + "\",\"fileSize\":\"" + Code.Lib.MaxUnit(Convert.ToInt64(dr["File" + i + "Size"])) + "\"}");
+                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + dr["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + dr["File" + i + "Name"].ToString() + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dr["File" + i + "Size"])) + "\"}");
                     }
                 }
             }
@@ -188,11 +188,11 @@ namespace Web.App.Sys.Help
                             {
                                 otherFile = "document.getElementById('Files').innerHTML =  ' 附件：';";//有浏览状态附件执行脚本
                             }
-                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + drv["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + drv["File" + i + "Name"].ToString() + "\",\"fileSize\":\"" + Code.Lib.MaxUnit(Convert.ToInt64(drv["File" + i + "Size"])) + "\"}");
+                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + drv["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + drv["File" + i + "Name"].ToString() + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(drv["File" + i + "Size"])) + "\"}");
                         }
                         else
                         {
-                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + drv["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + drv["File" + i + "Name"].ToString() + "\",\"fileSize\":\"" + Code.Lib.MaxUnit(Convert.ToInt64(drv["File" + i + "Size"])) + "\"}");
+                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + drv["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + drv["File" + i + "Name"].ToString() + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(drv["File" + i + "Size"])) + "\"}");
                         }
                     }
                 }

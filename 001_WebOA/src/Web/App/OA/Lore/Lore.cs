@@ -5,9 +5,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using WebOA.Bll;
-using WebOA.Dal;
-using WebOA.Bll.Common;
 
 namespace Web.App.OA.Lore
 {

@@ -1,4 +1,3 @@
-using Section;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -8,7 +8,6 @@ using System.Drawing.Imaging;
 using System.Web;
 using System.Web.SessionState;
 using System.Drawing.Drawing2D;
-using Section;
 using System.Text;
 
 namespace Web.App.Web.Lore.Adm

@@ -1,0 +1,93 @@
+// Client functions of the desktop shell that the App pages call on their parent.
+var tabpanel = {
+    tabs: {},
+    active: null,
+    getActiveTab: function () { return this.active ? { id: this.active } : null; },
+    show: function (id) {
+        for (var k in this.tabs) {
+            this.tabs[k].frame.style.visibility = k == id ? 'visible' : 'hidden';
+            this.tabs[k].label.className = k == id ? 'active' : '';
+        }
+        this.active = id;
+    },
+    refresh: function (id) {
+        var t = this.tabs[id];
+        if (t) t.frame.contentWindow.location.reload();
+    },
+    kill: function (id) {
+        var t = this.tabs[id];
+        if (!t) return;
+        t.frame.parentNode.removeChild(t.frame);
+        t.label.parentNode.removeChild(t.label);
+        delete this.tabs[id];
+        var rest = Object.keys(this.tabs);
+        this.active = null;
+        if (rest.length) this.show(rest[rest.length - 1]);
+    }
+};
+
+// Opens a page of ~/App/ in a tab named tab_<id>, or shows that tab when it is open.
+function addTab(id, title, url, icon) {
+    id = 'tab_' + id;
+    if (!tabpanel.tabs[id]) {
+        var frame = document.createElement('iframe');
+        frame.id = id;
+        frame.src = url;
+        document.getElementById('frames').appendChild(frame);
+        var label = document.createElement('span');
+        label.textContent = title + ' ';
+        var x = document.createElement('a');
+        x.textContent = '×';
+        x.onclick = function (e) { e.stopPropagation(); tabpanel.kill(id); };
+        label.appendChild(x);
+        label.onclick = function () { tabpanel.show(id); };
+        document.getElementById('tabs').appendChild(label);
+        tabpanel.tabs[id] = { frame: frame, label: label };
+    }
+    tabpanel.show(id);
+    return false;
+}
+
+// popup(window, title, url, [valueFieldId, textFieldId]) opens a picker of ~/App/;
+// the picker answers popup([frm, values, names]), which fills the two fields and closes it.
+var popupTarget = null;
+function popup(win, title, url, fields) {
+    if (win instanceof Array) {
+        if (popupTarget) {
+            var ids = popupTarget.fields || [];
+            for (var i = 0; i < ids.length && i < 2; i++) {
+                var el = popupTarget.win.document.getElementById(ids[i]);
+                if (el) el.value = win[i + 1];
+            }
+        }
+        return closePopup();
+    }
+    popupTarget = { win: win, fields: fields };
+    document.getElementById('popupTitle').textContent = title;
+    document.getElementById('popupFrame').src = url + (url.indexOf('?') < 0 ? '?' : '&') + 'frm=' + encodeURIComponent((fields || []).join(','));
+    document.getElementById('popup').style.display = 'block';
+    return false;
+}
+function closePopup() {
+    document.getElementById('popup').style.display = 'none';
+    document.getElementById('popupFrame').src = 'about:blank';
+    return false;
+}
+
+function tip(win, el, text) { el.title = text; }
+
+document.getElementById('apps').onclick = function (e) {
+    var a = e.target;
+    if (a.tagName == 'A' && a.getAttribute('data-code'))
+        addTab(a.getAttribute('data-code'), a.textContent, a.getAttribute('data-url'), '');
+    return false;
+};
+
+document.getElementById('signout').onclick = function () {
+    var r = new XMLHttpRequest();
+    r.open('POST', '../Login.aspx/logout');
+    r.setRequestHeader('Content-Type', 'application/json; charset=utf-8');
+    r.onload = function () { location.href = '../Login.aspx'; };
+    r.send('{}');
+    return false;
+};

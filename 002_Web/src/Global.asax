@@ -1,0 +1,1 @@
+<%@ Application Inherits="Web.Global" Language="C#" %>

@@ -1,0 +1,7 @@
+namespace Web.Show
+{
+    public partial class List
+    {
+        protected global::System.Web.UI.WebControls.Literal ltlBody;
+    }
+}

@@ -1,0 +1,22 @@
+#!/bin/bash
+# Starts the program on this machine: the SQL Server stand-in (a fresh database), fastcgi-mono-server4 and nginx.
+# Build first (README). Usage: ./start.sh [stop]
+set -e
+cd "$(dirname "$0")"
+ROOT=$(pwd); SITE=$ROOT/site; RUN=$ROOT/run
+WEB=${WEB_PORT:-8080}; FCGI=${FCGI_PORT:-9090}
+DB=$(grep -o 'Data Source=127.0.0.1,[0-9]*' "$SITE/web.config" | head -1 | cut -d, -f2)
+for p in "$RUN"/*.pid; do [ -f "$p" ] && kill "$(cat "$p")" 2>/dev/null || true; done
+[ "$1" = stop ] && exit 0
+rm -rf "$RUN"; mkdir -p "$RUN"
+export MONO_IOMAP=all
+mono stubs/SqlServer/bin/SqlServer.exe "$DB" "$RUN/web.db" stubs/SqlServer/aspnet.sql "$SITE/App_Data/Web.sql" > "$RUN/sqlserver.log" 2>&1 &
+echo $! > "$RUN/sqlserver.pid"
+for i in $(seq 100); do grep -q listening "$RUN/sqlserver.log" && break; sleep 0.2; done
+grep -q listening "$RUN/sqlserver.log" || { cat "$RUN/sqlserver.log"; exit 1; }
+fastcgi-mono-server4 --applications=/:"$SITE" --socket=tcp:127.0.0.1:$FCGI --printlog=false > "$RUN/fastcgi.log" 2>&1 &
+echo $! > "$RUN/fastcgi.pid"
+sed "s|@RUN@|$RUN|g; s|@SITE@|$SITE|g; s|@WEB@|$WEB|g; s|@FCGI@|$FCGI|g" conf/nginx.conf > "$RUN/nginx.conf"
+nginx -c "$RUN/nginx.conf" -p "$RUN"
+for i in $(seq 150); do curl -s -o /dev/null "http://127.0.0.1:$WEB/Login.aspx" && break; sleep 0.2; done
+echo "http://127.0.0.1:$WEB/"
