@@ -11,7 +11,7 @@ namespace Web.Tests
         {
             var site = new Site();
             var (res, body) = await site.SignIn("admin", "admin123");
-            Assert.EndsWith("/app/default.aspx", res.RequestMessage.RequestUri.AbsolutePath.ToLower());
+            Assert.EndsWith("/App/Default.aspx", res.RequestMessage.RequestUri.AbsolutePath);
             Assert.Contains("data-url=\"Sys/User.aspx\"", body);
             Assert.Contains("data-url=\"Kit/Task.aspx\"", body);
         }

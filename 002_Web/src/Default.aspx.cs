@@ -15,7 +15,7 @@ namespace Web
             string appQuote = Lib.GetField("system_Applications", "Args", "Code = 'SysApplication'");
             if (string.IsNullOrEmpty(appQuote))
             {
-                Response.Redirect("~/login.aspx");
+                Response.Redirect("~/Login.aspx");
                 return;
             }
             Response.Redirect(appQuote);

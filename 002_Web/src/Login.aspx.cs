@@ -56,7 +56,7 @@ namespace Web
                         else
                         {
                             Lib.MyLog("应用日志", 0, "用户“" + User.Identity.Name + "”通过电脑自动登录成功！", "", Request.UserHostAddress, User.Identity.Name);
-                            Response.Redirect(@"~/app/default.aspx");
+                            Response.Redirect(@"~/App/Default.aspx");
                         }
                     }
                 }
@@ -162,7 +162,7 @@ namespace Web
 
                             Lib.MyLog("应用日志", 0, "用户“" + UserName + "”通过电脑手动登录成功！", "", Request.UserHostAddress, UserName);
 
-                            Response.Redirect(@"~/app/default.aspx");
+                            Response.Redirect(@"~/App/Default.aspx");
                         }
                     }
                     else
