@@ -18,5 +18,5 @@ fastcgi-mono-server4 --applications=/:"$SITE" --socket=tcp:127.0.0.1:$FCGI --pri
 echo $! > "$RUN/fastcgi.pid"
 sed "s|@RUN@|$RUN|g; s|@SITE@|$SITE|g; s|@WEB@|$WEB|g; s|@FCGI@|$FCGI|g" conf/nginx.conf > "$RUN/nginx.conf"
 nginx -c "$RUN/nginx.conf" -p "$RUN"
-for i in $(seq 150); do curl -s -o /dev/null "http://127.0.0.1:$WEB/Login.aspx" && break; sleep 0.2; done
+for i in $(seq 300); do [ "$(curl -s -o /dev/null -w "%{http_code}" "http://127.0.0.1:$WEB/Login.aspx")" = 200 ] && break; sleep 0.2; done
 echo "http://127.0.0.1:$WEB/"

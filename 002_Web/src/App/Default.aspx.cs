@@ -16,11 +16,10 @@ namespace Web.App
             this.Title = Convert.ToString(Application["AppTitle"]);
             using (DB db = new DB())
             {
-                var apps = db.system_Applications.Where(a => a.Enable == true);
-                var roles = apps.Where(a => a.Roles == null);//角色为空的所有项
-                foreach (string role in Roles.GetRolesForUser(User.Identity.Name))
-                    roles = roles.Union(apps.Where(a => ("," + a.Roles + ",").Contains("," + role + ",")));
-                var list = roles.OrderBy(a => a.Number).ToList();
+                string[] mine = Roles.GetRolesForUser(User.Identity.Name);
+                //角色为空的所有项，及以当前用户所在的角色保存的项
+                var list = db.system_Applications.Where(a => a.Enable == true).OrderBy(a => a.Number).ToList()
+                    .Where(a => a.Roles == null || mine.Any(role => ("," + a.Roles + ",").Contains("," + role + ","))).ToList();
                 StringBuilder sb = new StringBuilder();
                 foreach (var g in list.Where(a => string.IsNullOrEmpty(a.ParentCode)))
                 {
