@@ -48,5 +48,17 @@ namespace Web.Tests
             var bad = await site.Call("Login.aspx/login", "{\"UserName\":\"admin\",\"PassWord\":\"x\"}");
             Assert.Contains("\"error\":\"用户名或密码错误！\"", bad.d);
         }
+
+        [Fact]
+        public async Task APrecompiledPageIsServedAtItsPathAsTheUnregisteredTrial()
+        {
+            var site = new Site();
+            await site.SignIn("admin", "admin123");
+            var (res, body) = await site.Get("App/Sys/Upgrade.aspx");
+            Assert.Equal(System.Net.HttpStatusCode.OK, res.StatusCode);
+            Assert.Contains("name=\"ddlProductCode\"", body);
+            var login = await new Site().Get("Login.aspx");
+            Assert.Contains("[未注册试用版]", login.body);
+        }
     }
 }
