@@ -101,7 +101,7 @@ namespace SqlServerStandIn
                 var cols = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
                 using (var c = conn.CreateCommand())
                 {
-                    c.CommandText = "PRAGMA table_info(\"" + t.Replace("\"", "\"\"") + "\")";
+                    c.CommandText = "PRAGMA table_xinfo(\"" + t.Replace("\"", "\"\"") + "\")";
                     using (var r = c.ExecuteReader()) while (r.Read()) cols[r.GetString(1)] = DeclToTsql(r.IsDBNull(2) ? "" : r.GetString(2));
                 }
                 s[t] = cols;
@@ -617,6 +617,13 @@ namespace SqlServerStandIn
                     continue;
                 }
                 if (it[k].Is("FOREIGN") || it[k].Is("CHECK")) continue;
+                if (it.Count == 3 && it[1].Is("AS") && it[2].IsName) // computed column that repeats another one: Id AS UserId
+                {
+                    var src = items.First(x => x.Count > 1 && x[0].T.Text.Equals(it[2].T.Text, StringComparison.OrdinalIgnoreCase));
+                    string type = src[0].T.Text == identity ? "int" : Lexer.Raw(src.Skip(1).Take(src.Count > 2 && src[2].Kids != null ? 2 : 1).ToList());
+                    defs.Add("\"" + it[0].T.Text + "\" sql_" + type + " GENERATED ALWAYS AS (\"" + src[0].T.Text + "\") VIRTUAL");
+                    continue;
+                }
                 bool pk;
                 string d = ColumnDef(it, identity != null && it[0].T.Text != identity, out pk);
                 defs.Add(d);
