@@ -33,6 +33,7 @@ namespace Web.Tests
         {
             var site = new Site();
             await site.SignIn("admin", "admin123");
+            Assert.Contains("\"error\":\"\"", (await site.Call("Login.aspx/log", "{\"way\":\"自动\"}")).d);
             var (status, d) = await site.Call("Login.aspx/logout", "{}");
             Assert.Contains("\"error\":\"\"", d);
             var shell = await site.Get("App/Default.aspx");
