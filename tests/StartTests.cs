@@ -10,6 +10,8 @@ namespace Web.Tests
         public async Task AdministratorSignsInAndSeesTheShellWithItsApplications()
         {
             var site = new Site();
+            var start = await site.Get("");
+            Assert.EndsWith("/Login.aspx", start.res.RequestMessage.RequestUri.AbsolutePath);
             var (res, body) = await site.SignIn("admin", "admin123");
             Assert.EndsWith("/App/Default.aspx", res.RequestMessage.RequestUri.AbsolutePath);
             Assert.Contains("data-url=\"Sys/User.aspx\"", body);

@@ -1059,7 +1059,7 @@ INSERT INTO system_Industry (Code, Name, OrderNo) VALUES ('0012', N'其他', '00
 GO
 -- Administrator (department '0001'), start page
 INSERT INTO system_UserDetail (UserId, UserName, TrueName, UserNo, Kind, Director, Censor, MsgAmount, MailSpace, FileSpace, FileSize, OutMail) VALUES ('593ED49C-210E-408D-8398-7EF8B396C5F5', 'admin', N'系统管理员', '0001', '0001', 1, 1, 1, 100, 100, 10, 0)
-INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Number, Args, Expand, Enable) VALUES ('SysApplication', NULL, N'系统应用', NULL, 'self', '0000', '~/Index.aspx', 0, 0)
+INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Number, Args, Expand, Enable) VALUES ('SysApplication', NULL, N'系统应用', NULL, 'self', '0000', NULL, 0, 0)
 GO
 -- ===== Membership seed (tables of stubs/SqlServer/aspnet.sql, which runs first and creates no application row): user admin / admin123, clear password, all roles the code names =====
 INSERT INTO aspnet_Applications (ApplicationName, LoweredApplicationName, ApplicationId, Description) VALUES ('/', '/', '048A02FE-4CF0-4A9B-B493-F5BD9028DE47', NULL)
