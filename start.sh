@@ -9,7 +9,6 @@ DB=$(grep -o 'Data Source=127.0.0.1,[0-9]*' "$SITE/web.config" | head -1 | cut -
 for p in "$RUN"/*.pid; do [ -f "$p" ] && kill "$(cat "$p")" 2>/dev/null || true; done
 [ "$1" = stop ] && exit 0
 rm -rf "$RUN"; mkdir -p "$RUN"
-export MONO_IOMAP=all
 mono stubs/SqlServer/bin/SqlServer.exe "$DB" "$RUN/web.db" stubs/SqlServer/aspnet.sql "$SITE/App_Data/Web.sql" > "$RUN/sqlserver.log" 2>&1 &
 echo $! > "$RUN/sqlserver.pid"
 for i in $(seq 100); do grep -q listening "$RUN/sqlserver.log" && break; sleep 0.2; done

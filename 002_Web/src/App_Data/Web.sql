@@ -525,13 +525,6 @@ CREATE TABLE system_Address (
   ContactDate datetime, Interest nvarchar(max), Introduction nvarchar(max), Memo nvarchar(max),
   RuleRead nvarchar(max), RuleReadText nvarchar(max), RuleWrite nvarchar(max), RuleWriteText nvarchar(max))
 GO
-CREATE TABLE system_Address_AddressTeam (
-  Id int IDENTITY(1,1) NOT NULL PRIMARY KEY, AddressId int, AddressTeamId int, PlaceId int, [Function] nvarchar(max),
-  CreateDate datetime DEFAULT (GETDATE()))
-GO
-CREATE TABLE system_Place (
-  Id int IDENTITY(1,1) NOT NULL PRIMARY KEY, Name nvarchar(50))
-GO
 CREATE TABLE system_UserDetail (
   UserId uniqueidentifier, UserName nvarchar(256) NOT NULL PRIMARY KEY, TrueName nvarchar(50), UserNo nvarchar(50),
   Kind nvarchar(50), Director bit NOT NULL DEFAULT 0, Censor bit NOT NULL DEFAULT 1, MsgAmount int DEFAULT 0,
