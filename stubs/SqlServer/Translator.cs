@@ -370,7 +370,7 @@ namespace SqlServerStandIn
             return false;
         }
 
-        // SELECT ..., alias = expr, ... -> expr AS alias
+        // SELECT ..., alias = expr, ... -> expr AS alias; a bare column keeps the name it is written with
         List<Node> SelectAliases(List<Node> l)
         {
             int s = l.FindIndex(n => n.Is("SELECT"));
@@ -385,6 +385,10 @@ namespace SqlServerStandIn
                 if (it.Count > 2 && it[0].IsName && it[1].IsOp("=") && !it[0].Is("DISTINCT"))
                 {
                     list.AddRange(it.Skip(2)); list.Add(Node.W("AS")); list.Add(it[0]); changed = true;
+                }
+                else if (it.Count == 1 && it[0].IsName && ctx.ColumnType(it[0].T.Text, tables) != null)
+                {
+                    list.Add(it[0]); list.Add(Node.W("AS")); list.Add(it[0]); changed = true;
                 }
                 else list.AddRange(it);
             }
