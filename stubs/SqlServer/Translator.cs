@@ -370,7 +370,7 @@ namespace SqlServerStandIn
             return false;
         }
 
-        // SELECT ..., alias = expr, ... -> expr AS alias
+        // SELECT ..., alias = expr, ... -> expr AS alias; col -> col AS col
         List<Node> SelectAliases(List<Node> l)
         {
             int s = l.FindIndex(n => n.Is("SELECT"));
@@ -385,6 +385,11 @@ namespace SqlServerStandIn
                 if (it.Count > 2 && it[0].IsName && it[1].IsOp("=") && !it[0].Is("DISTINCT"))
                 {
                     list.AddRange(it.Skip(2)); list.Add(Node.W("AS")); list.Add(it[0]); changed = true;
+                }
+                else if ((it.Count == 1 && it[0].IsName && !it[0].Is("NULL")) || (it.Count == 3 && it[0].IsName && it[1].IsOp(".") && it[2].IsName))
+                {
+                    // a bare column keeps the name as written (SQLite would report the declared one)
+                    list.AddRange(it); list.Add(Node.W("AS")); list.Add(it[it.Count - 1]); changed = true;
                 }
                 else list.AddRange(it);
             }

@@ -1,0 +1,31 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="SelectEmail.aspx.cs" Inherits="Web.App.Common.SelectEmail" %>
+<!DOCTYPE html>
+<html>
+<head runat="server">
+    <meta charset="utf-8" />
+    <title></title>
+</head>
+<body>
+    <form id="form1" runat="server">
+        <p>
+            <asp:TextBox ID="tbx_Keyword" runat="server" />
+            <asp:Button ID="btnSearch" runat="server" Text="搜索" OnClick="btn_Query_Click" />
+            <asp:DropDownList ID="ddl_Expand" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddl_Expand_SelectedIndexChanged">
+                <asp:ListItem Value="">展开/折叠</asp:ListItem>
+                <asp:ListItem Value="-1">全部展开</asp:ListItem>
+                <asp:ListItem Value="0">全部折叠</asp:ListItem>
+            </asp:DropDownList>
+        </p>
+        <asp:TreeView ID="TreeView1" runat="server" ExpandDepth="1" ShowCheckBoxes="Leaf" PopulateNodesFromClient="false" OnTreeNodePopulate="TreeView1_TreeNodePopulate">
+            <Nodes>
+                <asp:TreeNode Text="全部联系人" Value="全部联系人" Expanded="true" SelectAction="Expand" />
+            </Nodes>
+        </asp:TreeView>
+        <p>其他地址：<asp:TextBox ID="tbx_Email" runat="server" /></p>
+        <p>
+            <asp:Button ID="btnSave" runat="server" Text="确定" OnClick="btn_finish_Click" />
+            <asp:Button ID="btn_Clear" runat="server" Text="清除" OnClientClick="var c=document.getElementsByTagName('input');for(var i=0;i<c.length;i++)if(c[i].type=='checkbox')c[i].checked=false;return false;" />
+        </p>
+    </form>
+</body>
+</html>
