@@ -1,6 +1,6 @@
 // Stand-in for Microsoft SQL Server: rewrites the T-SQL the project sends into SQLite SQL
 // (TOP, string +, ISNULL, CONVERT/CAST, DATEDIFF/DATEADD units, LEFT/RIGHT, STUFF(... FOR XML PATH('')),
-// SCOPE_IDENTITY(), dbo. prefixes, DELETE without FROM, alias = expr) and guesses result column types.
+// SCOPE_IDENTITY(), dbo. prefixes, DELETE without FROM, alias = expr, bare column names as written) and guesses result column types.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -385,6 +385,11 @@ namespace SqlServerStandIn
                 if (it.Count > 2 && it[0].IsName && it[1].IsOp("=") && !it[0].Is("DISTINCT"))
                 {
                     list.AddRange(it.Skip(2)); list.Add(Node.W("AS")); list.Add(it[0]); changed = true;
+                }
+                else if ((it.Count == 1 || it.Count == 3 && it[0].IsName && it[1].IsOp(".")) && it[it.Count - 1].IsName && ctx.ColumnType(it[it.Count - 1].T.Text, tables) != null)
+                {
+                    // a bare column is named as the query writes it (SQLite would answer the declared spelling)
+                    list.AddRange(it); list.Add(Node.W("AS")); list.Add(new Node(new Tok(K.Quoted, it[it.Count - 1].T.Text))); changed = true;
                 }
                 else list.AddRange(it);
             }
