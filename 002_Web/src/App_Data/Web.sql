@@ -873,6 +873,7 @@ INSERT INTO Web_ForumKind (ParentId, Code, OrderNo, Censor, Name, CreateDate, Pr
 INSERT INTO system_HelpKind (ParentId, Code, OrderNo, Censor, Name, CreateDate) VALUES (0, '0001', '0001', 1, N'使用帮助', GETDATE())
 INSERT INTO system_AddressKind (ParentId, Code, OrderNo, Censor, Name, CreateDate) VALUES (0, '0001', '0001', 1, N'默认分类', GETDATE())
 INSERT INTO system_AddressTeam (ParentId, Code, OrderNo, Censor, Name, CreateDate) VALUES (0, '0001', '0001', 1, N'默认分组', GETDATE())
+INSERT INTO system_Address (TrueName, CompanyName, Kind, Team, MobilePhone, RuleRead, RuleReadText, RuleWrite, RuleWriteText) VALUES (N'公共联系人', N'本单位', '0001', '0001', '13800000000', '0001', N'本单位', 'admin', N'系统管理员')
 INSERT INTO system_UserKind (ParentId, Code, OrderNo, Censor, Name, CreateDate) VALUES (0, '0001', '0001', 1, N'本单位', GETDATE())
 INSERT INTO WebOA_NewsKind (ParentId, Code, OrderNo, Censor, Name, CreateDate, RuleList, RuleListText, RuleRead, RuleReadText, RuleWrite, RuleWriteText, RuleManage, RuleManageText) VALUES (0, '0001', '0001', 1, N'通知公告', GETDATE(), '0001', N'本单位', '0001', N'本单位', '0001', N'本单位', 'admin', N'系统管理员')
 INSERT INTO WebOA_LoreKind (ParentId, Code, OrderNo, Censor, Name, CreateDate, RuleList, RuleListText, RuleRead, RuleReadText, RuleWrite, RuleWriteText, RuleManage, RuleManageText) VALUES (0, '0001', '0001', 1, N'知识库', GETDATE(), '0001', N'本单位', '0001', N'本单位', '0001', N'本单位', 'admin', N'系统管理员')
