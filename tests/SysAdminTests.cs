@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Web.Tests
+{
+    // System administration (App/Sys): parameters, log, address book kinds/groups/list, attendance.
+    public class SysAdminTests
+    {
+        static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        static async Task<Site> Admin()
+        {
+            var site = new Site();
+            await site.SignIn("admin", "admin123");
+            return site;
+        }
+
+        static string Alert(string body) => Regex.Match(body, "alert\\('([^']*)'\\)").Groups[1].Value;
+
+        [Fact]
+        public async Task AParameterIsSavedAndReadBack()
+        {
+            var site = await Admin();
+            const string page = "App/Sys/Parameter.aspx";
+            var (_, body) = await site.Get(page);
+            string name = Unique("系统");
+            (_, body) = await site.PostForm(page, body, new Dictionary<string, string> {
+                { "fvSystem$tbxName", name }, { "fvSystem$tbxArgs", "" }, { "fvSystem$btnSave", "保存" } });
+            Assert.Contains("value=\"" + name + "\"", (await site.Get(page)).body);
+            await site.PostForm(page, body, new Dictionary<string, string> {
+                { "fvSystem$tbxName", "系统应用" }, { "fvSystem$tbxArgs", "" }, { "fvSystem$btnSave", "保存" } });
+
+            string owner = Unique("svc");
+            (_, body) = await site.PostForm(page, body, new Dictionary<string, string> { { "__EVENTTARGET", "Menu1" }, { "__EVENTARGUMENT", "3" } });
+            await site.PostForm(page, body, new Dictionary<string, string> { { "fvService$tbxOwner", owner }, { "fvService$btnAdd", "增加" } });
+            (_, body) = await site.Get(page);
+            (_, body) = await site.PostForm(page, body, new Dictionary<string, string> { { "__EVENTTARGET", "Menu1" }, { "__EVENTARGUMENT", "3" } });
+            Assert.Contains("<td>" + owner + "</td>", body);
+        }
+
+        [Fact]
+        public async Task TheLogIsFilteredAndASelectedRowDeleted()
+        {
+            var site = await Admin();
+            var (_, body) = await site.Get("App/Sys/Log.aspx");
+            var fields = new Dictionary<string, string> { { "ddl_Kind", "应用日志" }, { "tbxKeyword", "admin" }, { "btnSearch", "查询" } };
+            (_, body) = await site.PostForm("App/Sys/Log.aspx", body, fields);
+            int before = int.Parse(Regex.Match(body, "当前有(\\d+)条信息").Groups[1].Value);
+            Assert.True(before > 0);
+            Assert.DoesNotContain("系统日志</td>", body);
+
+            fields.Remove("btnSearch");
+            fields["GridView1$ctl02$cbxCheck"] = "on";
+            fields["__EVENTTARGET"] = Regex.Match(body, "__doPostBack\\(&#39;(GridView1\\$ctl\\d+\\$lbtDeleteAll)&#39;").Groups[1].Value;
+            (_, body) = await site.PostForm("App/Sys/Log.aspx", body, fields);
+            Assert.Equal("成功：当前选择的日志批量删除成功（共1条）", Alert(body));
+
+            // Deleting everything under the filter is only for the user "system": the administrator's link is disabled.
+            Assert.Contains("<a id=\"lbtDelete\" class=\"aspNetDisabled\"", body);
+
+            var (_, d) = await site.Call("App/Sys/Log.aspx/getData", "{\"date1\":\"2000-01-01\",\"date2\":\"2100-01-01\",\"kind\":\"应用日志\",\"search\":\"admin\"}");
+            Assert.StartsWith("{\"data\":[{\"date\":", d);
+        }
+
+        [Fact]
+        public async Task AnAddressKindIsAddedAndAKindInUseIsNotDeleted()
+        {
+            var site = await Admin();
+            const string page = "App/Sys/AddressKind.aspx";
+            var (_, body) = await site.Get(page);
+            string name = Unique("类");
+            (_, body) = await site.PostForm(page, body, new Dictionary<string, string> {
+                { "FormView1$NameTextBox", name }, { "FormView1$OrderNoTextBox", "5" }, { "FormView1$cbx_Censor", "on" }, { "FormView1$InsertButton", "增加" } });
+            Assert.Equal("成功：当前分类增加成功！", Alert(body));
+            Assert.Contains(">" + name + "</a>", body);
+
+            // 默认分类 holds the seeded shared contact, which the list shows.
+            var list = await site.Get("App/Sys/AddressList.aspx");
+            Assert.Contains("公共联系人", list.body);
+            string node = Regex.Match(body, "__doPostBack\\(&#39;TreeView1&#39;,&#39;(sel\\|[^&]*)&#39;\\)\">默认分类<").Groups[1].Value;
+            (_, body) = await site.PostForm(page, body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", node } });
+            (_, body) = await site.PostForm(page, body, new Dictionary<string, string> { { "FormView1$DeleteButton", "删除" } });
+            Assert.Equal("失败：当前分类下有记录，请删除记录后重试！", Alert(body));
+            Assert.Contains(">默认分类</a>", (await site.Get(page)).body);
+        }
+
+        [Fact]
+        public async Task AnAttendanceMonthIsSavedThenEditedAndTheMonthsRecordsListed()
+        {
+            var site = await Admin();
+            string page = "App/Sys/AttendanceSet.aspx?YearMonth=3/1/" + new Random().Next(2100, 2999);
+            var (_, body) = await site.Get(page);
+            var days = Regex.Matches(body, "name=\"(day\\d+_\\d)\" checked").Select(m => m.Groups[1].Value).ToList();
+            Assert.Contains("day31_1", body);
+            var form = days.Where(d => d != "day1_1").ToDictionary(d => d, d => "on");
+            form["day2_3"] = "on";
+            form["FormView1$time11"] = "09:00";
+            form["FormView1$AddButton"] = "保存";
+            (_, body) = await site.PostForm(page, body, form);
+            Assert.Contains("早班 09:00-12:00", body);
+            Assert.Contains("name=\"day2_3\" checked", body);
+            Assert.DoesNotContain("name=\"day1_1\" checked", body);
+
+            (_, body) = await site.PostForm(page, body, new Dictionary<string, string> { { "day1_1", "on" }, { "FormView1$UpdateButton", "保存" } });
+            (_, body) = await site.Get(page);
+            Assert.Contains("name=\"day1_1\" checked", body);
+            Assert.DoesNotContain("name=\"day2_3\" checked", body);
+
+            // The seeded record of January 2026, listed and exported.
+            (_, body) = await site.Get("App/Sys/AttendanceList.aspx?YearMonth=1/1/2026");
+            Assert.Contains("<td>系统管理员</td>", body);
+            var (res, xls) = await site.PostForm("App/Sys/AttendanceList.aspx?YearMonth=1/1/2026", body, new Dictionary<string, string> { { "btnExp", "导出Excel" } });
+            Assert.Equal("application/vnd.ms-excel", res.Content.Headers.ContentType.MediaType);
+            Assert.Contains("<td>系统管理员</td>", xls);
+        }
+    }
+}
