@@ -37,6 +37,22 @@ namespace Web.Tests
             return (res, await res.Content.ReadAsStringAsync());
         }
 
+        // Posts the page's form as multipart/form-data (a form with a FileUpload), with one file.
+        public async Task<(HttpResponseMessage res, string body)> PostMultipart(string path, string page, Dictionary<string, string> fields, string fileField, string fileName, string contentType, byte[] file)
+        {
+            var form = new MultipartFormDataContent();
+            var values = new Dictionary<string, string>();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                values[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            foreach (var f in fields) values[f.Key] = f.Value;
+            foreach (var v in values) form.Add(new StringContent(v.Value), v.Key);
+            var content = new ByteArrayContent(file);
+            content.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(contentType);
+            form.Add(content, fileField, fileName);
+            var res = await http.PostAsync(path, form);
+            return (res, await res.Content.ReadAsStringAsync());
+        }
+
         // Calls a page method or web service method with a JSON body; returns the "d" text.
         public async Task<(HttpStatusCode status, string d)> Call(string path, string json)
         {

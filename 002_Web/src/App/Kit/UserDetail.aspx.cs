@@ -146,7 +146,7 @@ namespace Web.App.Kit
             if (System.Web.Security.Membership.ValidateUser(HttpContext.Current.User.Identity.Name, oldPassword))
             {
                 System.Web.Security.MembershipUser user = System.Web.Security.Membership.GetUser(HttpContext.Current.User.Identity.Name);
-                user.ChangePassword(user.ResetPassword("www.vendor.example"), newPassword);
+                user.ChangePassword(user.ResetPassword("www.lorvonia.cn"), newPassword);
                 data = "密码修改成功！";
             }
             else

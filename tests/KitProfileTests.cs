@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Web.Tests
+{
+    // App/Kit: my password (Account), my mailbox settings (MailSettings), my notes (Note), my profile and avatar (UserDetail, UserImg).
+    public class KitProfileTests
+    {
+        const string Cp = "ChangePassword1$ChangePasswordContainerID$";
+        static readonly byte[] Png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAASwAAADICAAAAAB3tIOJAAABH0lEQVR42u3QgQAAAAACoNFHX2GAQijlFgWyZMmSJUuWAlmyZMmSJUuBLFmyZMmSpUCWLFmyZMlSIEuWLFmyZCmQJUuWLFmyFMiSJUuWLFkKZMmSJUuWLAWyZMmSJUuWAlmyZMmSJUuBLFmyZMmSpUCWLFmyZMlSIEuWLFmyZCmQJUuWLFmyFMiSJUuWLFkKZMmSJUuWLAWyZMmSJUuWAlmyZMmSJUuBLFmyZMmSpUCWLFmyZMlSIEuWLFmyZCmQJUuWLFmyFMiSJUuWLFkKZMmSJUuWLAWyZMmSJUuWAlmyZMmSJUuBLFmyZMmSpUCWLFmyZMlSIEuWLFmyZCmQJUuWLFmyFMiSJUuWLFkKZMmSJUuWLAWyZMmSJUuWgt8AMtA23DCvocYAAAAASUVORK5CYII=");
+
+        // Signs in as the administrator and opens the page from the shell's application row.
+        static async Task<(Site site, string page)> Open(string url)
+        {
+            var site = new Site();
+            var shell = await site.SignIn("admin", "admin123");
+            Assert.Contains("data-url=\"" + url + "\"", shell.body);
+            var (res, page) = await site.Get("App/" + url);
+            Assert.Equal(System.Net.HttpStatusCode.OK, res.StatusCode);
+            return (site, page);
+        }
+
+        static string Unique() => Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        [Fact]
+        public async Task IChangeMyPassword()
+        {
+            // The administrator's password is shared by every test: it is changed to itself, so it never differs.
+            var (site, page) = await Open("Kit/Account.aspx");
+            var (res, body) = await site.PostForm("App/Kit/Account.aspx", page, new Dictionary<string, string> {
+                { Cp + "CurrentPassword", "admin123" }, { Cp + "NewPassword", "admin123" }, { Cp + "ConfirmNewPassword", "admin123" },
+                { Cp + "ChangePasswordPushButton", "Change Password" } });
+            Assert.Equal(System.Net.HttpStatusCode.OK, res.StatusCode);
+            Assert.Contains("密码修改成功！", body);
+        }
+
+        [Fact]
+        public async Task AWrongOldPasswordIsRefused()
+        {
+            var (site, page) = await Open("Kit/Account.aspx");
+            var (_, body) = await site.PostForm("App/Kit/Account.aspx", page, new Dictionary<string, string> {
+                { Cp + "CurrentPassword", "wrong-" + Unique() }, { Cp + "NewPassword", "newpass1" }, { Cp + "ConfirmNewPassword", "newpass1" },
+                { Cp + "ChangePasswordPushButton", "Change Password" } });
+            Assert.Contains("Password incorrect", body);
+            Assert.DoesNotContain("密码修改成功！", body);
+            // The profile page's method for the mobile client refuses it too.
+            var (_, d) = await site.Call("App/Kit/UserDetail.aspx/setPassword", "{\"oldPassword\":\"wrong\",\"newPassword\":\"newpass1\"}");
+            Assert.Contains("\"error\":\"原密码错误！\"", d);
+        }
+
+        [Fact]
+        public async Task IEnterMyMailboxSettingsTheFirstTimeThenEditThem()
+        {
+            var (site, page) = await Open("Kit/MailSettings.aspx");
+            string pop = "pop." + Unique() + ".test", smtp = "smtp." + Unique() + ".test";
+            var fields = new Dictionary<string, string> {
+                { "FormView1$NameTextBox", "Me" }, { "FormView1$EmailTextBox", "me@x.test" }, { "FormView1$UserNameTextBox", "me" },
+                { "FormView1$tbxPassword", "secret" }, { "FormView1$POP3TextBox", pop }, { "FormView1$POP3_PortTextBox", "110" },
+                { "FormView1$SMTPTextBox", smtp }, { "FormView1$SMTP_PortTextBox", "25" }, { "FormView1$TimeoutTextBox", "60" } };
+            if (page.Contains("FormView1$InsertButton"))
+            {
+                Assert.Contains("value=\"110\"", page);
+                fields["FormView1$InsertButton"] = "保存";
+                page = (await site.PostForm("App/Kit/MailSettings.aspx", page, fields)).body;
+                Assert.Contains("邮箱设置成功", page);
+                fields.Remove("FormView1$InsertButton");
+            }
+            fields["FormView1$UpdateButton"] = "保存";
+            fields["FormView1$POP3_PortTextBox"] = "995";
+            fields["FormView1$POP3_SSLCheckBox"] = "on";
+            var (_, body) = await site.PostForm("App/Kit/MailSettings.aspx", page, fields);
+            Assert.Contains("邮箱设置成功", body);
+            var again = await site.Get("App/Kit/MailSettings.aspx");
+            Assert.Contains("value=\"" + pop + "\"", again.body);
+            Assert.Contains("value=\"995\"", again.body);
+            Assert.Contains("FormView1$UpdateButton", again.body);
+        }
+
+        [Fact]
+        public async Task ISaveANoteAndReadItBack()
+        {
+            var (site, page) = await Open("Kit/Note.aspx");
+            string note = "note " + Unique();
+            var fields = Enumerable.Range(0, 10).ToDictionary(i => "FormView1$Note" + i + "TextBox", i => "");
+            fields["FormView1$Note7TextBox"] = note;
+            fields["FormView1$UpdateButton"] = "保存";
+            await site.PostForm("App/Kit/Note.aspx", page, fields);
+            Assert.Contains(note + "</textarea>", (await site.Get("App/Kit/Note.aspx")).body);
+            Assert.Contains("\"Note7\":\"" + note + "\"", (await site.Call("App/Kit/Note.aspx/getData", "{}")).d);
+            // The mobile client's setData writes the note columns only.
+            var (_, d) = await site.Call("App/Kit/Note.aspx/setData", "{\"json\":\"{\\\"Signature\\\":\\\"x\\\"}\"}");
+            Assert.Contains("\"error\":\"数据保存失败！\"", d);
+        }
+
+        [Fact]
+        public async Task IEditMyProfileWithAnAvatarThatIsServedAsPng()
+        {
+            var (site, page) = await Open("Kit/UserDetail.aspx");
+            string signature = "sig " + Unique();
+            var (res, body) = await site.PostMultipart("App/Kit/UserDetail.aspx", page, new Dictionary<string, string> {
+                { "FormView1$SignatureTextBox", signature }, { "FormView1$BirthdayTextBox", "1990-05-06" }, { "FormView1$UpdateButton", "保存" } },
+                "FormView1$fupImage", "me.png", "image/png", Png);
+            Assert.Equal(System.Net.HttpStatusCode.OK, res.StatusCode);
+            Assert.Contains("当前用户信息修改成功", body);
+            // Another user's view (?user) is read-only.
+            var view = await site.Get("App/Kit/UserDetail.aspx?user=admin");
+            Assert.Contains("签名：" + signature, view.body);
+            Assert.DoesNotContain("FormView1$UpdateButton", view.body);
+            foreach (var (url, type) in new[] { ("UserImg.ashx", "image/png"), ("UserImg.ashx?user=admin&size=40&gray=1", "image/x-png") })
+            {
+                var img = await site.Get("App/Kit/" + url);
+                Assert.Equal(type, img.res.Content.Headers.ContentType.MediaType);
+                var bytes = await img.res.Content.ReadAsByteArrayAsync();
+                Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, bytes.Take(4));
+            }
+        }
+    }
+}
