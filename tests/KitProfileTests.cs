@@ -89,7 +89,7 @@ namespace Web.Tests
             fields["FormView1$UpdateButton"] = "保存";
             await site.PostForm("App/Kit/Note.aspx", page, fields);
             Assert.Contains(note + "</textarea>", (await site.Get("App/Kit/Note.aspx")).body);
-            Assert.Contains("\"Note7\":\"" + note + "\"", (await site.Call("App/Kit/Note.aspx/getData", "{}")).d);
+            Assert.Contains("\"note7\":\"" + note + "\"", (await site.Call("App/Kit/Note.aspx/getData", "{}")).d);
             // The mobile client's setData writes the note columns only.
             var (_, d) = await site.Call("App/Kit/Note.aspx/setData", "{\"json\":\"{\\\"Signature\\\":\\\"x\\\"}\"}");
             Assert.Contains("\"error\":\"数据保存失败！\"", d);
