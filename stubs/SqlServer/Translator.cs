@@ -194,7 +194,28 @@ namespace SqlServerStandIn
             l = Concat(l);
             l = SelectAliases(l);
             l = ForXml(l);
+            l = Unions(l);
             return l;
+        }
+
+        // SELECT t.a, t.b FROM (X UNION Y) AS t UNION Z -> X UNION Y UNION Z: LINQ nests each Union() one level
+        // deeper, and SQLite's parser overflows its stack on deep nesting; compound selects are left-associative.
+        static List<Node> Unions(List<Node> l)
+        {
+            if (l.Count == 0 || !l[0].Is("SELECT")) return l;
+            int from = SelectListEnd(l, 1);
+            if (from + 4 >= l.Count || !l[from].Is("FROM") || !l[from + 2].Is("AS") || !l[from + 3].IsName || !l[from + 4].Is("UNION")) return l;
+            var g = l[from + 1].Kids;
+            if (g == null || g.Count == 0 || !g[0].Is("SELECT") || !g.Any(n => n.Is("UNION")) || g.Any(n => n.Is("ORDER") || n.Is("LIMIT"))) return l;
+            var outer = SplitRange(l, 1, from); var inner = SplitRange(g, 1, SelectListEnd(g, 1));
+            if (outer.Count != inner.Count) return l;
+            for (int i = 0; i < outer.Count; i++)
+            {
+                var o = outer[i]; var n = inner[i].LastOrDefault();
+                if (o.Count != 3 || !o[0].IsName || !o[0].T.Text.Equals(l[from + 3].T.Text, StringComparison.OrdinalIgnoreCase) || !o[1].IsOp(".") || !o[2].IsName
+                    || n == null || !n.IsName || !n.T.Text.Equals(o[2].T.Text, StringComparison.OrdinalIgnoreCase)) return l;
+            }
+            var r = new List<Node>(g); r.AddRange(l.Skip(from + 4)); return r;
         }
 
         // DELETE t WHERE / DELETE t FROM t JOIN ..., INSERT t, TRUNCATE TABLE

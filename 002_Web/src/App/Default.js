@@ -52,7 +52,7 @@ function addTab(id, title, url, icon) {
 // the picker answers popup([frm, values, names]), which fills the two fields and closes it.
 var popupTarget = null;
 function popup(win, title, url, fields) {
-    if (win instanceof Array) {
+    if (Array.isArray(win)) { // the picker's array comes from another frame: instanceof would fail
         if (popupTarget) {
             var ids = popupTarget.fields || [];
             for (var i = 0; i < ids.length && i < 2; i++) {
