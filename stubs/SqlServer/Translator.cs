@@ -192,9 +192,9 @@ namespace SqlServerStandIn
             l = Functions(l);
             l = Top(l);
             l = Concat(l);
+            l = Unions(l);
             l = SelectAliases(l);
             l = ForXml(l);
-            l = Unions(l);
             return l;
         }
 
