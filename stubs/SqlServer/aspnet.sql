@@ -385,6 +385,16 @@ BEGIN
 END
 GO
 
+CREATE PROCEDURE dbo.aspnet_Roles_GetAllRoles
+  @ApplicationName nvarchar(256)
+AS
+BEGIN
+  SELECT r.RoleName FROM aspnet_Applications a, aspnet_Roles r WHERE a.LoweredApplicationName = LOWER(@ApplicationName)
+      AND r.ApplicationId = a.ApplicationId ORDER BY r.RoleName
+  RETURN 0
+END
+GO
+
 CREATE PROCEDURE dbo.aspnet_Roles_RoleExists
   @ApplicationName nvarchar(256), @RoleName nvarchar(256)
 AS
