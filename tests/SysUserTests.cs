@@ -1,0 +1,141 @@
+using System;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Web.Tests
+{
+    // System administration: users and roles (App/Sys/User.aspx), applications (Application.aspx), departments (Organization.aspx).
+    // The trial allows 5 users in all: these tests add two.
+    public class SysUserTests
+    {
+        static string Id() => Guid.NewGuid().ToString("N").Substring(0, 8);
+        static string Row(string page, string field) => Regex.Match(page, "name=\"(GridView1\\$ctl\\d+)\\$" + Regex.Escape(field) + "\"").Groups[1].Value;
+        // A CheckBoxList item posts its value.
+        static string Box(string page, string prefix, string value) => Regex.Match(page, "name=\"(" + Regex.Escape(prefix) + "\\$\\d+)\"[^>]*? value=\"" + Regex.Escape(value) + "\"").Groups[1].Value;
+
+        static async Task<string> AddUser(Site site, string user, string role)
+        {
+            var page = (await site.Get("App/Sys/User.aspx")).body;
+            string f = Row(page, "tbx_TrueName");
+            var fields = new Dictionary<string, string> {
+                { f + "$tbx_TrueName", "测试" + user }, { f + "$tbx_UserName", user }, { f + "$tbx_Password", "secret1" },
+                { f + "$tbx_UserNo", "T1" }, { f + "$ddl_Kind", "0001" }, { f + "$cbx_Censor", "on" }, { f + "$cbx_IsApproved", "on" },
+                { f + "$tbx_MailSpace", "10" }, { f + "$tbx_FileSpace", "10" }, { f + "$tbx_FileSize", "1" }, { f + "$tbx_MsgAmount", "1" },
+                { f + "$btn_Save", "添加" } };
+            if (role != null) fields[Box(page, f + "$cbl_Role", role)] = role;
+            return (await site.PostForm("App/Sys/User.aspx", page, fields)).body;
+        }
+
+        [Fact]
+        public async Task AUserGivenARoleSignsInAndItsShellListsOnlyTheApplicationsOfItsRoles()
+        {
+            var admin = new Site();
+            await admin.SignIn("admin", "admin123");
+            string id = Id(), role = "R" + id, app = "A" + id, user = "u" + id;
+            var page = (await admin.Get("App/Sys/Application.aspx")).body;
+            string f = Row(page, "tbx_Role");
+            page = (await admin.PostForm("App/Sys/Application.aspx", page, new Dictionary<string, string> { { f + "$tbx_Role", role }, { "__EVENTTARGET", f + "$lbt_NewRole" } })).body;
+            Assert.Contains("角色“" + role + "”添加成功！", page);
+            f = Row(page, "tbx_Code");
+            page = (await admin.PostForm("App/Sys/Application.aspx", page, new Dictionary<string, string> {
+                { f + "$tbx_Code", app }, { f + "$hdf_ParentCode", "Kit" }, { f + "$tbx_Name", "程序" + id }, { f + "$tbx_Url", "Kit/Note.aspx" },
+                { f + "$ddl_Target", "" }, { f + "$tbx_Number", "9000" }, { f + "$cbx_Enable", "on" }, { Box(page, f + "$cbl_Roles", role), role },
+                { f + "$btn_Save", "添加" } })).body;
+            Assert.Contains("程序“程序" + id + "［" + app + "］”添加成功！", page);
+
+            Assert.Contains("用户“测试" + user + "”添加成功！", await AddUser(admin, user, role));
+            var u = new Site();
+            var (res, shell) = await u.SignIn(user, "secret1");
+            Assert.EndsWith("/App/Default.aspx", res.RequestMessage.RequestUri.AbsolutePath);
+            Assert.Contains("data-code=\"" + app + "\"", shell);
+            Assert.DoesNotContain("data-url=\"Sys/User.aspx\"", shell);
+            Assert.DoesNotContain("data-code=\"" + app + "\"", (await admin.Get("App/Default.aspx")).body);
+
+            // A role in use is not deleted.
+            page = (await admin.Get("App/Sys/User.aspx")).body;
+            f = Row(page, "tbx_Role");
+            page = (await admin.PostForm("App/Sys/User.aspx", page, new Dictionary<string, string> { { Box(page, f + "$cbl_Role", role), role }, { "__EVENTTARGET", f + "$lbt_DelRole" } })).body;
+            Assert.Contains("角色 " + role + " 被使用删除失败！", page);
+        }
+
+        [Fact]
+        public async Task ALockedUserIsRefusedAtSignInUntilTheAdministratorUnlocksIt()
+        {
+            var admin = new Site();
+            await admin.SignIn("admin", "admin123");
+            string user = "l" + Id();
+            Assert.Contains("添加成功！", await AddUser(admin, user, null));
+            for (int i = 0; i < 5; i++) await new Site().SignIn(user, "wrong-password");
+            var (res, _) = await new Site().SignIn(user, "secret1");
+            Assert.EndsWith("/login.aspx", res.RequestMessage.RequestUri.AbsolutePath.ToLower());
+
+            var page = (await admin.Get("App/Sys/User.aspx")).body;
+            var rows = Regex.Matches(page, "name=\"GridView1\\$ctl\\d+\\$cbxCheck\"[\\s\\S]*?</tr>");
+            int index = 0;
+            while (!rows[index].Value.Contains(">" + user + "<")) index++;
+            page = (await admin.PostForm("App/Sys/User.aspx", page, new Dictionary<string, string> { { "__EVENTTARGET", "GridView1" }, { "__EVENTARGUMENT", "Edit$" + index } })).body;
+            string r = Regex.Match(page, "name=\"(GridView1\\$ctl\\d+)\\$cbx_IsLock\" checked=\"checked\" onclick").Groups[1].Value;
+            Assert.NotEqual("", r);
+            await admin.PostForm("App/Sys/User.aspx", page, new Dictionary<string, string> { { "__EVENTTARGET", r + "$cbx_IsLock" }, { r + "$cbx_IsApproved", "on" } });
+            (res, _) = await new Site().SignIn(user, "secret1");
+            Assert.EndsWith("/App/Default.aspx", res.RequestMessage.RequestUri.AbsolutePath);
+        }
+
+        [Fact]
+        public async Task ADepartmentIsAddedAndDeletedButOneWithUsersIsNot()
+        {
+            var site = new Site();
+            await site.SignIn("admin", "admin123");
+            string name = "部门" + Id();
+            const string P = "App/Sys/Organization.aspx";
+            var page = (await site.Get(P)).body;
+            page = (await site.PostForm(P, page, new Dictionary<string, string> {
+                { "FormView1$NameTextBox", name }, { "FormView1$OrderNoTextBox", "9" }, { "FormView1$cbx_Censor", "on" }, { "FormView1$btn_Save", "增加" } })).body;
+            Assert.Contains("alert('当前机构增加成功！')", page);
+            Func<string, string, Task<string>> select = async (p, text) => (await site.PostForm(P, p, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" },
+                { "__EVENTARGUMENT", Regex.Match(p, "__doPostBack\\(&#39;TreeView1&#39;,&#39;(sel\\|[0-9_]+)&#39;\\)[^>]*>" + Regex.Escape(text) + "<").Groups[1].Value } })).body;
+            Func<string, Task<string>> delete = async p => (await site.PostForm(P, p, new Dictionary<string, string> { { "__EVENTTARGET", "FormView1$DeleteButton" } })).body;
+
+            page = await delete(await select(page, "本单位"));
+            Assert.Contains("alert('当前机构下有用户，请移除用户后重试！')", page);
+            page = await delete(await select(page, name));
+            Assert.Contains("alert('当前机构删除成功！')", page);
+            Assert.DoesNotContain(">" + name + "<", (await site.Get(P)).body);
+        }
+
+        [Fact]
+        public async Task AnApplicationAddedIsListedByTheShellWithItsIconAndGoneWhenDeleted()
+        {
+            var site = new Site();
+            await site.SignIn("admin", "admin123");
+            string app = "B" + Id();
+            const string P = "App/Sys/Application.aspx";
+            var page = (await site.Get(P)).body;
+            string f = Row(page, "tbx_Code");
+            var form = new System.Net.Http.MultipartFormDataContent();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                form.Add(new System.Net.Http.StringContent(System.Net.WebUtility.HtmlDecode(m.Groups[2].Value)), m.Groups[1].Value);
+            foreach (var kv in new Dictionary<string, string> { { f + "$tbx_Code", app }, { f + "$hdf_ParentCode", "Kit" }, { f + "$tbx_Name", "程序" + app },
+                { f + "$tbx_Url", "Kit/Money.aspx" }, { f + "$ddl_Target", "" }, { f + "$tbx_Number", "9000" }, { f + "$cbx_Enable", "on" }, { f + "$btn_Save", "添加" } })
+                form.Add(new System.Net.Http.StringContent(kv.Value), kv.Key);
+            byte[] gif = Convert.FromBase64String("R0lGODlhAQABAIAAAP///wAAACH5BAEAAAAALAAAAAABAAEAAAICRAEAOw==");
+            var icon = new System.Net.Http.ByteArrayContent(gif);
+            icon.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("image/gif");
+            form.Add(icon, f + "$fupIcon", "icon.gif");
+            var http = new System.Net.Http.HttpClient(new System.Net.Http.HttpClientHandler { CookieContainer = site.Cookies }) { BaseAddress = new Uri(Site.Root) };
+            Assert.Contains("添加成功！", await (await http.PostAsync(P, form)).Content.ReadAsStringAsync());
+
+            Assert.Contains("data-code=\"" + app + "\"", (await site.Get("App/Default.aspx")).body);
+            var img = await site.Get("App/Icon.ashx?code=" + app);
+            Assert.Equal("image/gif", img.res.Content.Headers.ContentType.MediaType);
+
+            page = (await site.PostForm(P, (await site.Get(P)).body, new Dictionary<string, string> { { "tbx_Keyword", app }, { "btnSearch", "查询" } })).body;
+            page = (await site.PostForm(P, page, new Dictionary<string, string> { { "tbx_Keyword", app }, { Row(page, "cbxCheck") + "$cbxCheck", "on" },
+                { "__EVENTTARGET", Row(page, "ddlPageSize") + "$lbtDeleteAll" } })).body;
+            Assert.Contains("删除成功！", page);
+            Assert.DoesNotContain("data-code=\"" + app + "\"", (await site.Get("App/Default.aspx")).body);
+        }
+    }
+}
