@@ -118,7 +118,8 @@
             </PagerTemplate>
         </asp:GridView>
         <asp:BulletedList ID="blsMsg" runat="server" EnableViewState="false" />
-        <asp:GridView ID="GridView2" runat="server" DataSourceID="SqlDataSource1" Visible="false" AllowPaging="false" AutoGenerateColumns="false">
+        <div style="display:none">
+        <asp:GridView ID="GridView2" runat="server" DataSourceID="SqlDataSource1" AllowPaging="false" AutoGenerateColumns="false">
             <Columns>
                 <asp:BoundField DataField="TrueName" HeaderText="姓名" />
                 <asp:BoundField DataField="UserName" HeaderText="用户名" />
@@ -126,6 +127,7 @@
                 <asp:BoundField DataField="KindName" HeaderText="部门" />
             </Columns>
         </asp:GridView>
+        </div>
     </form>
 </body>
 </html>
