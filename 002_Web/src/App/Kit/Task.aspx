@@ -10,7 +10,7 @@
         <asp:ScriptManager ID="ScriptManager1" runat="server" EnablePageMethods="true" />
         <asp:HiddenField ID="hdf_UserName" runat="server" OnInit="hdf_UserName_Init" />
         <asp:HiddenField ID="hdf_YearMonth" runat="server" />
-        <asp:Menu ID="Menu1" runat="server" Orientation="Horizontal" OnMenuItemClick="Menu1_MenuItemClick">
+        <asp:Menu ID="Menu1" RenderingMode="Table" runat="server" Orientation="Horizontal" OnMenuItemClick="Menu1_MenuItemClick">
             <Items>
                 <asp:MenuItem Text="我的任务" Value="0" Selected="true" />
                 <asp:MenuItem Text="任务日历" Value="1" />

@@ -7,7 +7,7 @@
 </head>
 <body>
     <form id="form1" runat="server">
-        <asp:Menu ID="Menu1" runat="server" Orientation="Horizontal" OnMenuItemClick="Menu1_MenuItemClick">
+        <asp:Menu ID="Menu1" RenderingMode="Table" runat="server" Orientation="Horizontal" OnMenuItemClick="Menu1_MenuItemClick">
             <Items>
                 <asp:MenuItem Value="0" Text="系统首页" Selected="true" />
                 <asp:MenuItem Value="1" Text="登录IP限制" />

@@ -129,5 +129,6 @@
         </asp:GridView>
         </div>
     </form>
+    <script src="../Page.js"></script>
 </body>
 </html>
