@@ -6,3 +6,65 @@ function CleanValue(valueId, textId) {
     $get(valueId).value = '';
     $get(textId).value = '';
 }
+
+// Help documents (App/Sys/Help/Post.aspx): attachment list, upload, censor box of the chosen kind.
+// Calls a page method of the current page with a JSON body; done gets the result ("d").
+function pageMethod(name, args, done) {
+    var r = new XMLHttpRequest();
+    r.open('POST', location.pathname + '/' + name);
+    r.setRequestHeader('Content-Type', 'application/json; charset=utf-8');
+    r.onload = function () { done(JSON.parse(r.responseText).d); };
+    r.send(JSON.stringify(args));
+}
+
+// Lists files [{id, fid, fileName, fileSize}] in the element containerId as links to url?id=&fid=;
+// an editable list gets a delete link per file, which calls the page's DelFile(id, fid).
+function insertFile(containerId, url, files, editable) {
+    var box = $get(containerId);
+    for (var i = 0; i < files.length; i++) (function (f) {
+        var item = document.createElement('span');
+        var a = document.createElement('a');
+        a.href = url + '?id=' + f.id + '&fid=' + f.fid;
+        a.textContent = f.fileName;
+        item.appendChild(a);
+        item.appendChild(document.createTextNode(' (' + f.fileSize + ') '));
+        if (editable) {
+            var del = document.createElement('a');
+            del.href = '#';
+            del.textContent = '删除';
+            del.onclick = function () {
+                pageMethod('DelFile', { id: String(f.id), fid: String(f.fid) }, function (ok) { if (ok) box.removeChild(item); });
+                return false;
+            };
+            item.appendChild(del);
+        }
+        box.appendChild(item);
+    })(files[i]);
+}
+
+// Ticks and enables the censor box only where the user manages the chosen kind.
+function setCensor(kind) {
+    pageMethod('InRuleManage', { kind: kind }, function (ok) {
+        var c = $get('cbx_Censor');
+        c.checked = ok;
+        c.disabled = !ok;
+    });
+}
+
+// Posts the files of a file input to an Upload handler with the record id (empty for a new draft) and
+// kind; the id of the draft it answers goes into idField, and the files into the list 'Files'.
+function upload(input, url, idField, kindField, fileUrl) {
+    var data = new FormData();
+    data.append('id', $get(idField).value);
+    data.append('kind', $get(kindField).value);
+    for (var i = 0; i < input.files.length; i++) data.append('file' + i, input.files[i]);
+    var r = new XMLHttpRequest();
+    r.open('POST', url);
+    r.onload = function () {
+        var files = JSON.parse(r.responseText);
+        if (files.length) $get(idField).value = files[0].id;
+        insertFile('Files', fileUrl, files, true);
+        input.value = '';
+    };
+    r.send(data);
+}
