@@ -1133,3 +1133,5 @@ INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Num
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('SysBackup', 'Sys', N'数据备份', 'Sys/Backup.aspx', NULL, 'System', '4013', 1, 1)
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('SysUpgrade', 'Sys', N'软件注册与升级', 'Sys/Upgrade.aspx', NULL, 'System', '4014', 1, 1)
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('SysLicenses', 'Sys', N'注册码管理', 'Sys/Licenses.aspx', NULL, 'System', '4015', 1, 1)
+-- The applications' icons (Icon.ashx): a blank 16x16 placeholder until an icon is uploaded on Sys/Application.aspx
+UPDATE system_Applications SET IconType = 'image/png', Icon = 0x89504e470d0a1a0a0000000d49484452000000100000001008060000001ff3ff61000000124944415478da63601805a360148c0208000004100001af45882c0000000049454e44ae426082 WHERE Icon IS NULL
