@@ -1,0 +1,59 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="List.aspx.cs" Inherits="Web.App.Web.Forum.Adm.List" %>
+<!DOCTYPE html>
+<html>
+<head runat="server">
+    <meta charset="utf-8" />
+    <title>论坛管理</title>
+</head>
+<body>
+    <form id="form1" runat="server">
+        <asp:SqlDataSource ID="SqlDataSource2" runat="server" ConnectionString="<%$ ConnectionStrings:ConnWeb %>"
+            SelectCommand="SELECT Code, Name FROM Web_ForumKind ORDER BY Code" />
+        <asp:SqlDataSource ID="SqlDataSource1" runat="server" ConnectionString="<%$ ConnectionStrings:ConnWeb %>" OnSelected="SqlDataSource1_Selected" OldValuesParameterFormatString="original_{0}"
+            SelectCommand="SELECT Web_Forum.Id, Web_Forum.Subject, Web_Forum.Kind, Web_ForumKind.Name AS KindName, Web_Forum.AddresserText, Web_Forum.SendTime, Web_Forum.Censor, Web_Forum.RevertAmount FROM Web_Forum LEFT JOIN Web_ForumKind ON Web_Forum.Kind = Web_ForumKind.Code WHERE Web_Forum.Subject IS NOT NULL AND Web_Forum.Kind LIKE @Kind + '%' AND DATEDIFF(day, @Date1, Web_Forum.SendTime) >= 0 AND DATEDIFF(day, @Date2, Web_Forum.SendTime) <= 0 AND (Web_Forum.Subject LIKE '%' + @Keyword + '%' OR Web_Forum.Body LIKE '%' + @Keyword + '%') AND (@Limit = '' OR ISNULL(Web_Forum.Censor, 0) = 0) ORDER BY Web_Forum.Id DESC"
+            DeleteCommand="DELETE FROM Web_Forum WHERE Id = @original_Id">
+            <SelectParameters>
+                <asp:ControlParameter Name="Kind" ControlID="ddl_Kind" PropertyName="SelectedValue" ConvertEmptyStringToNull="false" />
+                <asp:ControlParameter Name="Date1" ControlID="Date1" PropertyName="Text" Type="DateTime" />
+                <asp:ControlParameter Name="Date2" ControlID="Date2" PropertyName="Text" Type="DateTime" />
+                <asp:ControlParameter Name="Keyword" ControlID="tbx_Keyword" PropertyName="Text" ConvertEmptyStringToNull="false" />
+                <asp:ControlParameter Name="Limit" ControlID="cbl_Limit" PropertyName="SelectedValue" ConvertEmptyStringToNull="false" />
+            </SelectParameters>
+            <DeleteParameters><asp:Parameter Name="original_Id" Type="Int32" /></DeleteParameters>
+        </asp:SqlDataSource>
+        <p>
+            <asp:Label ID="lbl_Total" runat="server" />
+            <a href="Post.aspx">发布留言</a>
+            <asp:DropDownList ID="ddl_Kind" runat="server" DataSourceID="SqlDataSource2" DataTextField="Name" DataValueField="Code" AppendDataBoundItems="true" AutoPostBack="true" OnSelectedIndexChanged="CleanKeyword">
+                <asp:ListItem Value="" Text="全部类别" />
+            </asp:DropDownList>
+            日期：<asp:TextBox ID="Date1" runat="server" OnInit="Date1_Init" /> 至 <asp:TextBox ID="Date2" runat="server" OnInit="Date2_Init" />
+            <asp:CheckBoxList ID="cbl_Limit" runat="server" RepeatLayout="Flow" RepeatDirection="Horizontal" AutoPostBack="true"><asp:ListItem Value="1" Text="只列未审核" /></asp:CheckBoxList>
+            <asp:Label ID="Label13" runat="server" Text="关键字：" /><asp:TextBox ID="tbx_Keyword" runat="server" />
+            <asp:Button ID="btnSearch" runat="server" Text="查询" />
+        </p>
+        <asp:GridView ID="GridView1" runat="server" DataSourceID="SqlDataSource1" DataKeyNames="Id,Subject" AutoGenerateColumns="false" AllowPaging="true" PageSize="20" OnDataBound="GridView1_DataBound">
+            <Columns>
+                <asp:TemplateField><ItemTemplate><asp:CheckBox ID="cbxCheck" runat="server" /></ItemTemplate></asp:TemplateField>
+                <asp:HyperLinkField DataTextField="Subject" HeaderText="主题" DataNavigateUrlFields="Id" DataNavigateUrlFormatString="Post.aspx?mode=read&amp;id={0}" />
+                <asp:BoundField DataField="KindName" HeaderText="类别" />
+                <asp:BoundField DataField="AddresserText" HeaderText="发布人" />
+                <asp:BoundField DataField="SendTime" HeaderText="时间" />
+                <asp:CheckBoxField DataField="Censor" HeaderText="审核" />
+                <asp:BoundField DataField="RevertAmount" HeaderText="回复" />
+                <asp:HyperLinkField Text="修改" DataNavigateUrlFields="Id" DataNavigateUrlFormatString="Post.aspx?mode=edit&amp;id={0}" />
+            </Columns>
+            <PagerTemplate>
+                <asp:LinkButton ID="lbtDeleteAll" runat="server" Text="删除选中" OnClick="lbtDeleteAll_Click" OnClientClick="return confirm('确定删除选中的记录吗？');" />
+                <asp:DropDownList ID="ddlMove" runat="server" DataSourceID="SqlDataSource2" DataTextField="Name" DataValueField="Code" AppendDataBoundItems="true" AutoPostBack="true" OnSelectedIndexChanged="ddlMove_SelectedIndexChanged">
+                    <asp:ListItem Value="" Text="移动选中到…" />
+                </asp:DropDownList>
+                每页<asp:DropDownList ID="ddlPageSize" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlPageSize_SelectedIndexChanged">
+                    <asp:ListItem Value="20" /><asp:ListItem Value="50" /><asp:ListItem Value="100" />
+                </asp:DropDownList>条
+                <asp:DropDownList ID="ddlPageIndex" runat="server" AutoPostBack="true" OnInit="ddlPageIndex_Init" OnSelectedIndexChanged="ddlPageIndex_SelectedIndexChanged" />
+            </PagerTemplate>
+        </asp:GridView>
+    </form>
+</body>
+</html>

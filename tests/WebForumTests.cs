@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Web.Tests
+{
+    // Site administration of the Forum, Serve and Show sections (~/App/Web/<S>/): category tree
+    // (Admin/Kind.aspx), items (Adm/List.aspx, Adm/Post.aspx) and attachments (Adm/Upload.ashx).
+    public class WebForumTests
+    {
+        static string Uniq(string name) => name + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        static async Task<Site> Admin()
+        {
+            var site = new Site();
+            await site.SignIn("admin", "admin123");
+            return site;
+        }
+
+        // Adds a top-level kind on the Kind page; returns its code as the Post page's kind list shows it.
+        static async Task<string> AddKind(Site site, string section, string name, bool priority = false)
+        {
+            string path = $"App/Web/{section}/Admin/Kind.aspx";
+            var page = await site.Get(path);
+            var fields = new Dictionary<string, string> {
+                { "FormView1$tbxName", name }, { "FormView1$tbxOrderNo", "999" }, { "FormView1$tbxUrl", "" }, { "FormView1$ddlTarget", "" },
+                { "FormView1$tbxTotal", "10" }, { "FormView1$cbxCensor", "on" }, { "FormView1$InsertButton", "增加" } };
+            if (priority) fields["FormView1$cbx_Priority"] = "on";
+            var added = await site.PostForm(path, page.body, fields);
+            Assert.Contains("成功：当前分类增加成功！", added.body);
+            var post = await site.Get($"App/Web/{section}/Adm/Post.aspx");
+            return Regex.Match(post.body, "<option[^>]*value=\"(\\d+)\">" + name + "</option>").Groups[1].Value;
+        }
+
+        static async Task<(HttpResponseMessage res, string body)> SelectKind(Site site, string section, string name)
+        {
+            string path = $"App/Web/{section}/Admin/Kind.aspx";
+            var page = await site.Get(path);
+            string arg = Regex.Match(page.body, "__doPostBack\\(&#39;TreeView1&#39;,&#39;(sel\\|[^&]+)&#39;\\)\"[^>]*>" + name + "<").Groups[1].Value;
+            return await site.PostForm(path, page.body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", arg } });
+        }
+
+        // Uploads one attachment; returns the item id the handler's JSON names.
+        static async Task<string> Upload(Site site, string section, string id, string kind, string fileName)
+        {
+            var http = new HttpClient(new HttpClientHandler { CookieContainer = site.Cookies }) { BaseAddress = new Uri(Site.Root) };
+            var file = new ByteArrayContent(Encoding.UTF8.GetBytes("attachment"));
+            file.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("text/plain");
+            var form = new MultipartFormDataContent { { new StringContent(id), "id" }, { new StringContent(kind), "kind" }, { file, "file0", fileName } };
+            string json = await (await http.PostAsync($"App/Web/{section}/Adm/Upload.ashx", form)).Content.ReadAsStringAsync();
+            Assert.Contains("\"fileName\":\"" + fileName + "\"", json);
+            return Regex.Match(json, "\"id\":\"(\\d+)\"").Groups[1].Value;
+        }
+
+        static string RowCheckBox(string list, string subject) =>
+            Regex.Match(list, "name=\"(GridView1\\$ctl\\d+\\$cbxCheck)\"(?:(?!</tr>).)*?" + subject, RegexOptions.Singleline).Groups[1].Value;
+
+        static string PagerControl(string list, string id) => Regex.Match(list, "(?:name=\"|__doPostBack\\(&#39;)(GridView1\\$[^\"&]*\\$" + id + ")[\"&]").Groups[1].Value;
+
+        [Fact]
+        public async Task ForumKindIsAddedWithPriorityAndEdited()
+        {
+            var site = await Admin();
+            string name = Uniq("留言类"), path = "App/Web/Forum/Admin/Kind.aspx";
+            await AddKind(site, "Forum", name, priority: true);
+            var shown = await SelectKind(site, "Forum", name);
+            Assert.Contains("免审：1", shown.body);
+            var edit = await site.PostForm(path, shown.body, new Dictionary<string, string> { { "FormView1$EditButton", "修改" } });
+            var saved = await site.PostForm(path, edit.body, new Dictionary<string, string> {
+                { "FormView1$tbxName", name + "改" }, { "FormView1$tbxOrderNo", "1" }, { "FormView1$tbxUrl", "" }, { "FormView1$ddlTarget", "" },
+                { "FormView1$tbxTotal", "5" }, { "FormView1$cbxCensor", "on" }, { "FormView1$UpdateButton", "保存" } });
+            Assert.Contains("成功：当前分类修改成功！", saved.body);
+            Assert.Contains("名称：" + name + "改", saved.body);
+            Assert.Contains("免审：0", saved.body);
+        }
+
+        [Fact]
+        public async Task ForumItemWithAttachmentIsRepliedFoundMovedAndDeletedAndItsKindIsKeptMeanwhile()
+        {
+            var site = await Admin();
+            string kindName = Uniq("论坛"), otherName = Uniq("论坛"), subject = Uniq("留言");
+            string kind = await AddKind(site, "Forum", kindName, priority: true), other = await AddKind(site, "Forum", otherName);
+
+            // An attachment sent before the first save makes the draft row; the insert fills it in.
+            string id = await Upload(site, "Forum", "", kind, "a.txt");
+            Assert.Equal(id, await Upload(site, "Forum", id, kind, "b.txt"));
+            string post = "App/Web/Forum/Adm/Post.aspx?kind=" + kind;
+            var form = await site.Get(post);
+            var saved = await site.PostForm(post, form.body, new Dictionary<string, string> {
+                { "hdfId", id }, { "FormView1$ddl_Kind", kind }, { "FormView1$tbx_OrderNo", "999" }, { "FormView1$cbx_Censor", "on" },
+                { "FormView1$tbx_Subject", subject }, { "FormView1$tbxBody", "正文" }, { "FormView1$InsertButton", "发布" } });
+            Assert.Contains("成功：当前留言添加成功！", saved.body);
+
+            string read = $"App/Web/Forum/Adm/Post.aspx?mode=read&id={id}";
+            var view = await site.Get(read);
+            Assert.Contains(subject, view.body);
+            Assert.Contains("\"fileName\":\"a.txt\"", view.body);
+            Assert.Contains("\"fileName\":\"b.txt\"", view.body);
+            var replied = await site.PostForm(read, view.body, new Dictionary<string, string> {
+                { "FormView1$tbxComment", "已回复" }, { "FormView1$cbxCensor", "on" }, { "FormView1$btnSubmit", "回复" } });
+            Assert.Contains("已回复<p align=right>回复于", replied.body);
+            Assert.Contains("回复：1", replied.body);
+
+            var refused = await SelectKind(site, "Forum", kindName);
+            refused = await site.PostForm("App/Web/Forum/Admin/Kind.aspx", refused.body, new Dictionary<string, string> { { "FormView1$DeleteButton", "删除" } });
+            Assert.Contains("失败：当前分类下有记录，请删除记录后重试！", refused.body);
+            Assert.Contains(">" + kindName + "<", refused.body);
+
+            string path = "App/Web/Forum/Adm/List.aspx";
+            var list = await site.Get(path);
+            var found = await site.PostForm(path, list.body, new Dictionary<string, string> { { "tbx_Keyword", subject }, { "btnSearch", "查询" } });
+            Assert.Contains("当前有1条信息", found.body);
+            string move = PagerControl(found.body, "ddlMove");
+            var moved = await site.PostForm(path, found.body, new Dictionary<string, string> {
+                { RowCheckBox(found.body, subject), "on" }, { move, other }, { "__EVENTTARGET", move } });
+            var inOther = await site.PostForm(path, moved.body, new Dictionary<string, string> { { "ddl_Kind", other }, { "__EVENTTARGET", "ddl_Kind" } });
+            Assert.Contains(subject, inOther.body);
+            var deleted = await site.PostForm(path, inOther.body, new Dictionary<string, string> {
+                { RowCheckBox(inOther.body, subject), "on" }, { "__EVENTTARGET", PagerControl(inOther.body, "lbtDeleteAll") } });
+            Assert.Contains("当前有0条信息", deleted.body);
+        }
+
+        [Fact]
+        public async Task ServeItemWithAttachmentIsListedByKindMovedAndDeleted()
+        {
+            var site = await Admin();
+            string kindName = Uniq("服务"), subject = Uniq("案例");
+            string kind = await AddKind(site, "Serve", kindName), other = await AddKind(site, "Serve", Uniq("服务"));
+            string id = await Upload(site, "Serve", "", kind, "c.txt");
+            string post = "App/Web/Serve/Adm/Post.aspx";
+            var form = await site.Get(post);
+            var saved = await site.PostForm(post, form.body, new Dictionary<string, string> {
+                { "hdfId", id }, { "FormView1$ddl_Kind", kind }, { "FormView1$ddl_Team", "" }, { "FormView1$tbx_OrderNo", "999" },
+                { "FormView1$cbx_Censor", "on" }, { "FormView1$tbx_Subject", subject }, { "FormView1$tbx_Title", "副题" }, { "FormView1$tbx_Url", "" },
+                { "FormView1$tbx_Source", "来源" }, { "FormView1$tbx_Author", "作者" }, { "FormView1$tbxBody", "正文" }, { "FormView1$InsertButton", "发布" } });
+            Assert.Contains("成功：当前案例添加成功！", saved.body);
+            var edit = await site.Get($"{post}?mode=edit&id={id}");
+            Assert.Contains("\"fileName\":\"c.txt\"", edit.body);
+            Assert.Contains("value=\"来源\"", edit.body);
+
+            string path = "App/Web/Serve/Adm/List.aspx";
+            var list = await site.Get(path);
+            var byKind = await site.PostForm(path, list.body, new Dictionary<string, string> { { "ddl_Kind", kind }, { "__EVENTTARGET", "ddl_Kind" } });
+            Assert.Contains("当前有1条信息", byKind.body);
+            string move = PagerControl(byKind.body, "ddlMove");
+            await site.PostForm(path, byKind.body, new Dictionary<string, string> { { RowCheckBox(byKind.body, subject), "on" }, { move, other }, { "__EVENTTARGET", move } });
+            list = await site.Get(path);
+            var inOther = await site.PostForm(path, list.body, new Dictionary<string, string> { { "ddl_Kind", other }, { "__EVENTTARGET", "ddl_Kind" } });
+            Assert.Contains(subject, inOther.body);
+            var deleted = await site.PostForm(path, inOther.body, new Dictionary<string, string> {
+                { RowCheckBox(inOther.body, subject), "on" }, { "__EVENTTARGET", PagerControl(inOther.body, "lbtDeleteAll") } });
+            Assert.Contains("当前有0条信息", deleted.body);
+            var gone = await SelectKind(site, "Serve", kindName);
+            gone = await site.PostForm("App/Web/Serve/Admin/Kind.aspx", gone.body, new Dictionary<string, string> { { "FormView1$DeleteButton", "删除" } });
+            Assert.Contains("成功：当前分类删除成功！", gone.body);
+        }
+    }
+}
