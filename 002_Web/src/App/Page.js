@@ -54,7 +54,7 @@ function insertFile(containerId, url, files, editable) {
 // Ticks and enables the censor box only where the user manages the chosen kind.
 function setCensor(kind) {
     pageMethod('InRuleManage', { kind: kind }, function (ok) {
-        var c = $get('cbx_Censor');
+        var c = document.querySelector('[id$=cbx_Censor]');
         c.checked = ok;
         c.disabled = !ok;
     });
