@@ -153,7 +153,7 @@ namespace Web.App.Web.Archive.Adm
         protected void FormView1_DataBound(object sender, EventArgs e)
         {
             //审核权限
-            if (FormView1.DefaultMode != FormViewMode.Edit)
+            if (FormView1.DefaultMode != FormViewMode.ReadOnly)
             {
                 DropDownList ddl_Kind = ((FormView)sender).FindControl("ddl_Kind") as DropDownList;
                 CheckBox cbx_Censor = ((FormView)sender).FindControl("cbx_Censor") as CheckBox;
@@ -187,7 +187,7 @@ namespace Web.App.Web.Archive.Adm
                 {
                     if (!string.IsNullOrEmpty(dr["File" + i + "Name"].ToString()))
                     {
-                        if (FormView1.CurrentMode == FormViewMode.Edit)
+                        if (FormView1.CurrentMode == FormViewMode.ReadOnly)
                         {
                             if (string.IsNullOrEmpty(stri))
                             { stri = "document.getElementById('Files').innerHTML =  ' 附件：';"; }
