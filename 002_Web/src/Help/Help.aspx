@@ -16,7 +16,7 @@
         <table><tr><td valign="top">
             <asp:TreeView ID="TreeView1" runat="server" />
         </td><td valign="top">
-            <asp:FormView ID="FormView1" runat="server" DataSourceID="SqlDataSource1" DataKeyNames="Id" OnPreRender="FormView1_DataBound">
+            <asp:FormView ID="FormView1" runat="server" DataSourceID="SqlDataSource1" DataKeyNames="Id" OnDataBound="FormView1_DataBound">
                 <ItemTemplate>
                     <h3><asp:Label ID="SubjectLabel" runat="server" Text='<%# Eval("Subject") %>' /></h3>
                     <p><%# Eval("Title") %></p>

@@ -30,7 +30,7 @@
             </UpdateParameters>
         </asp:SqlDataSource>
         <asp:FormView ID="FormView1" runat="server" DataSourceID="SqlDataSource1" DataKeyNames="Id"
-            OnItemInserting="FormView1_ItemInserting" OnItemInserted="FormView1_ItemInserted" OnItemUpdated="FormView1_ItemUpdated" OnPreRender="FormView1_DataBound">
+            OnItemInserting="FormView1_ItemInserting" OnItemInserted="FormView1_ItemInserted" OnItemUpdated="FormView1_ItemUpdated" OnDataBound="FormView1_DataBound">
             <ItemTemplate>
                 <h3><%# Eval("Subject") %></h3>
                 <p><%# Eval("Title") %></p>
