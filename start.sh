@@ -1,10 +1,11 @@
 #!/bin/bash
-# Starts the program on this machine: the SQL Server stand-in (a fresh database), fastcgi-mono-server4 and nginx.
+# Starts the program on this machine: the SQL Server stand-in (a fresh database), the single sign-on stand-in,
+# fastcgi-mono-server4 and nginx.
 # Build first (README). Usage: ./start.sh [stop]
 set -e
 cd "$(dirname "$0")"
 ROOT=$(pwd); SITE=$ROOT/site; RUN=$ROOT/run
-WEB=${WEB_PORT:-8080}; FCGI=${FCGI_PORT:-9090}
+WEB=${WEB_PORT:-8080}; FCGI=${FCGI_PORT:-9090}; SSO=${SSO_PORT:-8091}
 DB=$(grep -o 'Data Source=127.0.0.1,[0-9]*' "$SITE/web.config" | head -1 | cut -d, -f2)
 for p in "$RUN"/*.pid; do [ -f "$p" ] && kill "$(cat "$p")" 2>/dev/null || true; done
 [ "$1" = stop ] && exit 0
@@ -13,6 +14,8 @@ mono stubs/SqlServer/bin/SqlServer.exe "$DB" "$RUN/web.db" stubs/SqlServer/aspne
 echo $! > "$RUN/sqlserver.pid"
 for i in $(seq 100); do grep -q listening "$RUN/sqlserver.log" && break; sleep 0.2; done
 grep -q listening "$RUN/sqlserver.log" || { cat "$RUN/sqlserver.log"; exit 1; }
+python3 stubs/SsoServer/sso_server.py $SSO "http://127.0.0.1:$WEB/" > "$RUN/sso.log" 2>&1 &
+echo $! > "$RUN/sso.pid"
 fastcgi-mono-server4 --applications=/:"$SITE" --socket=tcp:127.0.0.1:$FCGI --printlog=false > "$RUN/fastcgi.log" 2>&1 &
 echo $! > "$RUN/fastcgi.pid"
 sed "s|@RUN@|$RUN|g; s|@SITE@|$SITE|g; s|@WEB@|$WEB|g; s|@FCGI@|$FCGI|g" conf/nginx.conf > "$RUN/nginx.conf"

@@ -145,6 +145,27 @@ namespace Web.Tests
             return m.Groups[1].Value;
         }
 
+        // App/sso.ashx signs the user in to another application (stubs/SsoServer stands in for it, start.sh starts it).
+        [Fact]
+        public async Task SingleSignOnRedirectsWithATokenAndLogsAWrongPassword()
+        {
+            var site = await Admin();
+            string sso = Environment.GetEnvironmentVariable("SSO_URL") ?? "http://127.0.0.1:8091/";
+            string good = Unique("s"), bad = Unique("s");
+            string Row(string code, string pwd) => "INSERT INTO system_Applications (Code, Name, Url, Args, Enable) VALUES ('" + code + "', '" + code
+                + "', 'sso.ashx?app=" + code + "', '{\"url\":\"" + sso + "\",\"prg\":\"login\",\"usr\":\"admin\",\"pwd\":\"" + pwd + "\"}', 0)";
+            await RunPackage(site, Row(good, "admin123") + "|" + Row(bad, "wrong-password"));
+
+            var (res, body) = await site.Get("App/sso.ashx?app=" + good + "&prg=welcome");
+            Assert.Matches("/welcome\\?token=[0-9a-f]{32}$", res.RequestMessage.RequestUri.ToString());
+            Assert.Equal("signed in: admin", body);
+
+            (res, _) = await site.Get("App/sso.ashx?app=" + bad + "&prg=welcome");
+            Assert.Equal(HttpStatusCode.Forbidden, res.StatusCode);
+            var (_, log) = await site.Call("App/Sys/Log.aspx/getData", "{\"date1\":\"2000-01-01\",\"date2\":\"2100-01-01\",\"kind\":\"应用日志\",\"search\":\"隐身登录“" + sso + "”失败\"}");
+            Assert.Contains("用户名或密码错误！", log);
+        }
+
         [Fact]
         public async Task LoginServiceValidatesAUserAsSoapAndAsJson()
         {
