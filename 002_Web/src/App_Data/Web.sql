@@ -1027,6 +1027,10 @@ INSERT INTO Web_Sys (Kind, OrderNo, Censor, Subject, Team, Body, Addresser, Addr
 INSERT INTO Web_Sys (Kind, OrderNo, Censor, Subject, Team, Body, Addresser, AddresserText) VALUES ('001100020001', '999', 1, NULL, NULL, N'<h2>手机资料内容</h2>', 'admin', N'系统管理员')
 INSERT INTO Web_Sys (Kind, OrderNo, Censor, Subject, Team, Body, Addresser, AddresserText) VALUES ('00110003', '999', 1, NULL, NULL, N'<h2>资料图片</h2>', 'admin', N'系统管理员')
 INSERT INTO Web_Sys (Kind, OrderNo, Censor, Subject, Team, Body, Addresser, AddresserText) VALUES ('001100030001', '999', 1, NULL, NULL, N'<h2>手机资料图片</h2>', 'admin', N'系统管理员')
+-- A Web_Sys row without Subject is an upload draft to the admin pages (App/Web/Sys/Adm): the layouts get their kind's name; the mobile
+-- header stays empty, as an empty Subject there keeps the mobile home off (Index.aspx).
+UPDATE Web_Sys SET Subject = (SELECT Name FROM Web_SysKind WHERE Web_SysKind.Code = Web_Sys.Kind) WHERE Subject IS NULL AND Kind <> '00010001'
+UPDATE Web_Sys SET Subject = N'' WHERE Subject IS NULL
 -- Regions and industries (pickers only read them)
 INSERT INTO system_Region (code, name, zip, tel) VALUES ('110000', N'北京市', '', '')
 INSERT INTO system_Region (code, name, zip, tel) VALUES ('110100', N'北京市市辖区', '', '')

@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" Class="Web.App.Web.News.Adm.Upload" %>
