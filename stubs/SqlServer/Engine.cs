@@ -355,12 +355,52 @@ namespace SqlServerStandIn
                 case "CREATEPROC": case "CREATEPROCEDURE": CreateProc(s.Toks); return Normal;
                 case "CREATEFUNCTION": case "CREATETRIGGER": return Normal; // built-in functions only (see README)
                 case "CREATEVIEW": CreateView(s.Toks); return Normal;
+                case "ALTER" when s.Toks.Count > 1 && s.Toks[1].Is("DATABASE"): return Normal; // SET OFFLINE/ONLINE/RECOVERY: nothing to do here
                 case "CREATE": case "DROP": case "ALTER": Ddl(s.Toks); return Normal;
+                case "EXEC": case "EXECUTE":
+                    if (s.Toks.Count < 2 || !s.Toks[1].IsOp("(")) goto default;
+                    return Run(Parse(Lexer.Lex(Fn.ToText(Eval(s.Toks.Skip(1).ToList())))), sink); // EXEC('dynamic batch')
+                case "BACKUP": case "RESTORE": BackupRestore(s.Toks); return Normal;
+                case "DBCC":
+                    if (s.Toks.Count < 2 || !s.Toks[1].Is("SHRINKDATABASE")) goto default;
+                    Exec("VACUUM"); return Normal;
                 case "SELECT": case "INSERT": case "UPDATE": case "DELETE": case "TRUNCATE": case "WITH":
                     Sql(s.Toks, sink); return Normal;
                 default:
                     throw new Exception("Statement not supported by the SQL Server stand-in: " + string.Join(" ", s.Toks.Take(6)));
             }
+        }
+
+        // BACKUP DATABASE x TO DISK = 'f' copies the database file to f (VACUUM INTO; WITH options ignored, one
+        // backup set a file); RESTORE DATABASE x FROM DISK = 'f' puts every table's rows back from that copy, in one
+        // transaction, while other sessions stay connected.
+        void BackupRestore(List<Tok> toks)
+        {
+            int d = toks.FindIndex(t => t.Is("DISK"));
+            if (!toks[1].Is("DATABASE") || d < 0 || d + 2 >= toks.Count) throw new Exception("Statement not supported by the SQL Server stand-in: " + string.Join(" ", toks.Take(6)));
+            string file = Fn.ToText(Eval(toks.GetRange(d + 2, 1)));
+            if (toks[0].Is("BACKUP"))
+            {
+                if (File.Exists(file)) File.Delete(file);
+                using (var c = conn.CreateCommand()) { c.CommandText = "VACUUM INTO @f"; c.Parameters.Add(new SqliteParameter("@f", file)); c.ExecuteNonQuery(); }
+                return;
+            }
+            if (!File.Exists(file)) throw new Exception("Cannot open backup device '" + file + "'. Operating system error 2(The system cannot find the file specified.).");
+            using (var c = conn.CreateCommand()) { c.CommandText = "ATTACH @f AS bak"; c.Parameters.Add(new SqliteParameter("@f", file)); c.ExecuteNonQuery(); }
+            try
+            {
+                var names = new List<string>();
+                using (var c = conn.CreateCommand())
+                {
+                    c.CommandText = "SELECT name FROM bak.sqlite_master WHERE type = 'table' AND name IN (SELECT name FROM main.sqlite_master WHERE type = 'table')";
+                    using (var r = c.ExecuteReader()) while (r.Read()) names.Add(r.GetString(0));
+                }
+                BeginTran();
+                foreach (var n in names.Select(x => "\"" + x.Replace("\"", "\"\"") + "\"")) Exec("DELETE FROM main." + n + "; INSERT INTO main." + n + " SELECT * FROM bak." + n);
+                CommitTran();
+            }
+            catch { RollbackTran(); throw; }
+            finally { Exec("DETACH bak"); }
         }
 
         string Translate(List<Tok> toks, out List<string> hints)

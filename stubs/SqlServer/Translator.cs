@@ -184,6 +184,12 @@ namespace SqlServerStandIn
             for (int i = 0; i < l.Count; i++)
             {
                 if (l[i].IsName && l[i].T.Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) && i + 1 < l.Count && l[i + 1].IsOp(".")) { i++; continue; }
+                if (l[i].IsName && l[i].T.Text.Equals("sysfiles", StringComparison.OrdinalIgnoreCase) && i > 0 && l[i - 1].Is("FROM"))
+                {   // the database file: name, path and size in 8 KB pages
+                    a.AddRange(Lexer.Tree(Lexer.Lex("(SELECT 1 AS fileid, 'Web' AS name, (SELECT file FROM pragma_database_list WHERE name = 'main') AS filename, " +
+                        "(SELECT page_count * page_size FROM pragma_page_count(), pragma_page_size()) / 8192 AS size) AS sysfiles")));
+                    continue;
+                }
                 a.Add(l[i]);
             }
             l = a;
