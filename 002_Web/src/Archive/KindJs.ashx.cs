@@ -62,9 +62,9 @@ namespace Web.Archive
                     while (sdrReader.Read())
                     {
                         // Example: under application path /site, with an empty Url and code 0011,
-                        // this gives /site/Archive/list.aspx?kind=0011; at the site root the
+                        // this gives /site/Archive/List.aspx?kind=0011; at the site root the
                         // prefix is empty. A stored Url also gets ?kind= appended.
-                        string url = (string.IsNullOrEmpty(sdrReader["Url"].ToString()) ? (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Archive/list.aspx" : sdrReader["Url"].ToString()) + "?kind=" + sdrReader["code"].ToString();
+                        string url = (string.IsNullOrEmpty(sdrReader["Url"].ToString()) ? (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Archive/List.aspx" : sdrReader["Url"].ToString()) + "?kind=" + sdrReader["code"].ToString();
                         // Single quotes in names become double quotes so they cannot end the
                         // JavaScript string literal, and a row's own Target wins over the target
                         // parameter. Horizontal links are separated by spaces, and any other

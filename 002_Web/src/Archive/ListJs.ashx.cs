@@ -26,7 +26,7 @@ namespace Web.Archive
         public int page;               // 当前页
         public int amount = 30;        // 每页输出数目
         public int length = 19;        // 截断长度
-        public string url = "view.aspx"; // 文章地址
+        public string url = "View.aspx"; // 文章地址
         public string target = "_blank"; // 打开链接的目标
         public void ProcessRequest(HttpContext context)
         {

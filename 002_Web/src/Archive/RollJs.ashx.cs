@@ -57,7 +57,7 @@ namespace Web.Archive
                         // Without a stored Url the link always goes to view.aspx with the
                         // article's kind and id; Team is not consulted here.
                         if (string.IsNullOrEmpty(strLink)) // 如果无外部地址
-                            strLink = (System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/Archive/view.aspx?kind=" + sdrReader["kind"].ToString() + "&id=" + sdrReader["Id"].ToString();
+                            strLink = (System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/Archive/View.aspx?kind=" + sdrReader["kind"].ToString() + "&id=" + sdrReader["Id"].ToString();
                         // Full subjects are shown untruncated, with single quotes turned into
                         // double quotes so the JavaScript literal stays closed.
                         strResult += "document.write('<span style=color:orange;font-family:webdings>4</span><a href=" + strLink + " target=\"" + target + "\">" + sdrReader["Subject"].ToString().Replace("'", "\"") + "</a>&nbsp;');";

@@ -26,7 +26,7 @@ namespace Web.Archive
         /// never written.
         /// </summary>
         public int width = 0;          // 日期标题并列宽度
-        public string url = "view.aspx"; // 文章地址
+        public string url = "View.aspx"; // 文章地址
         public string target = "_blank"; // 打开链接的目标
 
         public void ProcessRequest(HttpContext context)
@@ -55,7 +55,7 @@ namespace Web.Archive
                 // The kind is encoded the same way as the other attribute values before it goes
                 // into the heading link.
                 StringBuilder strResult = new StringBuilder("<div class=\"box\"><div class=\"box-head\"><div class=\"box-icon\">&nbsp;</div><div class=\"box-more\"><a href=\"" + (System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath)
-                    + "/Archive/view.aspx?kind=" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(kind)) + "\" target=\"_blank\">&nbsp;</a></div>" + name + "</div><ul class=\"box-body\">");
+                    + "/Archive/View.aspx?kind=" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(kind)) + "\" target=\"_blank\">&nbsp;</a></div>" + name + "</div><ul class=\"box-body\">");
                 StringBuilder strLink = new StringBuilder();
                 // SendTime is converted with style 120 into varchar(10), keeping the yyyy-mm-dd
                 // part; FileSize sums the ten file size columns for the marker test.

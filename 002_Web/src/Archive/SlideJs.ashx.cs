@@ -24,7 +24,7 @@ namespace Web.Archive
         /// </summary>
         public int width = 332;        // 宽度
         public int height = 249;       // 高度
-        public string url = "view.aspx"; // 文章地址
+        public string url = "View.aspx"; // 文章地址
         public string target = "_blank"; // 打开链接的目标
         public void ProcessRequest(HttpContext context)
         {
@@ -93,7 +93,7 @@ namespace Web.Archive
                             // Button text is the 1-based position, which the click handler turns
                             // back into an index.
                             strResult = strResult + "<li>" + i.ToString() + "</li>";
-                            string img = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Archive/img.ashx?id=" + sdrReader["Id"].ToString()
+                            string img = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Archive/Img.ashx?id=" + sdrReader["Id"].ToString()
                                              + "&fid=0&width=" + width + "&height=" + height;
                             string href = sdrReader["Url"].ToString();
                             if (string.IsNullOrEmpty(href)) // 如果无外部地址

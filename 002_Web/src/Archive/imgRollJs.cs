@@ -26,7 +26,7 @@ namespace Web.Archive
 		public int width = 80;
 		public int height = 60;
 		public int length = 8;
-		public string url = "view.aspx";
+		public string url = "View.aspx";
 		public string target = "_blank";
 
 		#region IHttpHandler 成员
@@ -65,7 +65,7 @@ namespace Web.Archive
 						{
 							lnkPath = ((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Archive/" + (string.IsNullOrEmpty(myReader["Team"].ToString()) ? Encode(url) : myReader["Team"].ToString()) + "?kind=" + myReader["kind"].ToString() + "&id=" + myReader["Id"].ToString());
 						}
-						string picPath = ((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Archive/img.ashx?id=" + myReader["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height);
+						string picPath = ((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Archive/Img.ashx?id=" + myReader["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height);
 						sTmp += "<a href=\"" + lnkPath + "\" target=\"" + Encode(target) + "\" title = \"" + myReader["Subject"].ToString().Replace("'", "\"") + "\"><img src=\"" + picPath + "\" style=\"border: solid 1px #ffffff;\"/></a>";
 					}
 					sTmp += "</nobr></td><td id=Roll2></td></tr></table></div>";
