@@ -29,7 +29,7 @@ namespace Web.Base
 
                 if (string.IsNullOrEmpty(id))
                 {
-                    id = Lib.GetField("Web_News", "TOP 1 Id", "Kind LIKE '" + (nv["kind"] ?? "").Replace("'", "''") + "%' AND Censor = 1 Order By OrderNo,Id Desc").ToString();
+                    id = Lib.GetField("Web_Base", "TOP 1 Id", "Kind LIKE '" + (nv["kind"] ?? "").Replace("'", "''") + "%' AND Censor = 1 Order By OrderNo,Id Desc").ToString();
                 }
             }
 
@@ -72,7 +72,7 @@ namespace Web.Base
                                 n++;
                                 html += "<li>" + n.ToString() + "</li>";
 
-                                list += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/base/img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + ds["Subject"].ToString() + "\" alt=\"" + ds["File" + i + "Name"].ToString() + "\"/>";
+                                list += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/Img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + ds["Subject"].ToString() + "\" alt=\"" + ds["File" + i + "Name"].ToString() + "\"/>";
                             }
                         }
 

@@ -11,7 +11,7 @@ namespace Web.Base
     /// </summary>
     public class ImgRollJs : IHttpHandler
     {
-        public string kind = "", url = "view.aspx", target = "_blank";
+        public string kind = "", url = "View.aspx", target = "_blank";
         public int amount = 20, rollWidth = 1000, width = 80, height = 60, length = 8;
 
         public void ProcessRequest(HttpContext context)
@@ -54,9 +54,9 @@ namespace Web.Base
                     while (dr.Read())
                     {
                         string urlValue = dr["Url"].ToString();
-                        if (string.IsNullOrEmpty(urlValue)) urlValue = ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/base/" + (string.IsNullOrEmpty(dr["Team"].ToString()) ? url : dr["Team"].ToString()) + "?kind=" + dr["kind"].ToString() + "&id=" + dr["Id"].ToString();
+                        if (string.IsNullOrEmpty(urlValue)) urlValue = ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/" + (string.IsNullOrEmpty(dr["Team"].ToString()) ? url : dr["Team"].ToString()) + "?kind=" + dr["kind"].ToString() + "&id=" + dr["Id"].ToString();
 
-                        string pageURL = ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/base/img.ashx?id=" + dr["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
+                        string pageURL = ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/Img.ashx?id=" + dr["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
                         html += "<a href=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(urlValue)) + "\" target=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(target)) + "\" title = \"" + dr["Subject"].ToString().Replace("'", "\"") + "\"><img src=\"" + pageURL + "\" style=\"border: solid 1px #ffffff;\"/></a>";
                     }
                     html += "</td><td id=Roll2></td></tr></table></div>";

@@ -33,7 +33,7 @@ namespace Web.Base
 
                     if (string.IsNullOrEmpty(id))
                     {
-                        id = Lib.GetField("Web_News", "TOP 1 Id", "Kind LIKE '" + (parames["kind"] ?? "").Replace("'", "''") + "%' AND Censor = 1 Order By OrderNo,Id Desc").ToString();
+                        id = Lib.GetField("Web_Base", "TOP 1 Id", "Kind LIKE '" + (parames["kind"] ?? "").Replace("'", "''") + "%' AND Censor = 1 Order By OrderNo,Id Desc").ToString();
                     }
                 }
             }
@@ -79,7 +79,7 @@ namespace Web.Base
                                     rtValue += "<br/>";
                                 }
 
-                                string url = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/base/img.ashx?id=" + id + "&fid=" + i;
+                                string url = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/Img.ashx?id=" + id + "&fid=" + i;
 
                                 rtValue += "<a href=\"" + url + "\" target = \"_blank\"><img src=\"" + url + "&height=" + height + "\" title=\"" + drP["Subject"].ToString() + "\" alt=\"" + drP["File" + i + "Name"].ToString() + "\"/></a>";
 

@@ -70,7 +70,7 @@ namespace Web.Base
                     SqlDataReader dr = cmd.ExecuteReader();//执行sqlcommand对象，返回一个SqlDataReader对象
                     while (dr.Read())
                     {
-                        string url = (string.IsNullOrEmpty(dr["Url"].ToString()) ? (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/base/view.aspx" : dr["Url"].ToString()) + "?kind=" + dr["code"].ToString();
+                        string url = (string.IsNullOrEmpty(dr["Url"].ToString()) ? (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/View.aspx" : dr["Url"].ToString()) + "?kind=" + dr["code"].ToString();
 
                         if (direction == "horizontal")
                         {

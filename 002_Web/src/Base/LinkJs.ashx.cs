@@ -85,7 +85,7 @@ namespace Web.Base
 
                         if (!string.IsNullOrEmpty(dr["File0Name"].ToString()))
                         {
-                            rslt = "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/base/img.ashx?id=" + dr["id"].ToString() + "&fid=0&width=" + this.width + "&height=" + this.height + "\" title=\"" + dr["Subject"].ToString() + "\">";
+                            rslt = "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/Img.ashx?id=" + dr["id"].ToString() + "&fid=0&width=" + this.width + "&height=" + this.height + "\" title=\"" + dr["Subject"].ToString() + "\">";
                         }
 
                         if (string.IsNullOrEmpty(url))

@@ -17,7 +17,7 @@ namespace Web.Base
         public int amount = 30;
         public int length = 19;
         public int page = 0;
-        public string url = "view.aspx";
+        public string url = "View.aspx";
         public string target = "_blank";
 
         public void ProcessRequest(HttpContext context)
@@ -85,7 +85,7 @@ namespace Web.Base
                         }
                         else
                         {
-                            Ref.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/base/" +
+                            Ref.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/" +
                             (string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? url : dt.Rows[i]["Team"].ToString()) + "?kind=" + dt.Rows[i]["kind"].ToString() + "&id=" + dt.Rows[i]["Id"].ToString());
                         }
 
@@ -132,7 +132,7 @@ namespace Web.Base
 
                         if (string.IsNullOrEmpty(rslt))
                         {
-                            rslt = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/base/" +
+                            rslt = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/" +
                             (string.IsNullOrEmpty(dr["Team"].ToString()) ? url : dr["Team"].ToString()) + "?kind=" +
                             dr["kind"].ToString() + "&id=" + dr["Id"].ToString() + parame;
                         }

@@ -14,7 +14,7 @@ namespace Web.Base
         public int amount = 30;
         public int length = 19;
         public int width;
-        public string url = "view.aspx";
+        public string url = "View.aspx";
         public string target = "_blank";
 
         public void ProcessRequest(HttpContext context)
@@ -63,7 +63,7 @@ namespace Web.Base
                     name = Lib.GetField("Web_BaseKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'");
                 }
 
-                StringBuilder BD = new StringBuilder("<div class=\"box\"><div class=\"box-head\"><div class=\"box-icon\">&nbsp;</div><div class=\"box-more\"><a href=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/base/view.aspx?kind=" + HttpUtility.HtmlAttributeEncode(kind) + "\" target=\"_blank\">&nbsp;</a></div>" + name + "</div><ul class=\"box-body\">"), Ref = new StringBuilder();
+                StringBuilder BD = new StringBuilder("<div class=\"box\"><div class=\"box-head\"><div class=\"box-icon\">&nbsp;</div><div class=\"box-more\"><a href=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/View.aspx?kind=" + HttpUtility.HtmlAttributeEncode(kind) + "\" target=\"_blank\">&nbsp;</a></div>" + name + "</div><ul class=\"box-body\">"), Ref = new StringBuilder();
                 DataTable dt = Lib.GetTable("Web_Base", "TOP " + amount + " Kind,Team,Id,LEFT(Subject," + length + ") AS Title,Subject,Url,CONVERT(varchar(10),SendTime,120) AS SendTime", "Censor = 1 AND Kind LIKE '" + kind.Replace("'", "''") + "%' Order By OrderNo,Id Desc");
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
@@ -74,7 +74,7 @@ namespace Web.Base
                     }
                     else
                     {
-                        Ref.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/base/" +
+                        Ref.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/" +
 
                             (string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? url : dt.Rows[i]["Team"].ToString())
                              + "?kind=" + dt.Rows[i]["kind"].ToString() + "&id=" + dt.Rows[i]["Id"].ToString());

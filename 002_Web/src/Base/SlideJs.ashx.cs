@@ -15,7 +15,7 @@ namespace Web.Base
         public int length = 11;     //摘要长度
         public int width = 320;     //自动修改宽
         public int height = 240;    //自动修改高
-        public string url = "view.aspx";    //转向地址
+        public string url = "View.aspx";    //转向地址
         public string target = "_blank";    //窗口打开方式
         public string kind = "";    //栏目代码
 
@@ -92,11 +92,11 @@ namespace Web.Base
                         {
                             ai++;
                             html += "<li>" + ai.ToString() + "</li>";
-                            string img0 = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/base/img.ashx?id=" + sdr["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
+                            string img0 = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/Img.ashx?id=" + sdr["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
                             string url0 = sdr["Url"].ToString();
                             if (string.IsNullOrEmpty(url0))
                             {
-                                url0 = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/base/" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(url)) + "?kind=" + sdr["kind"].ToString() + "&id=" + sdr["Id"].ToString();
+                                url0 = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(url)) + "?kind=" + sdr["kind"].ToString() + "&id=" + sdr["Id"].ToString();
                             }
                             html1 += "<a href=\"" + url0 + "\" target=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(target)) + "\"><img src=\"" + img0 + "\" title=\"" + sdr["Subject"].ToString() + "\" alt=\"" + sdr["Title"].ToString() + "\"/></a>";
                         }

@@ -1,0 +1,4 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="List01.aspx.cs" Inherits="Web.Base.List01" MasterPageFile="~/Help.Master" %>
+<asp:Content ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
+    <asp:Literal ID="ltlBody" runat="server" />
+</asp:Content>

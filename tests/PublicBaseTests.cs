@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Web.Tests
+{
+    // Public pages of Base (~/Base/*.aspx, shells of Web_Sys layouts 0004...) and their widgets (*Js.ashx),
+    // fed by items posted in App/Web/Base. One class: its tests change the Base layouts in turn.
+    public class PublicBaseTests
+    {
+        static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        // A 1x1 PNG.
+        static readonly byte[] Png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8z8DwHwAFBQIAX8jx0gAAAABJRU5ErkJggg==");
+
+        static async Task<Site> Admin()
+        {
+            var site = new Site();
+            await site.SignIn("admin", "admin123");
+            return site;
+        }
+
+        static string Value(string page, string name) => Regex.Match(page, "value=\"([^\"]*)\" name=\"" + Regex.Escape(name) + "\"").Groups[1].Value;
+
+        // A top Base kind; answers its code.
+        static async Task<string> AddKind(Site site, string name)
+        {
+            const string page = "App/Web/Base/Admin/Kind.aspx";
+            var (_, body) = await site.Get(page);
+            (_, body) = await site.PostForm(page, body, new Dictionary<string, string> {
+                { "FormView1$tbxName", name }, { "FormView1$tbxOrderNo", "1" }, { "FormView1$cbxCensor", "on" }, { "FormView1$InsertButton", "增加" } });
+            return Regex.Match(body, "title=\"(\\d+)\" href=\"javascript:__doPostBack\\(&#39;TreeView1&#39;,&#39;[^&]+&#39;\\)\">" + name + "<").Groups[1].Value;
+        }
+
+        // An item of the kind with a picture as its first attachment; answers its id.
+        static async Task<string> AddItem(Site site, string kind, string subject, string body, bool censor)
+        {
+            var (_, json) = await site.PostMultipart("App/Web/Base/Adm/Upload.ashx", "", new Dictionary<string, string> { { "id", "" }, { "kind", kind } },
+                "file", "logo.png", "image/png", Png);
+            string id = Regex.Match(json, "^\\[\\{\"id\":\"(\\d+)\"").Groups[1].Value;
+            string post = "App/Web/Base/Adm/Post.aspx?kind=" + kind;
+            var fields = new Dictionary<string, string> {
+                { "hdfId", id }, { "FormView1$ddl_Kind", kind }, { "FormView1$ddl_Team", "" }, { "FormView1$tbx_Subject", subject }, { "FormView1$tbx_OrderNo", "1" },
+                { "FormView1$tbxBody", body }, { "FormView1$InsertButton", "发布" } };
+            if (censor) fields["FormView1$cbx_Censor"] = "on";
+            var (_, page) = await site.PostForm(post, (await site.Get(post)).body, fields);
+            Assert.Contains("成功：当前文档添加成功！", page);
+            return id;
+        }
+
+        // Saves the body of the seeded layout of a Base Web_Sys kind (edited through Sys/Adm/Post.aspx).
+        static async Task SetLayout(Site site, string kind, string kindName, string layout)
+        {
+            const string list = "App/Web/Sys/Adm/List.aspx";
+            var (_, body) = await site.Get(list);
+            (_, body) = await site.PostForm(list, body, new Dictionary<string, string> {
+                { "Date1", Value(body, "Date1") }, { "Date2", Value(body, "Date2") }, { "ddl_Kind", "*" }, { "cbl_Limit$0", "%" }, { "tbx_Keyword", kindName }, { "btnSearch", "搜索" } });
+            string id = Regex.Match(body, "Post.aspx\\?mode=read&id=(\\d+)'[^>]*>" + kindName + "<").Groups[1].Value;
+            Assert.NotEqual("", id);
+            string post = "App/Web/Sys/Adm/Post.aspx?mode=edit&id=" + id;
+            (_, body) = await site.Get(post);
+            (_, body) = await site.PostForm(post, body, new Dictionary<string, string> {
+                { "FormView1$ddl_Kind", kind }, { "FormView1$ddl_Team", "" }, { "FormView1$tbx_Subject", kindName }, { "FormView1$tbx_OrderNo", "999" },
+                { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", layout }, { "FormView1$UpdateButton", "保存" } });
+            Assert.Contains(layout, (await site.Get("App/Web/Sys/Adm/Post.aspx?mode=read&id=" + id)).body);
+        }
+
+        // A widget as the browser loads it from a page: the page's URL as referrer.
+        static async Task<string> Script(string src, string referrer)
+        {
+            var http = new HttpClient { BaseAddress = new Uri(Site.Root) };
+            var req = new HttpRequestMessage(HttpMethod.Get, src);
+            req.Headers.Referrer = new Uri(new Uri(Site.Root), referrer);
+            return await (await http.SendAsync(req)).Content.ReadAsStringAsync();
+        }
+
+        [Fact]
+        public async Task AnItemPostedInTheAdminIsShownByTheHomeWidgetItsViewCountsAndItsFilesAnswer()
+        {
+            var admin = await Admin();
+            string kindName = Unique("资料"), subject = Unique("简介");
+            string kind = await AddKind(admin, kindName);
+            Assert.NotEqual("", kind);
+            string id = await AddItem(admin, kind, subject, "<p>公司正文</p>", true);
+            await SetLayout(admin, "0004", "基本资料首页", "<script src=\"/Base/SectJs.ashx?kind=" + kind + "\"></script>");
+            await SetLayout(admin, "00040002", "基本资料内容", "<script src=\"/Base/ViewJs.ashx\"></script>");
+
+            // The home page, opened without signing in, carries the widget; the widget lists the item and links its View page.
+            var visitor = new Site();
+            var (_, home) = await visitor.Get("Base/Base.aspx");
+            Assert.Contains("<script src=\"/Base/SectJs.ashx?kind=" + kind + "\"></script>", home);
+            string sect = await Script("Base/SectJs.ashx?kind=" + kind, "Base/Base.aspx");
+            Assert.Contains(kindName, sect);
+            Assert.Contains("title=" + subject + " ", sect);
+            string view = Regex.Match(sect, "href=\"(/Base/View\\.aspx\\?kind=" + kind + "&amp;id=" + id + ")\"").Groups[1].Value.Replace("&amp;", "&");
+            Assert.NotEqual("", view);
+
+            // The View page reached at that URL; its widget shows the item and counts the view.
+            var (res, page) = await visitor.Get(view.TrimStart('/'));
+            Assert.Equal(200, (int)res.StatusCode);
+            Assert.Contains("<script src=\"/Base/ViewJs.ashx\"></script>", page);
+            Assert.Contains("<p class=subject>" + subject + "</p><p>公司正文</p>", await Script("Base/ViewJs.ashx", view));
+            const string list = "App/Web/Base/Adm/List.aspx";
+            var (_, body) = await admin.Get(list);
+            (_, body) = await admin.PostForm(list, body, new Dictionary<string, string> { { "tbx_Keyword", subject }, { "btnSearch", "搜索" } });
+            Assert.Matches("<td>" + id + "</td>.*?:\\d\\d</td><td>1</td>", Regex.Replace(body, "\\s+", " "));
+
+            // The picture and the file.
+            (res, _) = await visitor.Get("Base/Img.ashx?id=" + id + "&fid=0");
+            Assert.Equal("image/png", res.Content.Headers.ContentType.MediaType);
+            Assert.Equal(Png, await res.Content.ReadAsByteArrayAsync());
+            (res, _) = await visitor.Get("Base/File.ashx?id=" + id + "&fid=0&down=1");
+            Assert.Equal(Png, await res.Content.ReadAsByteArrayAsync());
+        }
+
+        [Fact]
+        public async Task LinkJsShowsTheLogosSumJsTheLatestItemAndImgsJsThePicturesOfAKindButNoneShowsAnUncheckedItem()
+        {
+            var admin = await Admin();
+            string kind = await AddKind(admin, Unique("链接"));
+            string older = Unique("伙伴"), newer = Unique("伙伴");
+            string idOld = await AddItem(admin, kind, older, "<p>旧</p>", true);
+            string idNew = await AddItem(admin, kind, newer, "<p>新的简介</p>", true);
+            string hidden = Unique("待审");
+            string idHidden = await AddItem(admin, kind, hidden, "<p>未审</p>", false);
+
+            string links = await Script("Base/LinkJs.ashx?kind=" + kind + "&height=20", "Base/Base.aspx");
+            Assert.Contains("<img src=\"/Base/Img.ashx?id=" + idOld + "&fid=0&width=0&height=20\" title=\"" + older + "\">", links);
+            Assert.Contains("<img src=\"/Base/Img.ashx?id=" + idNew + "&fid=0&width=0&height=20\" title=\"" + newer + "\">", links);
+            string sum = await Script("Base/SumJs.ashx?kind=" + kind, "Base/Base.aspx");
+            Assert.Contains(newer + "</div><div class=\"box-body\"><p>新的简介</p></div>", sum);
+            Assert.DoesNotContain(older, sum);
+            Assert.DoesNotContain(hidden, links + sum);
+            Assert.Equal("", await Script("Base/ViewJs.ashx?id=" + idHidden, "Base/View.aspx"));
+
+            // On a picture page opened with the kind only, the pictures are those of the kind's latest item.
+            Assert.Contains("<img src=\"/Base/Img.ashx?id=" + idNew + "&fid=0&height=120\" title=\"" + newer + "\"", await Script("Base/ImgsJs.ashx", "Base/Imgs.aspx?kind=" + kind));
+        }
+    }
+}
