@@ -53,7 +53,7 @@ namespace Web.Sys
                         {
                             if (row["File" + i + "Type"].ToString().StartsWith("image/"))
                             {
-                                images += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/sys/img.ashx?id=" + row["Id"] + "&fid=" + i + "&width=" + width + "\"/>";
+                                images += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Sys/Img.ashx?id=" + row["Id"] + "&fid=" + i + "&width=" + width + "\"/>";
                             }
                         }
                         innerHtml += "<div id=\"banner_list\">";
