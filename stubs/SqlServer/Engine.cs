@@ -629,6 +629,14 @@ namespace SqlServerStandIn
                 defs.Add(d);
             }
             Exec("CREATE TABLE \"" + name + "\" (" + string.Join(", ", defs) + ")");
+            // SQL Server converts the strings 'True'/'False' stored in a bit column (SET Censor = 'True') to 1/0; SQLite would keep the text.
+            foreach (var m in defs.Select(x => Regex.Match(x, "^\"([^\"]+)\" sql_bit\\b", RegexOptions.IgnoreCase)).Where(x => x.Success))
+            {
+                string c = "\"" + m.Groups[1].Value + "\"";
+                foreach (var ev in new[] { "INSERT", "UPDATE OF " + c })
+                    Exec("CREATE TRIGGER \"" + name + "_" + m.Groups[1].Value + "_" + ev.Substring(0, 6) + "\" AFTER " + ev + " ON \"" + name + "\" WHEN typeof(NEW." + c + ") = 'text' BEGIN UPDATE \"" + name + "\" SET " + c +
+                        " = CASE lower(trim(NEW." + c + ")) WHEN 'true' THEN 1 WHEN 'false' THEN 0 ELSE NEW." + c + " END WHERE rowid = NEW.rowid; END");
+            }
             lock (SchemaLock) LoadSchema();
         }
 

@@ -13,7 +13,7 @@ namespace Web.Forum
         public int page = 0;
         public int amount = 30;
         public int length = 19;
-        public string url = "view.aspx";
+        public string url = "View.aspx";
         public string target = "_blank";
 
         public void ProcessRequest(HttpContext context)
@@ -75,7 +75,7 @@ namespace Web.Forum
                         }
                         else
                         {
-                            href.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/forum/" + (string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? url : dt.Rows[i]["Team"].ToString()) + "?kind=" + dt.Rows[i]["kind"].ToString() + "&id=" + dt.Rows[i]["Id"].ToString());
+                            href.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Forum/" + (string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? url : dt.Rows[i]["Team"].ToString()) + "?kind=" + dt.Rows[i]["kind"].ToString() + "&id=" + dt.Rows[i]["Id"].ToString());
                         }
                         sb.Append("<li><a href=\"" + HttpUtility.HtmlAttributeEncode(href.ToString()) + "\" title=" + dt.Rows[i]["Subject"].ToString() + " target=\"" + HttpUtility.HtmlAttributeEncode(target) + "\">" + dt.Rows[i]["Title"].ToString() + "</a></li>");
                     }
@@ -115,7 +115,7 @@ namespace Web.Forum
                             string url = dr["Url"].ToString();
                             if (string.IsNullOrEmpty(url))
                             {
-                                url = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/forum/" + (string.IsNullOrEmpty(dr["Team"].ToString()) ? this.url : dr["Team"].ToString()) + "?kind=" + dr["kind"].ToString() + "&id=" + dr["Id"].ToString() + pageQuery;
+                                url = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Forum/" + (string.IsNullOrEmpty(dr["Team"].ToString()) ? this.url : dr["Team"].ToString()) + "?kind=" + dr["kind"].ToString() + "&id=" + dr["Id"].ToString() + pageQuery;
                             }
 
                             context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + AttributeInScript(url) + "\"" + (" title=" + dr["Subject"].ToString() + " target=\"" + AttributeInScript(target) + "\">" + dr["Title"].ToString()) + "</a><br>');");

@@ -13,7 +13,7 @@ namespace Web.Forum
         public int amount = 30;
         public int width = 0; //width=0为标题列表
         public int length = 19;
-        public string url = "view.aspx";
+        public string url = "View.aspx";
         public string target = "_blank";
 
         public void ProcessRequest(HttpContext context)
@@ -55,7 +55,7 @@ namespace Web.Forum
                     name = Lib.GetField("Web_ForumKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'");
                 }
 
-                System.Text.StringBuilder sb = new System.Text.StringBuilder("<div class=\"box\"><div class=\"box-head\"><div class=\"box-icon\">&nbsp;</div><div class=\"box-more\"><a href=\"" + HttpUtility.HtmlAttributeEncode((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/forum/view.aspx?kind=" + kind) + "\" target=\"_blank\">&nbsp;</a></div>" + HttpUtility.HtmlEncode(name) + "</div><ul class=\"box-body\">");
+                System.Text.StringBuilder sb = new System.Text.StringBuilder("<div class=\"box\"><div class=\"box-head\"><div class=\"box-icon\">&nbsp;</div><div class=\"box-more\"><a href=\"" + HttpUtility.HtmlAttributeEncode((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Forum/View.aspx?kind=" + kind) + "\" target=\"_blank\">&nbsp;</a></div>" + HttpUtility.HtmlEncode(name) + "</div><ul class=\"box-body\">");
                 System.Text.StringBuilder href = new System.Text.StringBuilder();
                 DataTable dt = Lib.GetTable("Web_Forum", "TOP " + amount + " Kind,Team,Id,LEFT(Subject," + (length + ") AS Title,Subject,Url,CONVERT(varchar(10),SendTime,120) AS SendTime"), "Censor = 1 AND Kind LIKE '" + kind.Replace("'", "''") + "%' Order By OrderNo,Id Desc");
                 for (int i = 0; i < dt.Rows.Count; i++)
@@ -67,7 +67,7 @@ namespace Web.Forum
                     }
                     else
                     {
-                        href.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/forum/" + (string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? url : dt.Rows[i]["Team"].ToString()) + "?kind=" + dt.Rows[i]["kind"].ToString() + "&id=" + dt.Rows[i]["Id"].ToString());
+                        href.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Forum/" + (string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? url : dt.Rows[i]["Team"].ToString()) + "?kind=" + dt.Rows[i]["kind"].ToString() + "&id=" + dt.Rows[i]["Id"].ToString());
                     }
 
                     if (width == 0)
