@@ -1,6 +1,6 @@
 /*
  * Builds an image slideshow for a category and returns it as JavaScript that writes a jQuery
- * script tag, the styled banner markup and the script that runs it. Only articles whose Type
+ * script tag, the styled banner markup and the script that runs it. Only articles whose File0Type
  * starts with image/ are read, newest first. Each one becomes a numbered button plus a linked
  * picture served by img.ashx at the banner size. The generated script shows one picture at a time,
  * fades between pictures on button clicks, advances every four seconds and pauses while the
@@ -53,7 +53,7 @@ namespace Web.Archive
 
                 SqlConnection Conn = new SqlConnection(Lib.ConnWeb);
                 SqlCommand cmd = new SqlCommand("SELECT TOP " + amount + " Kind,Id,LEFT(Subject," + length + ") AS Title,Subject,Url FROM Web_Archive WHERE Censor = 1 "
-                                                            + " AND CHARINDEX('image/', Type) = 1 AND Kind LIKE @kind + '%' Order By OrderNo,Id Desc", Conn);
+                                                            + " AND CHARINDEX('image/', File0Type) = 1 AND Kind LIKE @kind + '%' Order By OrderNo,Id Desc", Conn);
                 cmd.Parameters.AddWithValue("@kind", kind);
                 try
                 {

@@ -50,7 +50,7 @@ namespace Web.Archive
 				if (context.Request.QueryString["target"] != null) { target = context.Request.QueryString["target"].ToString(); }
 
 				SqlConnection myConnection = new SqlConnection(Lib.ConnWeb);
-				SqlCommand myCommand = new SqlCommand("SELECT TOP " + amount + " Kind,Team,Id,LEFT(Subject," + length + ") AS Title,Subject,Url FROM Web_Archive WHERE Censor = 1 AND CHARINDEX('image/', Type) = 1 AND Kind LIKE @kind + '%' Order By OrderNo,Id Desc", myConnection);
+				SqlCommand myCommand = new SqlCommand("SELECT TOP " + amount + " Kind,Team,Id,LEFT(Subject," + length + ") AS Title,Subject,Url FROM Web_Archive WHERE Censor = 1 AND CHARINDEX('image/', File0Type) = 1 AND Kind LIKE @kind + '%' Order By OrderNo,Id Desc", myConnection);
 				myCommand.Parameters.AddWithValue("@kind", kind);
 				try
 				{

@@ -84,7 +84,7 @@ namespace Web.Info
                                 ImgNum++;
                                 //竖列菜单
                                 Pimg += "<li>" + (ImgNum).ToString() + "</li>";
-                                Imgs += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/img.ashx?id=" + Id + "&fid=" + i + "&width=" + width + "\" title=\"" + Row["Subject"].ToString() + "\" alt=\"" + Row["File" + i + "Name"].ToString() + "\"/>";
+                                Imgs += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/Img.ashx?id=" + Id + "&fid=" + i + "&width=" + width + "\" title=\"" + Row["Subject"].ToString() + "\" alt=\"" + Row["File" + i + "Name"].ToString() + "\"/>";
                             }
                         }
 

@@ -16,7 +16,7 @@ namespace Web.Info
         public int width = 80;
         public int height = 60;
         public int length = 8;
-        public String url = "view.aspx";
+        public String url = "View.aspx";
         public String target = "_blank";
         #endregion
 
@@ -65,7 +65,7 @@ namespace Web.Info
                 #endregion
 
                 SqlConnection conn = new SqlConnection(Lib.ConnWeb);
-                SqlCommand cmd = new SqlCommand("SELECT TOP " + amount + " Kind,Team,Id,LEFT(Subject," + length + ") AS Title,Subject,Url FROM Web_Info WHERE Censor = 1 AND CHARINDEX('image/', Type) = 1 AND Kind LIKE @kind + '%' Order By OrderNo,Id Desc", conn);
+                SqlCommand cmd = new SqlCommand("SELECT TOP " + amount + " Kind,Team,Id,LEFT(Subject," + length + ") AS Title,Subject,Url FROM Web_Info WHERE Censor = 1 AND CHARINDEX('image/', File0Type) = 1 AND Kind LIKE @kind + '%' Order By OrderNo,Id Desc", conn);
                 cmd.Parameters.AddWithValue("@kind", kind);
                 try
                 {
@@ -80,7 +80,7 @@ namespace Web.Info
                         {
                             TUrl = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/" + (string.IsNullOrEmpty(sdr["Team"].ToString()) ? url : sdr["Team"].ToString()) + "?kind=" + sdr["kind"].ToString() + "&id=" + sdr["Id"].ToString();
                         }
-                        String TImg = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/img.ashx?id=" + sdr["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
+                        String TImg = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/Img.ashx?id=" + sdr["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
                         Imgs += "<a href=\"" + ScriptAttribute(TUrl) + "\" target=\"" + ScriptAttribute(target) + "\" title = \"" + sdr["Subject"].ToString().Replace("'", "\"") + "\"><img src=\"" + TImg + "\" style=\"border: solid 1px #ffffff;\"/></a>";
                     }
                     Imgs += "</nobr></td><td id=Roll2></td></tr></table></div>";

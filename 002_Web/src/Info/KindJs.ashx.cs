@@ -58,7 +58,7 @@ namespace Web.Info
                     while (sdr.Read())
                     {
                         String TUrl = "";
-                        TUrl = (string.IsNullOrEmpty(sdr["Url"].ToString()) ? (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/list.aspx" : sdr["Url"].ToString()) + "?kind=" + sdr["code"].ToString();
+                        TUrl = (string.IsNullOrEmpty(sdr["Url"].ToString()) ? (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/List.aspx" : sdr["Url"].ToString()) + "?kind=" + sdr["code"].ToString();
 
                         if (direction == "horizontal")
                         {

@@ -15,7 +15,7 @@ namespace Web.Info
         public int amount = 30;
         public int page;
         public int length = 19;
-        public String url = "view.aspx";
+        public String url = "View.aspx";
         public String target = "_blank";
         #endregion
 
@@ -79,7 +79,7 @@ namespace Web.Info
                         }
                         else
                         {
-                            href.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/info/" + (string.IsNullOrEmpty(new_table.Rows[i]["Team"].ToString()) ? this.url : new_table.Rows[i]["Team"].ToString()) + "?kind=" + new_table.Rows[i]["kind"].ToString() + "&id=" + new_table.Rows[i]["Id"].ToString());
+                            href.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/" + (string.IsNullOrEmpty(new_table.Rows[i]["Team"].ToString()) ? this.url : new_table.Rows[i]["Team"].ToString()) + "?kind=" + new_table.Rows[i]["kind"].ToString() + "&id=" + new_table.Rows[i]["Id"].ToString());
                         }
                         list.Append("<li><a href=\"" + ScriptAttribute(href.ToString()) + "\" title=" + new_table.Rows[i]["Subject"].ToString() + " target=\"" + ScriptAttribute(target) + "\">" + new_table.Rows[i]["Title"].ToString() + "</a></li>");
                     }

@@ -52,7 +52,7 @@ namespace Web.Info
                         String TUrl = sdr["Url"].ToString();
                         if (string.IsNullOrEmpty(TUrl))
                         {
-                            TUrl =  (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/view.aspx?kind=" + sdr["kind"].ToString() + "&id=" + sdr["Id"].ToString();
+                            TUrl =  (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/View.aspx?kind=" + sdr["kind"].ToString() + "&id=" + sdr["Id"].ToString();
                         }
                         Str += "document.write('<span style=color:orange;font-family:webdings>4</span><a href=" + TUrl + " target=\"" + ScriptAttribute(target) + "\">" + sdr["Subject"].ToString().Replace("'", "\"") + "</a>&nbsp;');";
                     }

@@ -34,7 +34,7 @@ namespace Web.Info
         /// <summary>
         /// Url
         /// </summary>
-        public string url = "view.aspx";
+        public string url = "View.aspx";
         /// <summary>
         /// 打开方式
         /// </summary>
@@ -81,7 +81,7 @@ namespace Web.Info
                 {
                     name = Lib.GetField("Web_InfoKind", "Name", "Censor = 1 AND Code = '" + safeKind + "'");
                 }
-                StringBuilder sb = new StringBuilder("<div class=\"box\"><div class=\"box-head\"><div class=\"box-icon\">&nbsp;</div><div class=\"box-more\"><a href=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/info/view.aspx?kind=" + HttpUtility.UrlEncode(kind) + "\" target=\"_blank\">&nbsp;</a></div>"+HttpUtility.HtmlEncode(name)+"</div><ul class=\"box-body\">");
+                StringBuilder sb = new StringBuilder("<div class=\"box\"><div class=\"box-head\"><div class=\"box-icon\">&nbsp;</div><div class=\"box-more\"><a href=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/View.aspx?kind=" + HttpUtility.UrlEncode(kind) + "\" target=\"_blank\">&nbsp;</a></div>"+HttpUtility.HtmlEncode(name)+"</div><ul class=\"box-body\">");
                 StringBuilder sbTemp = new StringBuilder();
                 DataTable dtbl = Lib.GetTable("Web_Info", "TOP " + amount + " Kind,Team,Id,LEFT(Subject," + length + ") AS Title,Subject,Url,CONVERT(varchar(10),SendTime,120) AS SendTime", "Censor = 1 AND Kind LIKE '" + safeKind + "%' Order By OrderNo,Id Desc");
                 for (int i = 0; i < dtbl.Rows.Count; i++)
@@ -94,7 +94,7 @@ namespace Web.Info
                     }
                     else
                     {
-                        sbTemp.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/info/" + (string.IsNullOrEmpty(dtbl.Rows[i]["Team"].ToString()) ? url : dtbl.Rows[i]["Team"].ToString()) + "?kind=" + dtbl.Rows[i]["kind"].ToString() + "&id=" + dtbl.Rows[i]["Id"].ToString());
+                        sbTemp.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/" + (string.IsNullOrEmpty(dtbl.Rows[i]["Team"].ToString()) ? url : dtbl.Rows[i]["Team"].ToString()) + "?kind=" + dtbl.Rows[i]["kind"].ToString() + "&id=" + dtbl.Rows[i]["Id"].ToString());
                     }
                     string href = HttpUtility.HtmlAttributeEncode(sbTemp.ToString());
                     string linkAttrs = "href=\"" + href + "\" title=\"" + HttpUtility.HtmlAttributeEncode(dtbl.Rows[i]["Subject"].ToString()) + "\" target=\"" + HttpUtility.HtmlAttributeEncode(target) + "\"";

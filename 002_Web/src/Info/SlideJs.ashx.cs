@@ -34,7 +34,7 @@ namespace Web.Info
         /// <summary>
         /// Url
         /// </summary>
-        public string url = "view.aspx";
+        public string url = "View.aspx";
         /// <summary>
         /// 打开方式
         /// </summary>
@@ -117,7 +117,7 @@ namespace Web.Info
                         {
                             i++;
                             str = str + "<li>" + i + "</li>";
-                            string imgUrl = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/img.ashx?id=" + dr["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
+                            string imgUrl = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/Img.ashx?id=" + dr["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
                             string newImgUrl = dr["Url"].ToString();
                             if (string.IsNullOrEmpty(newImgUrl))
                             {

@@ -75,7 +75,7 @@ namespace Web.Lore
                             {
                                 num++;
                                 style += "<li>" + num + "</li>";
-                                imgtag += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + lore["Subject"] + "\" alt=\"" + lore["File" + i + "Name"] + "\"/>";
+                                imgtag += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/Img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + lore["Subject"] + "\" alt=\"" + lore["File" + i + "Name"] + "\"/>";
                             }
                         }
 

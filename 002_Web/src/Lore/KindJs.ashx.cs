@@ -57,7 +57,7 @@ namespace Web.Lore
                     SqlDataReader dr = comm.ExecuteReader();
                     while (dr.Read())
                     {
-                        string href = (string.IsNullOrEmpty(dr["Url"].ToString()) ? (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/list.aspx" : dr["Url"].ToString()) + "?kind=" + dr["code"];
+                        string href = (string.IsNullOrEmpty(dr["Url"].ToString()) ? (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/List.aspx" : dr["Url"].ToString()) + "?kind=" + dr["code"];
                         if (direction == "horizontal")
                         {
                             context.Response.Write("document.write('<a href=\"" + EncodeAttribute(href) + "\" target=\"" + EncodeAttribute(string.IsNullOrEmpty(dr["Target"].ToString()) ? target : dr["Target"].ToString()) + "\" title = " + dr["Name"].ToString().Replace("'", "\"") + ">" + dr["Title"].ToString().Replace("'", "\"") + "</a>&nbsp;');");

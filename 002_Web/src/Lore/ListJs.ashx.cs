@@ -74,7 +74,7 @@ namespace Web.Lore
                         }
                         else
                         {
-                            href.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/lore/" + (string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? url : dt.Rows[i]["Team"].ToString()) + "?kind=" + dt.Rows[i]["Kind"] + "&id=" + dt.Rows[i]["Id"]);
+                            href.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/" + (string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? url : dt.Rows[i]["Team"].ToString()) + "?kind=" + dt.Rows[i]["Kind"] + "&id=" + dt.Rows[i]["Id"]);
                         }
                         temp.Append("<li><a href=\"" + EncodeAttribute(href.ToString()) + "\" title=" + dt.Rows[i]["Subject"] + " target=\"" + EncodeAttribute(target) + "\">" + dt.Rows[i]["Title"] + "</a></li>");
                     }

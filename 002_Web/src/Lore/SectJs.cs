@@ -41,7 +41,7 @@ namespace Web.Lore
 				if (context.Request.QueryString["name"] != null) { name = context.Request.QueryString["name"]; }
 				if (string.IsNullOrEmpty(name)) { name = Lib.GetField("Web_LoreKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'"); }
 
-				StringBuilder stb = new StringBuilder("<div class=\"box\"><div class=\"box-head\"><div class=\"box-icon\">&nbsp;</div><div class=\"box-more\"><a href=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/lore/view.aspx?kind=" + Encode(HttpUtility.UrlEncode(kind)) + "\" target=\"_blank\">&nbsp;</a></div>" + Encode(name) + "</div><ul class=\"box-body\">");
+				StringBuilder stb = new StringBuilder("<div class=\"box\"><div class=\"box-head\"><div class=\"box-icon\">&nbsp;</div><div class=\"box-more\"><a href=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/view.aspx?kind=" + Encode(HttpUtility.UrlEncode(kind)) + "\" target=\"_blank\">&nbsp;</a></div>" + Encode(name) + "</div><ul class=\"box-body\">");
 				StringBuilder stb2 = new StringBuilder();
 				DataTable dt = Lib.GetTable("Web_Lore", "TOP " + amount + " Kind,Team,Id,LEFT(Subject," + length + ") AS Title,Subject,Url,CONVERT(varchar(10),SendTime,120) AS SendTime", "Censor = 1 AND Kind LIKE '" + kind.Replace("'", "''") + "%' Order By OrderNo,Id Desc");
 				for (int i = 0; i < dt.Rows.Count; i++)
@@ -50,7 +50,7 @@ namespace Web.Lore
 					if (!string.IsNullOrEmpty(dt.Rows[i]["Url"].ToString())) {
 						stb2.Append(dt.Rows[i]["Url"].ToString());
 					} else {
-						stb2.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/lore/" + (string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? Encode(url) : dt.Rows[i]["Team"].ToString()) + "?kind=" + dt.Rows[i]["kind"].ToString() + "&id=" + dt.Rows[i]["Id"].ToString());
+						stb2.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/" + (string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? Encode(url) : dt.Rows[i]["Team"].ToString()) + "?kind=" + dt.Rows[i]["kind"].ToString() + "&id=" + dt.Rows[i]["Id"].ToString());
 					}
 					if (width == 0) {
 						stb.Append("<li><a href=\"" + stb2 + "\" title=" + dt.Rows[i]["Subject"].ToString() + " target=\"" + Encode(target) + "\">" + dt.Rows[i]["Title"].ToString() + "</a></li>");

@@ -78,7 +78,7 @@ namespace Web.Lore
 							i++;
 							strTemp += "<li>" + i.ToString() + "</li>";
 
-							string picPath = ((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/img.ashx?id=" + myReader["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height);
+							string picPath = ((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/Img.ashx?id=" + myReader["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height);
 							string lnkPath = myReader["Url"].ToString();
 							if (string.IsNullOrEmpty(lnkPath)) {
 								lnkPath = ((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/" + Encode(url) + "?kind=" + myReader["kind"].ToString() + "&id=" + myReader["Id"].ToString());

@@ -60,7 +60,7 @@ namespace Web.News
                             {
                                 num += 1;
                                 bannerHTML = bannerHTML + "<li>" + num.ToString() + "</li>";
-                                List = List + "<img src=\"" + ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/news/img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + rowNews["Subject"].ToString() + "\" alt=\"" + rowNews["File" + i + "Name"].ToString() + "\"/>";
+                                List = List + "<img src=\"" + ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/News/Img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + rowNews["Subject"].ToString() + "\" alt=\"" + rowNews["File" + i + "Name"].ToString() + "\"/>";
                             }
                         }
                         bannerHTML = bannerHTML + "</ul>";

@@ -12,7 +12,7 @@ namespace Web.News
         public int width = 80;
         public int height = 60;
         public int length = 8;
-        public string url = "view.aspx";
+        public string url = "View.aspx";
         public string target = "_blank";
         public void ProcessRequest(HttpContext context)
         {
@@ -47,8 +47,8 @@ namespace Web.News
                     while (rower.Read())
                     {
                         string s_link = rower["Url"].ToString();
-                        if (string.IsNullOrEmpty(s_link)) { s_link = ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/news/" + (string.IsNullOrEmpty(rower["Team"].ToString()) ? url : rower["Team"].ToString()) + "?kind=" + rower["kind"].ToString() + "&id=" + rower["Id"].ToString(); }
-                        string s_img = ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/news/img.ashx?id=" + rower["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
+                        if (string.IsNullOrEmpty(s_link)) { s_link = ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/News/" + (string.IsNullOrEmpty(rower["Team"].ToString()) ? url : rower["Team"].ToString()) + "?kind=" + rower["kind"].ToString() + "&id=" + rower["Id"].ToString(); }
+                        string s_img = ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/News/Img.ashx?id=" + rower["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
                         tmpStr = tmpStr + "<a href=\"" + EncodeAttribute(s_link) + "\" target=\"" + EncodeAttribute(target) + "\" title = \"" + rower["Subject"].ToString().Replace("'", "\"") + "\"><img src=\"" + s_img + "\" style=\"border: solid 1px #ffffff;\"/></a>";
                     }
                     tmpStr = tmpStr + "</nobr></td><td id=Roll2></td></tr></table></div>";

@@ -40,7 +40,7 @@ namespace Web.News
                     while (rower.Read())
                     {
                         string s_link = rower["Url"].ToString();
-                        if (string.IsNullOrEmpty(s_link)) { s_link = ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/news/list.aspx"; }
+                        if (string.IsNullOrEmpty(s_link)) { s_link = ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/News/List.aspx"; }
                         s_link = s_link + "?kind=" + rower["code"].ToString();
                         if (direction == "horizontal")
                         {

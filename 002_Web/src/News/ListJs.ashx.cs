@@ -12,7 +12,7 @@ namespace Web.News
     {
         public string kind = "";
         public int amount = 30, length = 19;
-        public string url = "view.aspx";
+        public string url = "View.aspx";
         public string target = "_blank";
         public int page;
         public void ProcessRequest(HttpContext context)
@@ -52,7 +52,7 @@ namespace Web.News
                         }
                         else
                         {
-                            topURL.Append(((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/news/" + (string.IsNullOrEmpty(topRow.Rows[i]["Team"].ToString()) ? url : topRow.Rows[i]["Team"].ToString()) + "?kind=" + topRow.Rows[i]["kind"].ToString() + "&id=" + topRow.Rows[i]["Id"].ToString());
+                            topURL.Append(((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/News/" + (string.IsNullOrEmpty(topRow.Rows[i]["Team"].ToString()) ? url : topRow.Rows[i]["Team"].ToString()) + "?kind=" + topRow.Rows[i]["kind"].ToString() + "&id=" + topRow.Rows[i]["Id"].ToString());
                         }
                         topHtml.Append("<li><a href=\"" + EncodeAttribute(topURL.ToString()) + "\" title=" + topRow.Rows[i]["Subject"].ToString() + " target=\"" + EncodeAttribute(target) + "\">" + topRow.Rows[i]["Title"].ToString() + "</a></li>");
                     }
@@ -81,7 +81,7 @@ namespace Web.News
                                 newsSymbol = Regex.Match(context.Request.UrlReferrer.ToString(), @"(\?|&)page=([^&]*)").Value;
                             }
                             newsUrl = rowNews["Url"].ToString();
-                            if (string.IsNullOrEmpty(newsUrl)) { newsUrl = ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/news/" + (string.IsNullOrEmpty(rowNews["Team"].ToString()) ? url : rowNews["Team"].ToString()) + "?kind=" + rowNews["kind"].ToString() + "&id=" + rowNews["Id"].ToString() + newsSymbol; }
+                            if (string.IsNullOrEmpty(newsUrl)) { newsUrl = ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/News/" + (string.IsNullOrEmpty(rowNews["Team"].ToString()) ? url : rowNews["Team"].ToString()) + "?kind=" + rowNews["kind"].ToString() + "&id=" + rowNews["Id"].ToString() + newsSymbol; }
                             context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + EncodeAttribute(newsUrl) + "\" title=" + rowNews["Subject"].ToString() + " target=\"" + EncodeAttribute(target) + "\">" + rowNews["Title"].ToString() + "</a><br>');");
                         }
                         string urlStr = context.Request.UrlReferrer.ToString();

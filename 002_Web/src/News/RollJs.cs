@@ -52,7 +52,7 @@ namespace Web.News
                         string uRL = sqlDataReader["Url"].ToString();
                         if (string.IsNullOrEmpty(uRL))
                         {
-                            uRL = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/news/view.aspx?kind=" + sqlDataReader["kind"].ToString() + "&id=" + sqlDataReader["Id"].ToString();
+                            uRL = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/News/View.aspx?kind=" + sqlDataReader["kind"].ToString() + "&id=" + sqlDataReader["Id"].ToString();
                         }
                         sbuilder.Append("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + EncodeAttribute(uRL) + "\" target=\"" + EncodeAttribute(target) + "\">" + sqlDataReader["Subject"].ToString().Replace("'", "\"") + "</a>&nbsp;');");
                     }

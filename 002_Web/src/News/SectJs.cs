@@ -14,7 +14,7 @@ namespace Web.News
         public int amount = 30;
         public int length = 19;
         public int width;
-        public string url = "view.aspx";
+        public string url = "View.aspx";
         public string target = "_blank";
 
         public void ProcessRequest(HttpContext context)
@@ -60,7 +60,7 @@ namespace Web.News
                     name = Lib.GetField("Web_NewsKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'");
                 }
 
-                StringBuilder sb = new StringBuilder("<div class=\"box\"><div class=\"box-head\"><div class=\"box-icon\">&nbsp;</div><div class=\"box-more\"><a href=\"" + (System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/news/view.aspx?kind=" + AttrEncode(kind) + "\" target=\"_blank\">&nbsp;</a></div>" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(name)) + "</div><ul class=\"box-body\">");
+                StringBuilder sb = new StringBuilder("<div class=\"box\"><div class=\"box-head\"><div class=\"box-icon\">&nbsp;</div><div class=\"box-more\"><a href=\"" + (System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/News/View.aspx?kind=" + AttrEncode(kind) + "\" target=\"_blank\">&nbsp;</a></div>" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(name)) + "</div><ul class=\"box-body\">");
                 StringBuilder sb1 = new StringBuilder();
                 DataTable dt = Lib.GetTable("Web_News", "TOP " + amount + " Kind,Team,Id,LEFT(Subject," + length + ") AS Title,Subject,Url,CONVERT(varchar(10),SendTime,120) AS SendTime,(File0Size + File1Size + File2Size + File3Size + File4Size + File5Size + File6Size + File7Size + File8Size + File9Size) AS FileSize", "Censor = 1 AND Kind LIKE '" + kind.Replace("'", "''") + "%' Order By OrderNo,Id Desc");
                 for (int i = 0; i < dt.Rows.Count; i++)
@@ -72,7 +72,7 @@ namespace Web.News
                     }
                     else
                     {
-                        sb1.Append((System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/news/" + (!string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? dt.Rows[i]["Team"].ToString() : url) + "?kind=" + dt.Rows[i]["kind"].ToString() + "&id=" + dt.Rows[i]["Id"].ToString());
+                        sb1.Append((System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/News/" + (!string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? dt.Rows[i]["Team"].ToString() : url) + "?kind=" + dt.Rows[i]["kind"].ToString() + "&id=" + dt.Rows[i]["Id"].ToString());
                     }
                     if (width == 0)
                     {

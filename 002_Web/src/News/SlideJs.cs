@@ -15,7 +15,7 @@ namespace Web.News
         public int length = 11;
         public int width = 332;
         public int height = 249;
-        public string url = "view.aspx";
+        public string url = "View.aspx";
         public string target = "_blank";
 
         public void ProcessRequest(HttpContext context)
@@ -88,11 +88,11 @@ namespace Web.News
                         {
                             n++;
                             js += "<li>" + n.ToString() + "</li>";
-                            var img = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/news/img.ashx?id=" + sqlDataReader["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
+                            var img = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/News/Img.ashx?id=" + sqlDataReader["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
                             string url = sqlDataReader["Url"].ToString();
                             if (string.IsNullOrEmpty(url))
                             {
-                                url = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/news/" + this.url + "?kind=" + sqlDataReader["kind"].ToString() + "&id=" + sqlDataReader["Id"].ToString();
+                                url = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/News/" + this.url + "?kind=" + sqlDataReader["kind"].ToString() + "&id=" + sqlDataReader["Id"].ToString();
                             }
                             image += "<a href=\"" + EncodeAttribute(url) + "\" target=\"" + EncodeAttribute(target) + "\"><img src=\"" + img + "\" title=\"" + sqlDataReader["Subject"].ToString() + "\" alt=\"" + sqlDataReader["Title"].ToString() + "\"/></a>";
                         }

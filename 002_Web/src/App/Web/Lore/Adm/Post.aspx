@@ -38,7 +38,7 @@
             </ItemTemplate>
             <EditItemTemplate>
                 <p>类别：<asp:DropDownList ID="ddl_Kind" runat="server" ClientIDMode="Static" DataTextField="Name" DataValueField="Code" DataSource='<%# Web.Lib.MyCode("Web_LoreKind", "") %>' SelectedValue='<%# Bind("Kind") %>' OnInit="ddl_Kind_Init" />
-                    页面：<asp:DropDownList ID="ddl_Team" runat="server" SelectedValue='<%# Bind("Team") %>'><asp:ListItem Value="" Text="默认" /><asp:ListItem Value="View.aspx" /><asp:ListItem Value="Imgs.aspx" /></asp:DropDownList>
+                    页面：<asp:DropDownList ID="ddl_Team" runat="server" SelectedValue='<%# Bind("Team") %>'><asp:ListItem Value="" Text="默认" /><asp:ListItem Value="view.aspx" /><asp:ListItem Value="Imgs.aspx" /></asp:DropDownList>
                     排序：<asp:TextBox ID="tbx_OrderNo" runat="server" Text='<%# Bind("OrderNo") %>' />　<asp:CheckBox ID="cbx_Censor" runat="server" ClientIDMode="Static" Text="审核" Checked='<%# Bind("Censor") %>' /></p>
                 <p>标题：<asp:TextBox ID="tbx_Subject" runat="server" Text='<%# Bind("Subject") %>' OnInit="tbx_Subject_Init" />　副标题：<asp:TextBox ID="tbx_Title" runat="server" Text='<%# Bind("Title") %>' /></p>
                 <p>来源：<asp:TextBox ID="tbx_Source" runat="server" Text='<%# Bind("Source") %>' />　作者：<asp:TextBox ID="tbx_Author" runat="server" Text='<%# Bind("Author") %>' />　链接：<asp:TextBox ID="tbx_Url" runat="server" Text='<%# Bind("Url") %>' /></p>
@@ -51,7 +51,7 @@
             </EditItemTemplate>
             <InsertItemTemplate>
                 <p>类别：<asp:DropDownList ID="ddl_Kind" runat="server" ClientIDMode="Static" DataTextField="Name" DataValueField="Code" DataSource='<%# Web.Lib.MyCode("Web_LoreKind", "", "RuleWrite", User.Identity.Name, 1) %>' SelectedValue='<%# Bind("Kind") %>' OnInit="ddl_Kind_Init" />
-                    页面：<asp:DropDownList ID="ddl_Team" runat="server" SelectedValue='<%# Bind("Team") %>'><asp:ListItem Value="" Text="默认" /><asp:ListItem Value="View.aspx" /><asp:ListItem Value="Imgs.aspx" /></asp:DropDownList>
+                    页面：<asp:DropDownList ID="ddl_Team" runat="server" SelectedValue='<%# Bind("Team") %>'><asp:ListItem Value="" Text="默认" /><asp:ListItem Value="view.aspx" /><asp:ListItem Value="Imgs.aspx" /></asp:DropDownList>
                     排序：<asp:TextBox ID="tbx_OrderNo" runat="server" Text='<%# Bind("OrderNo") %>' OnInit="tbx_OrderNo_Init" />　<asp:CheckBox ID="cbx_Censor" runat="server" ClientIDMode="Static" Text="审核" Checked='<%# Bind("Censor") %>' OnInit="cbx_Censor_Init" /></p>
                 <p>标题：<asp:TextBox ID="tbx_Subject" runat="server" Text='<%# Bind("Subject") %>' OnInit="tbx_Subject_Init" />　副标题：<asp:TextBox ID="tbx_Title" runat="server" Text='<%# Bind("Title") %>' /></p>
                 <p>来源：<asp:TextBox ID="tbx_Source" runat="server" Text='<%# Bind("Source") %>' />　作者：<asp:TextBox ID="tbx_Author" runat="server" Text='<%# Bind("Author") %>' />　链接：<asp:TextBox ID="tbx_Url" runat="server" Text='<%# Bind("Url") %>' /></p>
