@@ -86,7 +86,7 @@ namespace Web.Serve
                             {
                                 t++;
                                 buf += "<li>" + t + "</li>";
-                                imgs += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Serve/img.ashx?id=" + HttpUtility.UrlEncode(id) + "&fid=" + i + "&width=" + this.width + "\" title=\"" + rowSect["Subject"].ToString() + "\" alt=\"" + rowSect["File" + i + "Name"].ToString() + "\"/>";
+                                imgs += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Serve/Img.ashx?id=" + HttpUtility.UrlEncode(id) + "&fid=" + i + "&width=" + this.width + "\" title=\"" + rowSect["Subject"].ToString() + "\" alt=\"" + rowSect["File" + i + "Name"].ToString() + "\"/>";
                             }
                         }
                         buf += "</ul>";

@@ -50,7 +50,7 @@ namespace Web.Serve
         /// <summary>
         /// 图片链接到文章的文件名。
         /// </summary>
-        public string url = "view.aspx";
+        public string url = "View.aspx";
 
         /// <summary>
         /// 图片文章target 属性。
@@ -117,7 +117,7 @@ namespace Web.Serve
                         {
                             urlNew = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Serve/" + (string.IsNullOrEmpty(sqlrd["Team"].ToString()) ? url : sqlrd["Team"].ToString()) + "?kind=" + sqlrd["kind"].ToString() + "&id=" + sqlrd["Id"].ToString();
                         }
-                        string src = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Serve/img.ashx?id=" + sqlrd["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height + "";
+                        string src = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Serve/Img.ashx?id=" + sqlrd["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height + "";
                         buf += "<a href=\"" + EncodeAttribute(urlNew) + "\" target=\"" + EncodeAttribute(this.target) + "\" title = \"" + sqlrd["Subject"].ToString().Replace("'", "\"") + "\"><img src=\"" + src + "\" style=\"border: solid 1px #ffffff;\"/></a>";
                     }
                     buf += "</nobr></td><td id=Roll2></td></tr></table></div>";

@@ -84,7 +84,7 @@ namespace Web.Serve
                     SqlDataReader sqlrd = sqlcd.ExecuteReader();
                     while (sqlrd.Read())
                     {
-                        string urlNew = string.IsNullOrEmpty(sqlrd["Url"].ToString()) ? (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Serve/list.aspx" : sqlrd["Url"].ToString();
+                        string urlNew = string.IsNullOrEmpty(sqlrd["Url"].ToString()) ? (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Serve/List.aspx" : sqlrd["Url"].ToString();
                         urlNew += "?kind=" + sqlrd["code"].ToString();
                         if (direction == "horizontal")
                         {

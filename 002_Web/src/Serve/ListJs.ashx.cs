@@ -14,7 +14,7 @@ namespace Web.Serve
         public int page;
         public int amount = 30;
         public int length = 19;
-        public string url = "view.aspx";
+        public string url = "View.aspx";
         public string target = "_blank";
 
         public void ProcessRequest(HttpContext context)
@@ -80,7 +80,7 @@ namespace Web.Serve
                     }
                     else
                     {
-                        link.Append(appPath + "/serve/" + (string.IsNullOrEmpty(row["Team"].ToString()) ? url : row["Team"].ToString()) + "?kind=" + row["kind"].ToString() + "&id=" + row["Id"].ToString());
+                        link.Append(appPath + "/Serve/" + (string.IsNullOrEmpty(row["Team"].ToString()) ? url : row["Team"].ToString()) + "?kind=" + row["kind"].ToString() + "&id=" + row["Id"].ToString());
                     }
                     html.Append("<li><a href=\"" + EncodeAttribute(link.ToString()) + "\" title=" + row["Subject"].ToString() + " target=\"" + EncodeAttribute(target) + "\">" + row["Title"].ToString() + "</a></li>");
                 }

@@ -53,7 +53,7 @@ namespace Web.Serve
                     string link = reader["Url"].ToString();
                     if (string.IsNullOrEmpty(link))
                     {
-                        link = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Serve/view.aspx?kind=" + reader["kind"].ToString() + "&id=" + reader["Id"].ToString();
+                        link = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Serve/View.aspx?kind=" + reader["kind"].ToString() + "&id=" + reader["Id"].ToString();
                     }
                     script += "document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + EncodeAttribute(link) + "\" target=\"" + EncodeAttribute(target) + "\">" + reader["Subject"].ToString().Replace("'", "\"") + "</a>&nbsp;');";
                 }

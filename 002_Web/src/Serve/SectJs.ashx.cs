@@ -11,7 +11,7 @@ namespace Web.Serve
         public int amount = 30;
         public int length = 19;
         public int width;
-        public string url = "view.aspx";
+        public string url = "View.aspx";
         public string target = "_blank";
 
         public void ProcessRequest(HttpContext context)
@@ -57,7 +57,7 @@ namespace Web.Serve
             }
 
             string appPath = HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath;
-            StringBuilder html = new StringBuilder("<div class=\"box\"><div class=\"box-head\"><div class=\"box-icon\">&nbsp;</div><div class=\"box-more\"><a href=\"" + EncodeAttribute(appPath + "/serve/view.aspx?kind=" + kind) + "\" target=\"_blank\">&nbsp;</a></div>" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(name)) + "</div><ul class=\"box-body\">");
+            StringBuilder html = new StringBuilder("<div class=\"box\"><div class=\"box-head\"><div class=\"box-icon\">&nbsp;</div><div class=\"box-more\"><a href=\"" + EncodeAttribute(appPath + "/Serve/View.aspx?kind=" + kind) + "\" target=\"_blank\">&nbsp;</a></div>" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(name)) + "</div><ul class=\"box-body\">");
             StringBuilder link = new StringBuilder();
             DataTable table = Lib.GetTable("Web_Serve", "TOP " + amount + " Kind,Team,Id,LEFT(Subject," + length + ") AS Title,Subject,Url,CONVERT(varchar(10),SendTime,120) AS SendTime", "Censor = 1 AND Kind LIKE '" + safeKind + "%' Order By OrderNo,Id Desc");
             for (int i = 0; i < table.Rows.Count; i++)
@@ -70,7 +70,7 @@ namespace Web.Serve
                 }
                 else
                 {
-                    link.Append(appPath + "/serve/" + (string.IsNullOrEmpty(row["Team"].ToString()) ? url : row["Team"].ToString()) + "?kind=" + row["kind"].ToString() + "&id=" + row["Id"].ToString());
+                    link.Append(appPath + "/Serve/" + (string.IsNullOrEmpty(row["Team"].ToString()) ? url : row["Team"].ToString()) + "?kind=" + row["kind"].ToString() + "&id=" + row["Id"].ToString());
                 }
                 if (width == 0)
                 {

@@ -14,7 +14,7 @@ namespace Web.Serve
         public int length = 11;
         public int width = 332;
         public int height = 249;
-        public string url = "view.aspx";
+        public string url = "View.aspx";
         public string target = "_blank";
 
         public void ProcessRequest(HttpContext context)
@@ -95,7 +95,7 @@ namespace Web.Serve
                     {
                         index++;
                         markup.Append("<li>" + index.ToString() + "</li>");
-                        string imageUrl = appPath + "/Serve/img.ashx?id=" + reader["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
+                        string imageUrl = appPath + "/Serve/Img.ashx?id=" + reader["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
                         string link = reader["Url"].ToString();
                         if (string.IsNullOrEmpty(link))
                         {

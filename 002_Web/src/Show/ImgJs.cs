@@ -67,7 +67,7 @@ namespace Web.Show
                             {
                                 n++;
                                 js += "<li>" + n.ToString() + "</li>";
-                                image += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Show/img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + dataRow["Subject"].ToString() + "\" alt=\"" + dataRow["File" + i + "Name"].ToString() + "\"/>";
+                                image += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Show/Img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + dataRow["Subject"].ToString() + "\" alt=\"" + dataRow["File" + i + "Name"].ToString() + "\"/>";
                             }
                         }
                         js += "</ul>";

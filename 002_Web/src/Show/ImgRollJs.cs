@@ -16,7 +16,7 @@ namespace Web.Show
         public int width = 80;
         public int height = 60;
         public int length = 8;
-        public string url = "view.aspx";
+        public string url = "View.aspx";
         public string target = "_blank";
 
         public void ProcessRequest(HttpContext context)
@@ -78,7 +78,7 @@ namespace Web.Show
                         {
                             url = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Show/" + (string.IsNullOrEmpty(sqlDataReader["Team"].ToString()) ? this.url : sqlDataReader["Team"].ToString()) + "?kind=" + sqlDataReader["kind"].ToString() + "&id=" + sqlDataReader["Id"].ToString();
                         }
-                        string img = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Show/img.ashx?id=" + sqlDataReader["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
+                        string img = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Show/Img.ashx?id=" + sqlDataReader["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
                         image += "<a href=\"" + EncodeAttribute(url) + "\" target=\"" + EncodeAttribute(target) + "\" title = \"" + sqlDataReader["Subject"].ToString().Replace("'", "\"") + "\"><img src=\"" + img + "\" style=\"border: solid 1px #ffffff;\"/></a>";
                     }
                     image += "</nobr></td><td id=Roll2></td></tr></table></div>";

@@ -61,7 +61,7 @@ namespace Web.Show
                     SqlDataReader sdr = command.ExecuteReader();
                     while (sdr.Read())
                     {
-                        string url = (!string.IsNullOrEmpty(sdr["Url"].ToString()) ? sdr["Url"].ToString() : (System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/Show/list.aspx") + "?kind=" + sdr["code"].ToString();
+                        string url = (!string.IsNullOrEmpty(sdr["Url"].ToString()) ? sdr["Url"].ToString() : (System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/Show/List.aspx") + "?kind=" + sdr["code"].ToString();
                         if (direction == "horizontal")
                         {
                             context.Response.Write("document.write('<a href=" + url + " target=\"" + AttrEncode(!string.IsNullOrEmpty(sdr["Target"].ToString()) ? sdr["Target"].ToString() : target) + "\" title = " + sdr["Name"].ToString().Replace("'", "\"") + ">" + sdr["Title"].ToString().Replace("'", "\"") + "</a>&nbsp;');");

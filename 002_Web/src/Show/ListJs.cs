@@ -15,7 +15,7 @@ namespace Web.Show
         public int page;
         public int amount = 30;
         public int length = 19;
-        public string url = "view.aspx";
+        public string url = "View.aspx";
         public string target = "_blank";
 
         public void ProcessRequest(HttpContext context)
@@ -81,7 +81,7 @@ namespace Web.Show
                         }
                         else
                         {
-                            sb1.Append((System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/show/" + (!string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? dt.Rows[i]["Team"].ToString() : url) + "?kind=" + dt.Rows[i]["kind"].ToString() + "&id=" + dt.Rows[i]["Id"].ToString());
+                            sb1.Append((System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/Show/" + (!string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? dt.Rows[i]["Team"].ToString() : url) + "?kind=" + dt.Rows[i]["kind"].ToString() + "&id=" + dt.Rows[i]["Id"].ToString());
                         }
                         sb.Append("<li><a href=\"" + AttrEncode(sb1.ToString()) + "\" title=" + dt.Rows[i]["Subject"].ToString() + " target=\"" + AttrEncode(target) + "\">" + dt.Rows[i]["Title"].ToString() + "</a></li>");
                     }

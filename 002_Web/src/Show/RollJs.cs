@@ -53,7 +53,7 @@ namespace Web.Show
                         string url = sdr["Url"].ToString();
                         if (string.IsNullOrEmpty(url))
                         {
-                            url = (System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/Show/view.aspx?kind=" + sdr["kind"].ToString() + "&id=" + sdr["Id"].ToString();
+                            url = (System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/Show/View.aspx?kind=" + sdr["kind"].ToString() + "&id=" + sdr["Id"].ToString();
                         }
                         js += "document.write('<span style=color:orange;font-family:webdings>4</span><a href=" + url + " target=\"" + AttrEncode(target) + "\">" + sdr["Subject"].ToString().Replace("'", "\"") + "</a>&nbsp;');";
                     }

@@ -40,7 +40,7 @@ namespace Web.Show
         /// <summary>
         /// 栏目列表页URL 地址。Team + url 符合查看器格式。
         /// </summary>
-        public string url = "view.aspx";
+        public string url = "View.aspx";
 
         /// <summary>
         /// 栏目列表页target 属性。
@@ -90,7 +90,7 @@ namespace Web.Show
                     name = Lib.GetField("Web_ShowKind", "Name", "Censor = 1 AND Code = '" + kindSql + "'");
                 }
 
-                StringBuilder sb = new StringBuilder("<div class=\"box\"><div class=\"box-head\"><div class=\"box-icon\">&nbsp;</div><div class=\"box-more\"><a href=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/show/view.aspx?kind=" + HttpUtility.UrlEncode(kind) + "\" target=\"_blank\">&nbsp;</a></div>" + HttpUtility.JavaScriptStringEncode(name) + "</div><ul class=\"box-body\">");
+                StringBuilder sb = new StringBuilder("<div class=\"box\"><div class=\"box-head\"><div class=\"box-icon\">&nbsp;</div><div class=\"box-more\"><a href=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Show/View.aspx?kind=" + HttpUtility.UrlEncode(kind) + "\" target=\"_blank\">&nbsp;</a></div>" + HttpUtility.JavaScriptStringEncode(name) + "</div><ul class=\"box-body\">");
                 StringBuilder builderUrl = new StringBuilder();
                 DataTable table = Lib.GetTable("Web_Show", "TOP " + amount + " Kind,Team,Id,LEFT(Subject," + length + ") AS Title,Subject,Url,CONVERT(varchar(10),SendTime,120) AS SendTime", "Censor = 1 AND Kind LIKE '" + kindSql + "%' Order By OrderNo,Id Desc");
                 for (int i = 0; i < table.Rows.Count; i++)
@@ -102,7 +102,7 @@ namespace Web.Show
                     }
                     else
                     {
-                        builderUrl.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/show/" + (string.IsNullOrEmpty(table.Rows[i]["Team"].ToString()) ? url : table.Rows[i]["Team"].ToString()) + "?kind=" + table.Rows[i]["kind"].ToString() + "&id=" + table.Rows[i]["Id"].ToString());
+                        builderUrl.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Show/" + (string.IsNullOrEmpty(table.Rows[i]["Team"].ToString()) ? url : table.Rows[i]["Team"].ToString()) + "?kind=" + table.Rows[i]["kind"].ToString() + "&id=" + table.Rows[i]["Id"].ToString());
                     }
                     if (width == 0)
                     {

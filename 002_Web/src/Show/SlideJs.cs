@@ -14,7 +14,7 @@ namespace Web.Show
         public int length = 11;
         public int width = 332;
         public int height = 249;
-        public string url = "view.aspx";
+        public string url = "View.aspx";
         public string target = "_blank";
 
         public void ProcessRequest(HttpContext context)
@@ -94,7 +94,7 @@ namespace Web.Show
                         {
                             i++;
                             js += "<li>" + i.ToString() + "</li>";
-                            string src = (System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/Show/img.ashx?id=" + sdr["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
+                            string src = (System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/Show/Img.ashx?id=" + sdr["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
                             string url = sdr["Url"].ToString();
                             if (string.IsNullOrEmpty(url))
                             {

@@ -1,0 +1,142 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Web.Tests
+{
+    // Public site, sections Serve and Show: shells (home, List, View, Imgs) whose body is a Web_Sys layout, the *Js.ashx
+    // widgets a layout embeds (kind or id from the page that embeds them), Img and File; opened without signing in.
+    // The layouts of these two sections are changed only here (one class: its tests run one after the other).
+    public class PublicServeTests
+    {
+        static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+        static string Alert(string body) => Regex.Match(body, "alert\\('([^']*)'\\)").Groups[1].Value;
+        static string Value(string page, string name) => Regex.Match(page, "value=\"([^\"]*)\" name=\"" + Regex.Escape(name) + "\"").Groups[1].Value;
+        static readonly byte[] Png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNkYPhfDwAChwGA60e6kgAAAABJRU5ErkJggg==");
+        static readonly HttpClient Anon = new HttpClient { BaseAddress = new Uri(Site.Root) };
+
+        // A widget as the browser loads it from the page that embeds it (no cookie, that page as referrer).
+        static async Task<string> Widget(string path, string page)
+        {
+            var req = new HttpRequestMessage(HttpMethod.Get, path);
+            req.Headers.Referrer = new Uri(new Uri(Site.Root), page);
+            return await (await Anon.SendAsync(req)).Content.ReadAsStringAsync();
+        }
+
+        // Rewrites the seeded layout of a Web_Sys kind through the Sys admin (list, then its edit form).
+        static async Task Layout(Site admin, string kind, string name, string body)
+        {
+            const string list = "App/Web/Sys/Adm/List.aspx", post = "App/Web/Sys/Adm/Post.aspx";
+            var (_, page) = await admin.Get(list);
+            (_, page) = await admin.PostForm(list, page, new Dictionary<string, string> {
+                { "Date1", Value(page, "Date1") }, { "Date2", Value(page, "Date2") }, { "ddl_Kind", "*" }, { "cbl_Limit$0", "%" }, { "tbx_Keyword", name }, { "btnSearch", "搜索" } });
+            string id = Regex.Match(page, "Post.aspx\\?mode=read&id=(\\d+)'[^>]*>" + name + "<").Groups[1].Value;
+            Assert.NotEqual("", id);
+            (_, page) = await admin.Get(post + "?mode=edit&id=" + id);
+            (_, page) = await admin.PostForm(post + "?mode=edit&id=" + id, page, new Dictionary<string, string> {
+                { "FormView1$ddl_Kind", kind }, { "FormView1$ddl_Team", "" }, { "FormView1$tbx_Subject", name }, { "FormView1$tbx_OrderNo", "999" },
+                { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", body }, { "FormView1$UpdateButton", "保存" } });
+            Assert.Equal("成功：当前信息更新成功！", Alert(page));
+        }
+
+        // A kind P with a sub-kind C, and in C an item with a picture (File0) and a text file (File1), posted in the
+        // section's admin; answers P, C and the item's id.
+        static async Task<(string parent, string kind, string id)> Item(Site admin, string s, string subject, bool censor)
+        {
+            string kindPage = $"App/Web/{s}/Admin/Kind.aspx", parentName = Unique("类"), name = Unique("类");
+            var add = new Dictionary<string, string> { { "FormView1$tbxOrderNo", "1" }, { "FormView1$cbxCensor", "on" }, { "FormView1$InsertButton", "增加" } };
+            var (_, body) = await admin.Get(kindPage);
+            (_, body) = await admin.PostForm(kindPage, body, new Dictionary<string, string>(add) { { "FormView1$tbxName", parentName } });
+            var node = Regex.Match(body, "title=\"(\\d+)\" href=\"javascript:__doPostBack\\(&#39;TreeView1&#39;,&#39;([^&]+)&#39;\\)\">" + parentName + "<");
+            (_, body) = await admin.PostForm(kindPage, body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", node.Groups[2].Value } });
+            (_, body) = await admin.PostForm(kindPage, body, new Dictionary<string, string> { { "FormView1$NewButton", "增加下级" } });
+            (_, body) = await admin.PostForm(kindPage, body, new Dictionary<string, string>(add) { { "FormView1$tbxName", name } });
+            string parent = node.Groups[1].Value, kind = Regex.Match(body, "title=\"(" + parent + "\\d+)\" href=\"[^\"]+\">" + name + "<").Groups[1].Value;
+            Assert.NotEqual("", kind);
+            string upload = $"App/Web/{s}/Adm/Upload.ashx";
+            var (_, json) = await admin.PostMultipart(upload, "", new Dictionary<string, string> { { "id", "" }, { "kind", kind } }, "file", "p.png", "image/png", Png);
+            string id = Regex.Match(json, "\"id\":\"(\\d+)\",\"fid\":\"0\"").Groups[1].Value;
+            Assert.NotEqual("", id);
+            (_, json) = await admin.PostMultipart(upload, "", new Dictionary<string, string> { { "id", id }, { "kind", kind } }, "file", "note.txt", "text/plain", Encoding.UTF8.GetBytes("attached"));
+            Assert.Matches("\"fid\":\"?1\"?,\"fileName\":\"note.txt\"", json);
+            string post = $"App/Web/{s}/Adm/Post.aspx?kind=" + kind;
+            (_, body) = await admin.Get(post);
+            var fields = new Dictionary<string, string> {
+                { "hdfId", id }, { "FormView1$ddl_Kind", kind }, { "FormView1$ddl_Team", "" }, { "FormView1$tbx_Subject", subject },
+                { "FormView1$tbx_Title", "" }, { "FormView1$tbx_Url", "" }, { "FormView1$tbx_Source", "本站" }, { "FormView1$tbx_Author", "张三" },
+                { "FormView1$tbx_OrderNo", "1" }, { "FormView1$tbxBody", "<p>正文" + subject + "</p>" }, { "FormView1$InsertButton", "保存" } };
+            if (censor) fields["FormView1$cbx_Censor"] = "on";
+            (_, body) = await admin.PostForm(post, body, fields);
+            Assert.True(Alert(body).StartsWith("成功：当前"), body);
+            return (parent, kind, id);
+        }
+
+        [Theory]
+        [InlineData("Serve", "0009", "服务首页", "Serve.aspx", "00090002", "服务内容")]
+        [InlineData("Show", "00070001", "展示列表", "List.aspx", "00070002", "展示内容")]
+        public async Task AnAdminItemIsShownByTheWidgetsOfALayoutAndItsViewPageCountsTheView(string s, string pageKind, string pageName, string shell, string viewKind, string viewName)
+        {
+            var admin = new Site();
+            await admin.SignIn("admin", "admin123");
+            string subject = Unique("项");
+            var (parent, kind, id) = await Item(admin, s, subject, true);
+            string[] widgets = { "ListJs", "SectJs", "RollJs", "SlideJs", "ImgRollJs" };
+            await Layout(admin, pageKind, pageName, $"<script src=\"/{s}/KindJs.ashx?kind={parent}\"></script>" + string.Concat(Array.ConvertAll(widgets, w => $"<script src=\"/{s}/{w}.ashx?kind={parent}\"></script>")));
+            await Layout(admin, viewKind, viewName, $"<div class=\"view\"><script src=\"/{s}/ViewJs.ashx\"></script></div>");
+
+            // The shell carries the layout: its KindJs links the sub-kind's List page, the other widgets show the item and
+            // link to its View page.
+            string page = $"{s}/{shell}";
+            var (res, body) = await new Site().Get(page);
+            var scripts = Regex.Matches(body, "<script src=\"/(" + s + "/\\w+\\.ashx\\?kind=" + parent + ")\"></script>");
+            Assert.Equal(widgets.Length + 1, scripts.Count);
+            Assert.Contains($"/{s}/List.aspx?kind={kind}", Decode(await Widget(scripts[0].Groups[1].Value, page)));
+            Assert.True((await new Site().Get($"{s}/List.aspx?kind={kind}")).res.IsSuccessStatusCode);
+            string view = $"/{s}/View.aspx?kind={kind}&amp;id={id}";
+            foreach (Match m in scripts)
+            {
+                string js = await Widget(m.Groups[1].Value, page);
+                Assert.True(m.Value.Contains("KindJs") || js.Contains(subject) && Decode(js).Contains(Decode(view)), m.Value + ": " + js);
+            }
+            Assert.Contains($"/{s}/Img.ashx?id={id}&fid=0", await Widget($"{s}/SlideJs.ashx?kind={kind}", page));
+
+            // The View page the widgets link to; its ViewJs shows the item and counts each view.
+            (res, body) = await new Site().Get(Decode(view).TrimStart('/'));
+            Assert.True(res.IsSuccessStatusCode);
+            Assert.Contains($"<div class=\"view\"><script src=\"/{s}/ViewJs.ashx\"></script></div>", body);
+            string v = await Widget($"{s}/ViewJs.ashx", Decode(view));
+            Assert.Contains("<div class=subject>" + subject + "</div>", v);
+            Assert.Contains("来源：本站", v);
+            Assert.Contains("<p>正文" + subject + "</p>", v);
+            Assert.Contains("浏览量：0", v);
+            Assert.Contains("浏览量：1", await Widget($"{s}/ViewJs.ashx", Decode(view)));
+
+            // Picture and attachment answer without signing in.
+            var img = await Anon.GetAsync($"{s}/Img.ashx?id={id}&fid=0");
+            Assert.Equal("image/png", img.Content.Headers.ContentType?.MediaType);
+            Assert.Equal(Png, await img.Content.ReadAsByteArrayAsync());
+            Assert.Equal("attached", await Anon.GetStringAsync($"{s}/File.ashx?id={id}&fid=1"));
+        }
+
+        // An item not passed by the censor stays off the public widgets; Img answers pictures only.
+        [Theory]
+        [InlineData("Serve")]
+        [InlineData("Show")]
+        public async Task AnItemNotPassedIsNotShownAndImgAnswersOnlyPictures(string s)
+        {
+            var admin = new Site();
+            await admin.SignIn("admin", "admin123");
+            string subject = Unique("项");
+            var (parent, _, id) = await Item(admin, s, subject, false);
+            Assert.DoesNotContain(subject, await Anon.GetStringAsync($"{s}/ListJs.ashx?kind={parent}"));
+            Assert.Equal("", await Anon.GetStringAsync($"{s}/ViewJs.ashx?id={id}"));
+            Assert.Empty(await Anon.GetByteArrayAsync($"{s}/Img.ashx?id={id}&fid=1"));
+        }
+
+        static string Decode(string url) => System.Net.WebUtility.HtmlDecode(url);
+    }
+}
