@@ -6,6 +6,10 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 
+// The tests share one database and the one administrator (whose unsaved upload drafts a Post page takes up):
+// they run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Web.Tests
 {
     // A browser-like client of the running site (start.sh): cookies, redirects, Web Forms posts.
