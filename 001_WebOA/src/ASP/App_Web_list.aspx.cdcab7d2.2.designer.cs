@@ -456,7 +456,7 @@ namespace ASP {
             @__ctrl = ((global::System.Web.UI.WebControls.DropDownList)(sender));
             global::WebOA.App.OA.News.Adm.List Container;
             Container = ((global::WebOA.App.OA.News.Adm.List)(@__ctrl.BindingContainer));
-            @__ctrl.DataSource = WebOA.Lib.MyCode("WebOA_NewsKind", "");
+            @__ctrl.DataSource = Web.Lib.MyCode("WebOA_NewsKind", "");
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -898,7 +898,7 @@ namespace ASP {
             @__ctrl = ((global::System.Web.UI.WebControls.DropDownList)(sender));
             System.Web.UI.IDataItemContainer Container;
             Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
-            @__ctrl.DataSource = WebOA.Lib.MyCode("WebOA_NewsKind", "", "RuleWrite", base.User.Identity.Name, 1);
+            @__ctrl.DataSource = Web.Lib.MyCode("WebOA_NewsKind", "", "RuleWrite", base.User.Identity.Name, 1);
             if ((this.Page.GetDataItem() != null)) {
                 @__ctrl.SelectedValue = System.Convert.ToString(this.Eval("Kind"), System.Globalization.CultureInfo.CurrentCulture);
             }

@@ -472,7 +472,7 @@ namespace ASP {
             @__ctrl = ((global::System.Web.UI.WebControls.DropDownList)(sender));
             global::System.Web.UI.WebControls.FormView Container;
             Container = ((global::System.Web.UI.WebControls.FormView)(@__ctrl.BindingContainer));
-            @__ctrl.DataSource = WebOA.Lib.MyCode("WebOA_NewsKind", "", "RuleWrite", User.Identity.Name, 1);
+            @__ctrl.DataSource = Web.Lib.MyCode("WebOA_NewsKind", "", "RuleWrite", User.Identity.Name, 1);
             if ((base.Page.GetDataItem() != null)) {
                 @__ctrl.SelectedValue = global::System.Convert.ToString(Eval("Kind"), System.Globalization.CultureInfo.CurrentCulture);
             }
@@ -775,7 +775,7 @@ namespace ASP {
             @__ctrl = ((global::System.Web.UI.WebControls.DropDownList)(sender));
             global::System.Web.UI.WebControls.FormView Container;
             Container = ((global::System.Web.UI.WebControls.FormView)(@__ctrl.BindingContainer));
-            @__ctrl.DataSource = WebOA.Lib.MyCode("WebOA_NewsKind", "", "RuleWrite", User.Identity.Name, 1);
+            @__ctrl.DataSource = Web.Lib.MyCode("WebOA_NewsKind", "", "RuleWrite", User.Identity.Name, 1);
             if ((base.Page.GetDataItem() != null)) {
                 @__ctrl.SelectedValue = global::System.Convert.ToString(Eval("Kind"), System.Globalization.CultureInfo.CurrentCulture);
             }

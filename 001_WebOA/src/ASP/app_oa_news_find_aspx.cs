@@ -1270,7 +1270,7 @@ namespace ASP {
         
         /// <summary>
         /// Runs when ddl_Kind is data-bound, before its items are created. It binds whatever
-        /// WebOA.Lib.MyCode returns for WebOA_NewsKind, given the RuleRead argument, the signed-in
+        /// Web.Lib.MyCode returns for WebOA_NewsKind, given the RuleRead argument, the signed-in
         /// user's name and 1. The returned rows must expose Name and Code, or binding fails on
         /// DataTextField or DataValueField.
         /// </summary>
@@ -1291,7 +1291,7 @@ global::System.Web.UI.WebControls.DropDownList @__ctrl;
             #line 37 "X:\TORTENIA\OA_WEB\Web\App\OA\News\Find.aspx"
             // User.Identity.Name is an empty string for an unauthenticated request, and MyCode
             // receives it as given.
-            @__ctrl.DataSource = WebOA.Lib.MyCode("WebOA_NewsKind", "", "RuleRead", base.User.Identity.Name, 1);
+            @__ctrl.DataSource = Web.Lib.MyCode("WebOA_NewsKind", "", "RuleRead", base.User.Identity.Name, 1);
             
             #line default
             #line hidden
@@ -2900,7 +2900,7 @@ global::System.Web.UI.WebControls.LinkButton @__ctrl;
         }
         
         /// <summary>
-        /// Binds the edit list to WebOA.Lib.MyCode for WebOA_NewsKind with the RuleManage argument
+        /// Binds the edit list to Web.Lib.MyCode for WebOA_NewsKind with the RuleManage argument
         /// and 0, then selects the row's Kind.
         /// </summary>
         public void __DataBinding__control45(object sender, System.EventArgs e) {
@@ -2918,7 +2918,7 @@ global::System.Web.UI.WebControls.DropDownList @__ctrl;
             #line 101 "X:\TORTENIA\OA_WEB\Web\App\OA\News\Find.aspx"
             // The data source is assigned before the selection. DropDownList keeps a selected
             // value set before its items exist and applies it once binding has created them.
-            @__ctrl.DataSource = WebOA.Lib.MyCode("WebOA_NewsKind", "", "RuleManage", base.User.Identity.Name, 0);
+            @__ctrl.DataSource = Web.Lib.MyCode("WebOA_NewsKind", "", "RuleManage", base.User.Identity.Name, 0);
             
             #line default
             #line hidden

@@ -18,14 +18,14 @@
             <ItemTemplate>
                 <ul class="ul">
                     <li class="form_head aligncenter">
-                        <asp:Label ID="SubjectLabel" runat="server" Font-Bold="True" Font-Size="Large" Text='<%#: Eval("Subject") %>'></asp:Label>
+                        <asp:Label ID="SubjectLabel" runat="server" Font-Bold="True" Font-Size="Large" Text='<%# HttpUtility.HtmlEncode(Convert.ToString(Eval("Subject"))) %>'></asp:Label>
                     </li>
                     <li class="li">
                         <asp:Literal ID="ltlBody" runat="server" Text='<%# Bind("Body") %>'></asp:Literal>
                     </li>
                     <li class="tip" id="Files"></li>
                     <li class="form_head aligncenter">
-                        <asp:Literal ID="Literal3" runat="server" EnableViewState="false" Text='<%#: string.IsNullOrEmpty(Eval("AddresserText").ToString()) ? "" : "发布者：" + Eval("AddresserText").ToString() %>'></asp:Literal>
+                        <asp:Literal ID="Literal3" runat="server" EnableViewState="false" Text='<%# HttpUtility.HtmlEncode(string.IsNullOrEmpty(Eval("AddresserText").ToString()) ? "" : "发布者：" + Eval("AddresserText").ToString()) %>'></asp:Literal>
                         <asp:Literal ID="Literal4" runat="server" EnableViewState="false" Text='<%# string.IsNullOrEmpty(Eval("SendTime").ToString()) ? "" : "\u00A0\u00A0发布日期：" + Eval("SendTime").ToString() %>'></asp:Literal>
                         <asp:Literal ID="Literal5" runat="server" EnableViewState="false" Text='<%# string.IsNullOrEmpty(Eval("ViewAmount").ToString()) ? "" : "\u00A0\u00A0浏览量：" + Eval("ViewAmount").ToString() %>'></asp:Literal>
                     </li>

@@ -1,0 +1,98 @@
+using System;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+
+namespace WebOA.App.OA.News
+{
+    /// <summary>
+    /// Notice search (Find.aspx) over the kinds the user may read: by date, kind and keyword (subject, attachment
+    /// name, sender), and by status (read or unread by the user: the notice's readers, RuleRead); checked rows
+    /// are marked read.
+    /// </summary>
+    public partial class Find : System.Web.UI.Page
+    {
+        protected SqlDataSource SqlDataSource1;
+        protected HiddenField Addresser;
+        protected Label lblTotal, Label13;
+        protected TextBox Date1, Date2, tbx_Keyword;
+        protected DropDownList ddl_Kind, ddlStatus;
+        protected CheckBoxList cbl_Limit;
+        protected Button btnSearch;
+        protected GridView GridView1;
+        protected HtmlForm form1;
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack) ddl_Kind.DataBind();
+        }
+
+        // The select's WHERE is three OR'ed branches: the read rule applies to all of them.
+        protected void SqlDataSource1_Init(object sender, EventArgs e)
+        {
+            SqlDataSource sds = (SqlDataSource)sender;
+            int i = sds.SelectCommand.IndexOf(" WHERE ");
+            sds.SelectCommand = sds.SelectCommand.Substring(0, i) + " WHERE " + View.ReadRule(User.Identity.Name) + " AND (" + sds.SelectCommand.Substring(i + 7) + ") ORDER BY WebOA_News.Id DESC";
+            sds.Selected += delegate (object s, SqlDataSourceStatusEventArgs a) { if (a.Exception == null) lblTotal.Text = "共找到" + a.AffectedRows + "条信息。"; };
+        }
+
+        protected void Addresser_Init(object sender, EventArgs e)
+        {
+            ((HiddenField)sender).Value = User.Identity.Name;
+        }
+
+        protected void Date1_Init(object sender, EventArgs e)
+        {
+            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.AddDays(-31).ToString("yyyy-MM-dd");
+        }
+
+        protected void Date2_Init(object sender, EventArgs e)
+        {
+            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.AddDays(31).ToString("yyyy-MM-dd");
+        }
+
+        protected void CleanKeyword(object sender, EventArgs e)
+        {
+            tbx_Keyword.Text = "";
+        }
+
+        // Values are filter expressions on the rows (FilterExpression "{0}"): all, unread, read by the user.
+        protected void ddlStatus_Init(object sender, EventArgs e)
+        {
+            DropDownList ddl = (DropDownList)sender;
+            string read = "(',' + IsNull(RuleRead,'') + ',') LIKE '*," + User.Identity.Name.Replace("'", "''").Replace("*", "[*]").Replace("%", "[%]") + ",*'";
+            ddl.Items.Add(new ListItem("全部", ""));
+            ddl.Items.Add(new ListItem("未读", "NOT " + read));
+            ddl.Items.Add(new ListItem("已读", read));
+        }
+
+        protected void lbtReadAll_Click(object sender, EventArgs e)
+        {
+            foreach (GridViewRow row in GridView1.Rows)
+            {
+                CheckBox cbx = row.FindControl("cbxCheck") as CheckBox;
+                if (cbx != null && cbx.Checked) Web.Lib.MyView("WebOA_News", Convert.ToInt32(GridView1.DataKeys[row.RowIndex].Value), User.Identity.Name);
+            }
+            GridView1.DataBind();
+        }
+
+        protected void GridView1_DataBound(object sender, EventArgs e)
+        {
+            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
+        }
+
+        protected void ddlPageIndex_Init(object sender, EventArgs e)
+        {
+            Web.Lib.GridViewPageIndexDDLInit(sender);
+        }
+
+        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Web.Lib.GridViewPageIndexDDLSelectedIndexChanged(sender, e);
+        }
+
+        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Web.Lib.GridViewPageSizeDDLSelectedIndexChanged(sender, e);
+        }
+    }
+}
