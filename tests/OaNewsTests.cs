@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Web.Tests
+{
+    // Office automation, notices (App/OA/News): kinds (Admin/Kind.aspx), posting with attachments (Adm/Post.aspx,
+    // Adm/Upload.ashx), the list of a kind (List.aspx), the search (Find.aspx), reading (View.aspx, File.ashx),
+    // under the read and write rules of each kind. The trial allows 5 users in all: these tests add two and delete them.
+    public class OaNewsTests
+    {
+        static string Id() => Guid.NewGuid().ToString("N").Substring(0, 8);
+        static string Row(string page, string field) => Regex.Match(page, "name=\"(GridView1\\$ctl\\d+)\\$" + Regex.Escape(field) + "\"").Groups[1].Value;
+
+        static async Task<Site> Admin()
+        {
+            var admin = new Site();
+            await admin.SignIn("admin", "admin123");
+            return admin;
+        }
+
+        // A top-level kind from the kind page's empty form; answers its code (from the administration list's kind list).
+        static async Task<string> AddKind(Site admin, string name, string read, string write)
+        {
+            const string P = "App/OA/News/Admin/Kind.aspx";
+            var page = (await admin.PostForm(P, (await admin.Get(P)).body, new Dictionary<string, string> {
+                { "FormView1$tbxName", name }, { "FormView1$hdfRead", read }, { "FormView1$tbxRead", read }, { "FormView1$hdfWrite", write },
+                { "FormView1$tbxWrite", write }, { "FormView1$tbxOrderNo", "999" }, { "FormView1$tbxTotal", "99" }, { "FormView1$cbxCensor", "on" },
+                { "FormView1$btnSave", "保存" } })).body;
+            Assert.Contains("成功：当前分类增加成功！", page);
+            Assert.Contains(">" + name + "</a>", page);
+            return Regex.Match((await admin.Get("App/OA/News/Adm/List.aspx")).body, "<option value=\"(\\d+)\">" + name + "<").Groups[1].Value;
+        }
+
+        static async Task<string> PostNotice(Site site, string kind, string subject, string body)
+        {
+            const string P = "App/OA/News/Adm/Post.aspx";
+            return (await site.PostForm(P, (await site.Get(P)).body, new Dictionary<string, string> {
+                { "FormView1$tbx_Subject", subject }, { "FormView1$ddl_Kind", kind }, { "FormView1$tbx_OrderNo", "999" },
+                { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", body }, { "FormView1$btnSave", "保存" } })).body;
+        }
+
+        // The search form as a browser posts it: the dates shown, every kind with its sub-kinds, the keyword.
+        static async Task<string> Find(Site site, string keyword)
+        {
+            const string F = "App/OA/News/Find.aspx";
+            var page = (await site.Get(F)).body;
+            Func<string, string> text = name => Regex.Match(page, "value=\"([^\"]*)\" name=\"" + name + "\"").Groups[1].Value;
+            return (await site.PostForm(F, page, new Dictionary<string, string> { { "Date1", text("Date1") }, { "Date2", text("Date2") },
+                { "ddl_Kind", "*" }, { "cbl_Limit$0", "%" }, { "ddlStatus", "" }, { "tbx_Keyword", keyword }, { "btnSearch", "搜索" } })).body;
+        }
+
+        static async Task AddUser(Site admin, string user)
+        {
+            var page = (await admin.Get("App/Sys/User.aspx")).body;
+            string f = Row(page, "tbx_TrueName");
+            page = (await admin.PostForm("App/Sys/User.aspx", page, new Dictionary<string, string> {
+                { f + "$tbx_TrueName", "测试" + user }, { f + "$tbx_UserName", user }, { f + "$tbx_Password", "secret1" },
+                { f + "$tbx_UserNo", "T1" }, { f + "$ddl_Kind", "0001" }, { f + "$cbx_Censor", "on" }, { f + "$cbx_IsApproved", "on" },
+                { f + "$tbx_MailSpace", "10" }, { f + "$tbx_FileSpace", "10" }, { f + "$tbx_FileSize", "1" }, { f + "$tbx_MsgAmount", "1" },
+                { f + "$btn_Save", "添加" } })).body;
+            Assert.Contains("用户“测试" + user + "”添加成功！", page);
+        }
+
+        static async Task DeleteUsers(Site admin, string keyword)
+        {
+            var page = (await admin.PostForm("App/Sys/User.aspx", (await admin.Get("App/Sys/User.aspx")).body,
+                new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "btnSearch", "查询" } })).body;
+            var fields = new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "__EVENTTARGET", Row(page, "ddlPageSize") + "$lbtDeleteAll" } };
+            foreach (Match m in Regex.Matches(page, "name=\"(GridView1\\$ctl\\d+\\$cbxCheck)\"")) fields[m.Groups[1].Value] = "on";
+            await admin.PostForm("App/Sys/User.aspx", page, fields);
+        }
+
+        [Fact]
+        public async Task ANoticeWithAnAttachmentIsPostedListedFoundAndReadByTheReadersOfItsKindOnly()
+        {
+            var admin = await Admin();
+            string id = Id(), reader = "r" + id, other = "o" + id, subject = "公告" + id;
+            await AddUser(admin, reader);
+            await AddUser(admin, other);
+            try
+            {
+                string kind = await AddKind(admin, "类别" + id, reader, "");
+                Assert.NotEqual("", kind);
+
+                // The attachment goes up first into the user's draft, which the post then fills.
+                var (up, files) = await admin.PostMultipart("App/OA/News/Adm/Upload.ashx", "", new Dictionary<string, string> { { "id", "" }, { "kind", kind } },
+                    "file0", "a" + id + ".txt", "text/plain", Encoding.UTF8.GetBytes("attachment " + id));
+                Assert.Contains("a" + id + ".txt", files);
+                Assert.Contains("成功：当前信息发布成功！", await PostNotice(admin, kind, subject, "<p>正文" + id + "</p>"));
+
+                var list = (await admin.Get("App/OA/News/List.aspx?Kind=" + kind)).body;
+                Assert.Contains(subject, list);
+                string nid = Regex.Match(list, "List.aspx\\?id=(\\d+)&amp;Kind=" + kind).Groups[1].Value;
+                Assert.Contains(subject, (await admin.Get("App/OA/News/Adm/List.aspx")).body);
+
+                // The reader of the kind finds it, reads it and its attachment.
+                var r = new Site();
+                await r.SignIn(reader, "secret1");
+                var found = await Find(r, subject);
+                Assert.Contains("共找到1条信息。", found);
+                Assert.Contains(">" + subject + "</a>", found);
+                var view = (await r.Get("App/OA/News/View.aspx?id=" + nid)).body;
+                Assert.Contains("正文" + id, view);
+                Assert.Contains("File.ashx?id=" + nid + "&fid=0", view);
+                Assert.Equal("attachment " + id, (await r.Get("App/OA/News/File.ashx?id=" + nid + "&fid=0")).body);
+
+                // Another user of the same department is refused: not listed, not found, not read, no attachment.
+                var o = new Site();
+                await o.SignIn(other, "secret1");
+                Assert.DoesNotContain(subject, (await o.Get("App/OA/News/List.aspx?Kind=" + kind)).body);
+                found = await Find(o, subject);
+                Assert.Contains("共找到0条信息。", found);
+                Assert.DoesNotContain(">" + subject + "</a>", found);
+                view = (await o.Get("App/OA/News/View.aspx?id=" + nid)).body;
+                Assert.Contains("失败：该信息不存在或您没有浏览权限！", view);
+                Assert.DoesNotContain("正文" + id, view);
+                Assert.Equal(HttpStatusCode.Forbidden, (await o.Get("App/OA/News/File.ashx?id=" + nid + "&fid=0")).res.StatusCode);
+
+                // A kind whose writers are the reader alone is offered to the reader only, to post into.
+                string closed = await AddKind(admin, "限写" + id, "", reader);
+                Assert.Contains("<option value=\"" + closed + "\">", (await r.Get("App/OA/News/Adm/Post.aspx")).body);
+                Assert.DoesNotContain("<option value=\"" + closed + "\">", (await o.Get("App/OA/News/Adm/Post.aspx")).body);
+            }
+            finally
+            {
+                await DeleteUsers(admin, id);
+            }
+        }
+
+        [Fact]
+        public async Task AKindThatHoldsNoticesIsNotDeleted()
+        {
+            var admin = await Admin();
+            string id = Id(), name = "类别" + id;
+            string kind = await AddKind(admin, name, "", "");
+            Assert.Contains("成功：当前信息发布成功！", await PostNotice(admin, kind, "公告" + id, "x"));
+
+            const string P = "App/OA/News/Admin/Kind.aspx";
+            var page = (await admin.Get(P)).body;
+            string node = Regex.Match(page, "__doPostBack\\(&#39;TreeView1&#39;,&#39;([^&]+)&#39;\\)\">" + name + "<").Groups[1].Value;
+            page = (await admin.PostForm(P, page, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", node } })).body;
+            Assert.Contains("value=\"" + name + "\"", page);
+            page = (await admin.PostForm(P, page, new Dictionary<string, string> { { "__EVENTTARGET", "FormView1$DeleteButton" } })).body;
+            Assert.Contains("失败：当前分类下有信息，请删除信息后重试！", page);
+            Assert.Contains(">" + name + "</a>", page);
+        }
+    }
+}
