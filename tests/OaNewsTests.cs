@@ -136,6 +136,7 @@ namespace Web.Tests
         public async Task AKindThatHoldsNoticesIsNotDeleted()
         {
             var admin = await Admin();
+            Assert.Contains("data-url=\"OA/News/Admin/Kind.aspx\"", (await admin.Get("App/Default.aspx")).body);
             string id = Id(), name = "类别" + id;
             string kind = await AddKind(admin, name, "", "");
             Assert.Contains("成功：当前信息发布成功！", await PostNotice(admin, kind, "公告" + id, "x"));

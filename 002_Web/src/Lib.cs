@@ -1,6 +1,6 @@
 /*
- * Shared helpers of both parts, written from their callers. Callers reach this class as Web.Lib, and
- * the OA part also as WebOA.Lib, which derives from it. All members are static.
+ * Shared helpers of both parts, written from their callers. Callers reach this class as Web.Lib (the OA
+ * part's calls of WebOA.Lib are pointed here: one Lib serves both). All members are static.
  * Data members run the table, field, set and where texts as the callers give them: callers build
  * those texts and double their quotes themselves. Tables named WebOA_* are read through ConnWebOA,
  * all others through ConnWeb. SQL that this class builds from plain values takes parameters.

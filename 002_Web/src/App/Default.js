@@ -91,3 +91,6 @@ document.getElementById('signout').onclick = function () {
     r.send('{}');
     return false;
 };
+
+// The home panel (Main.aspx, which hosts the portal controls of the OA modules) opens first.
+addTab('Main', '首页', 'Main.aspx', '');
