@@ -1,4 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Main.aspx.cs" Inherits="Web.App.Main" %>
+<%@ Register TagPrefix="oa" Namespace="ASP" Assembly="Web" %>
 <!DOCTYPE html>
 <html>
 <head runat="server">
@@ -7,6 +8,7 @@
 </head>
 <body>
     <form id="form1" runat="server">
+        <oa:app_oa_mail_mailitem_ascx ID="MailItem" runat="server" />
     </form>
 </body>
 </html>

@@ -600,7 +600,7 @@ CREATE TABLE WebOA_Lore (
   RevertTime datetime, Source nvarchar(250), Author nvarchar(50), Team nvarchar(50))
 GO
 CREATE TABLE WebOA_Mail (
-  Id int IDENTITY(1,1) NOT NULL PRIMARY KEY, Kind nvarchar(50), OrderNo nvarchar(50), Priority int, Censor bit,
+  Id int IDENTITY(1,1) NOT NULL PRIMARY KEY, Kind nvarchar(50), OrderNo nvarchar(50), Priority int, Censor bit DEFAULT 1,
   Subject nvarchar(250), Body nvarchar(max), BodySize int DEFAULT 0, Comment nvarchar(max), Memo nvarchar(max),
   Url nvarchar(250), Title nvarchar(250), Recipients nvarchar(max), RecipientsText nvarchar(max),
   Addresser nvarchar(50), AddresserText nvarchar(50), SendTime datetime DEFAULT (GETDATE()), ViewTime datetime,
@@ -766,10 +766,17 @@ GO
 CREATE TABLE WebOA_MailSave (
   Id uniqueidentifier NOT NULL PRIMARY KEY, File0Guid uniqueidentifier, File1Guid uniqueidentifier,
   File2Guid uniqueidentifier, File3Guid uniqueidentifier, File4Guid uniqueidentifier, File5Guid uniqueidentifier,
-  File6Guid uniqueidentifier, File7Guid uniqueidentifier, File8Guid uniqueidentifier, File9Guid uniqueidentifier)
+  File6Guid uniqueidentifier, File7Guid uniqueidentifier, File8Guid uniqueidentifier, File9Guid uniqueidentifier,
+  Owner nvarchar(256), Subject nvarchar(250), Body nvarchar(max), Addresser nvarchar(50), AddresserText nvarchar(50),
+  RecipientsText nvarchar(max), SendTime datetime, SaveTime datetime DEFAULT (GETDATE()),
+  File0Name nvarchar(250), File1Name nvarchar(250), File2Name nvarchar(250), File3Name nvarchar(250), File4Name nvarchar(250),
+  File5Name nvarchar(250), File6Name nvarchar(250), File7Name nvarchar(250), File8Name nvarchar(250), File9Name nvarchar(250),
+  File0Size int, File1Size int, File2Size int, File3Size int, File4Size int, File5Size int, File6Size int, File7Size int,
+  File8Size int, File9Size int)
 GO
 CREATE TABLE WebOA_FileIo (
-  FileGuid uniqueidentifier NOT NULL PRIMARY KEY)
+  FileGuid uniqueidentifier NOT NULL PRIMARY KEY, FileName nvarchar(250), FileType nvarchar(250), FileSize int,
+  FileData varbinary(max))
 GO
 CREATE TABLE WebOA_MailSetting (
   Id int IDENTITY(1,1) NOT NULL PRIMARY KEY, Owner nvarchar(256), Name nvarchar(50), Email nvarchar(250),
@@ -1100,6 +1107,13 @@ INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Num
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaNewsKind', 'OA', N'新闻类别', 'OA/News/Admin/Kind.aspx', NULL, 'OaAdmin,OaNewsAdmin', '20014', 1, 1)
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaLore', 'OA', N'知识库', 'OA/Lore/Lore.aspx', NULL, NULL, '2002', 1, 1)
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaMailReceive', 'OA', N'收件箱', 'OA/Mail/Receive.aspx', NULL, NULL, '2003', 1, 1)
+INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaMailPost', 'OA', N'写邮件', 'OA/Mail/Post.aspx', NULL, NULL, '20031', 1, 1)
+INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaMailList', 'OA', N'已发送', 'OA/Mail/List.aspx', NULL, NULL, '20032', 1, 1)
+INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaMailDraft', 'OA', N'草稿箱', 'OA/Mail/Draft.aspx', NULL, NULL, '20033', 1, 1)
+INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaMailSave', 'OA', N'归档邮件', 'OA/Mail/Save.aspx', NULL, NULL, '20034', 1, 1)
+INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaMailOut', 'OA', N'外部邮件', 'OA/Mail/OutMail.aspx', NULL, NULL, '20035', 1, 1)
+INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaMailAdmin', 'OA', N'邮件管理', 'OA/Mail/Admin/Admin.aspx', NULL, 'OaAdmin', '20036', 1, 1)
+INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaMailUsed', 'OA', N'邮箱空间', 'OA/Mail/Admin/Used.aspx', NULL, 'OaAdmin', '20037', 1, 1)
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaAffairReceive', 'OA', N'待办事务', 'OA/Affair/receive.aspx', NULL, NULL, '2004', 1, 1)
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaFiles', 'OA', N'文件柜', 'OA/Files/List.aspx', NULL, NULL, '2005', 1, 1)
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaLoreAdm', 'OA', N'知识管理', 'OA/Lore/Adm/List.aspx', NULL, 'OaAdmin', '2006', 1, 1)

@@ -57,7 +57,8 @@ namespace WebOA.App.OA.Mail
 
         protected void ddlPageIndex_Init(object sender, EventArgs e)
         {
-            if (!IsPostBack && Page.GetDataItem() == null)
+            Web.Lib.GridViewPageIndexDDLInit(sender);
+            if (!IsPostBack)
             {
                 if (Request.QueryString["pageIndex"] != null)
                     GridView1.PageIndex = Convert.ToInt32(Request.QueryString["pageIndex"]);
@@ -84,7 +85,7 @@ namespace WebOA.App.OA.Mail
             {
                 //判断CheckBox是否被选中，如果是则执行删除。
                 if (((CheckBox)GridView1.Rows[i].FindControl("cbxCheck")).Checked)
-                    Web.OA.DeleteMail((string)GridView1.DataKeys[i].Values["Id"]);
+                    Web.OA.DeleteMail(GridView1.DataKeys[i].Values["Id"].ToString());
             }
             GridView1.DataBind();
         }
@@ -96,7 +97,7 @@ namespace WebOA.App.OA.Mail
             {
                 //判断CheckBox是否被选中，如果是则执行读取。
                 if (((CheckBox)GridView1.Rows[i].FindControl("cbxCheck")).Checked)
-                    Web.OA.SetMailRead((string)GridView1.DataKeys[i].Values["Id"]);
+                    Web.OA.SetMailRead(GridView1.DataKeys[i].Values["Id"].ToString());
             }
             GridView1.DataBind();
         }
@@ -108,7 +109,7 @@ namespace WebOA.App.OA.Mail
             {
                 //判断CheckBox是否被选中，如果是则执行归档。
                 if (((CheckBox)GridView1.Rows[i].FindControl("cbxCheck")).Checked)
-                    Web.OA.SaveMail((string)GridView1.DataKeys[i].Values["Id"]);
+                    Web.OA.SaveMail(GridView1.DataKeys[i].Values["Id"].ToString());
             }
             GridView1.DataBind();
         }

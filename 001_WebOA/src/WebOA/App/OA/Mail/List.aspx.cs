@@ -1,0 +1,89 @@
+using System;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+
+namespace WebOA.App.OA.Mail
+{
+    /// <summary>
+    /// Sent mail (List.aspx): the user's mails (Addresser) by date and keyword (sender, subject or attachment);
+    /// checked rows archived (Web.OA.SaveMail) or deleted in a batch.
+    /// </summary>
+    public partial class List : System.Web.UI.Page
+    {
+        protected SqlDataSource SqlDataSource1;
+        protected HiddenField Addresser;
+        protected Label lbl_Total, Label13;
+        protected TextBox Date1, Date2, tbx_Keyword;
+        protected Button btnSearch;
+        protected GridView GridView1;
+        protected HtmlForm form1;
+
+        protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
+        {
+            if (e.Exception == null) lbl_Total.Text = "共有" + e.AffectedRows + "封邮件";
+        }
+
+        protected void Addresser_Init(object sender, EventArgs e)
+        {
+            ((HiddenField)sender).Value = User.Identity.Name;
+        }
+
+        protected void Date1_Init(object sender, EventArgs e)
+        {
+            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.AddDays(-30).ToString("yyyy-MM-dd");
+        }
+
+        protected void Date2_Init(object sender, EventArgs e)
+        {
+            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.ToString("yyyy-MM-dd");
+        }
+
+        protected void lbtSaveAll_Click(object sender, EventArgs e)
+        {
+            foreach (string id in Checked(GridView1)) Web.OA.SaveMail(id);
+            GridView1.DataBind();
+        }
+
+        protected void lbtDeleteAll_Click(object sender, EventArgs e)
+        {
+            foreach (string id in Checked(GridView1))
+            {
+                SqlDataSource1.DeleteParameters["original_Id"].DefaultValue = id;
+                SqlDataSource1.Delete();
+            }
+            GridView1.DataBind();
+        }
+
+        /// <summary>The Ids of the rows whose cbxCheck is ticked.</summary>
+        internal static System.Collections.Generic.List<string> Checked(GridView grid)
+        {
+            var ids = new System.Collections.Generic.List<string>();
+            foreach (GridViewRow row in grid.Rows)
+            {
+                CheckBox cbx = row.FindControl("cbxCheck") as CheckBox;
+                if (cbx != null && cbx.Checked) ids.Add(grid.DataKeys[row.RowIndex].Values["Id"].ToString());
+            }
+            return ids;
+        }
+
+        protected void GridView1_DataBound(object sender, EventArgs e)
+        {
+            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
+        }
+
+        protected void ddlPageIndex_Init(object sender, EventArgs e)
+        {
+            Web.Lib.GridViewPageIndexDDLInit(sender);
+        }
+
+        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Web.Lib.GridViewPageIndexDDLSelectedIndexChanged(sender, e);
+        }
+
+        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Web.Lib.GridViewPageSizeDDLSelectedIndexChanged(sender, e);
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Web;
+
+namespace Web.App.OA.Mail
+{
+    /// <summary>An attachment of a mail (File.ashx?id=&amp;fid=), to its sender and its recipients; 403 to others.</summary>
+    public class File : IHttpHandler
+    {
+        public void ProcessRequest(HttpContext context)
+        {
+            int id, fid;
+            if (!int.TryParse(context.Request.QueryString["id"], out id) || !int.TryParse(context.Request.QueryString["fid"], out fid) || fid < 0 || fid > 9)
+            {
+                context.Response.StatusCode = 404;
+                return;
+            }
+            DataTable dt = new DataTable();
+            using (SqlDataAdapter da = new SqlDataAdapter("SELECT File" + fid + " AS Data, File" + fid + "Name AS Name, File" + fid + "Type AS Type FROM WebOA_Mail WHERE Id = @Id AND (Addresser = @Recipient OR " + global::Web.OA.InboxWhere + ")", Lib.ConnWebOA))
+            {
+                da.SelectCommand.Parameters.AddWithValue("@Id", id);
+                da.SelectCommand.Parameters.AddWithValue("@Recipient", context.User.Identity.Name);
+                da.Fill(dt);
+            }
+            if (dt.Rows.Count == 0 || dt.Rows[0]["Data"] == DBNull.Value)
+            {
+                context.Response.StatusCode = dt.Rows.Count == 0 ? 403 : 404;
+                return;
+            }
+            context.Response.ContentType = Convert.ToString(dt.Rows[0]["Type"]) == "" ? "application/octet-stream" : dt.Rows[0]["Type"].ToString();
+            context.Response.AddHeader("content-disposition", "attachment;filename=\"" + Lib.ToHexString(dt.Rows[0]["Name"].ToString()) + "\"");
+            context.Response.BinaryWrite((byte[])dt.Rows[0]["Data"]);
+        }
+
+        public bool IsReusable
+        {
+            get { return false; }
+        }
+    }
+}
