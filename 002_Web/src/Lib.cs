@@ -370,7 +370,8 @@ namespace Web
         /// <summary>Shows the number of rows the select found in the page's lbl_Total.</summary>
         public static void SqlDataSourceSelected(object sender, SqlDataSourceStatusEventArgs e)
         {
-            Control container = ((Control)sender).NamingContainer;
+            // The Selected event's sender is the data source's view, not a control: the page holds the label.
+            Control container = sender is Control ? ((Control)sender).NamingContainer : HttpContext.Current.Handler as Page;
             Label total = container == null ? null : container.FindControl("lbl_Total") as Label;
             if (total != null && e.Exception == null) total.Text = string.Format("----------- 找到{0}条记录", e.AffectedRows);
         }

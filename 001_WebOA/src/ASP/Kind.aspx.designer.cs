@@ -111,6 +111,7 @@ namespace ASP
             __w.Write("\r\n    <script type=\"text/javascript\" src=\"../../../../Scripts/jquery-1.min.js\"></script>" +
                     "\r\n    <script type=\"text/javascript\" src=\"../../../../Plugins/uEditor/ueditor.config.js");
             __w.Write("?" + System.DateTime.Now.ToString("fff"));
+            __w.Write("\"></script>");
             this.WriteUTF8ResourceString(__w, 11550, 1029, true);
         }
         
@@ -184,7 +185,7 @@ namespace ASP
         {
             global::System.Web.UI.WebControls.DropDownList target = ((global::System.Web.UI.WebControls.DropDownList)(sender));
             global::WebOA.App.OA.Affair.Admin.Kind Container = ((global::WebOA.App.OA.Affair.Admin.Kind)(target.BindingContainer));
-            target.DataSource = WebOA.Lib.GetTable("SELECT Code,Name FROM WebOA_AffairKind WHERE ParentId = 0 ORDER BY OrderNo,Code");
+            target.DataSource = Web.Lib.GetTable("SELECT Code,Name FROM WebOA_AffairKind WHERE ParentId = 0 ORDER BY OrderNo,Code");
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -1434,7 +1435,7 @@ namespace ASP
             __ctrl.EnableViewState = false;
             __ctrl.ImageUrl = "~/Content/Images/web/icon16Select.png";
             __ctrl.ClientIDMode = System.Web.UI.ClientIDMode.Static;
-            __ctrl.OnClientClick = "parent.popup(window.frameElement.contentWindow,\'选择办理人员\',\'../../../com/SelectUserAffair.aspx\',[this.id.replace(\'ibtWrite\',\'hdfWrite\'),this.id.replace(" +
+            __ctrl.OnClientClick = "parent.popup(window.frameElement.contentWindow,\'选择办理人员\',\'../../../com/SelectUser.aspx\',[this.id.replace(\'ibtWrite\',\'hdfWrite\'),this.id.replace(" +
                 "\'ibtWrite\',\'tbxWrite\')]);return false;";
             return __ctrl;
         }
@@ -1537,7 +1538,7 @@ namespace ASP
         {
             global::System.Web.UI.WebControls.ListBox target = ((global::System.Web.UI.WebControls.ListBox)(sender));
             global::System.Web.UI.WebControls.FormView Container = ((global::System.Web.UI.WebControls.FormView)(target.BindingContainer));
-            target.DataSource = WebOA.Lib.MyCode("WebOA_AffairKind", ddlKind.SelectedValue == "" ? "9999" : ddlKind.SelectedValue);
+            target.DataSource = Web.Lib.MyCode("WebOA_AffairKind", ddlKind.SelectedValue == "" ? "9999" : ddlKind.SelectedValue);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -1797,7 +1798,7 @@ namespace ASP
             __ctrl.EnableViewState = false;
             __ctrl.ImageUrl = "~/Content/Images/web/icon16Select.png";
             __ctrl.ClientIDMode = System.Web.UI.ClientIDMode.Static;
-            __ctrl.OnClientClick = "parent.popup(window.frameElement.contentWindow,\'选择管理人员\',\'../../../com/SelectUserAffair." +
+            __ctrl.OnClientClick = "parent.popup(window.frameElement.contentWindow,\'选择管理人员\',\'../../../com/SelectUser." +
                 "aspx\',[this.id.replace(\'ibtManage\',\'hdfManage\'),this.id.replace(\'ibtManage\',\'tbxManag" +
                 "e\')]);return false;";
             return __ctrl;
@@ -2069,8 +2070,8 @@ namespace ASP
             __ctrl.EnableViewState = false;
             __ctrl.ImageUrl = "~/Content/Images/web/icon16Select.png";
             __ctrl.ClientIDMode = System.Web.UI.ClientIDMode.Static;
-            __ctrl.OnClientClick = "parent.popup(window.frameElement.contentWindow,\'选择办理人员\',\'../../../com/SelectUserAffa" +
-                "ir.aspx\',[this.id.replace(\'ibtWrite\',\'hdfWrite\'),this.id.replace(\'ibtWrite\',\'tbxWrit" +
+            __ctrl.OnClientClick = "parent.popup(window.frameElement.contentWindow,\'选择办理人员\',\'../../../com/SelectUser" +
+                ".aspx\',[this.id.replace(\'ibtWrite\',\'hdfWrite\'),this.id.replace(\'ibtWrite\',\'tbxWrit" +
                 "e\')]);return false;";
             return __ctrl;
         }
@@ -2172,7 +2173,7 @@ namespace ASP
         {
             global::System.Web.UI.WebControls.ListBox target = ((global::System.Web.UI.WebControls.ListBox)(sender));
             global::System.Web.UI.WebControls.FormView Container = ((global::System.Web.UI.WebControls.FormView)(target.BindingContainer));
-            target.DataSource = WebOA.Lib.MyCode("WebOA_AffairKind", ddlKind.SelectedValue == "" ? "9999" : ddlKind.SelectedValue);
+            target.DataSource = Web.Lib.MyCode("WebOA_AffairKind", ddlKind.SelectedValue == "" ? "9999" : ddlKind.SelectedValue);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -2409,8 +2410,8 @@ namespace ASP
             __ctrl.EnableViewState = false;
             __ctrl.ImageUrl = "~/Content/Images/web/icon16Select.png";
             __ctrl.ClientIDMode = System.Web.UI.ClientIDMode.Static;
-            __ctrl.OnClientClick = "parent.popup(window.frameElement.contentWindow,\'选择管理人员\',\'../../../com/SelectUserAffa" +
-                "ir.aspx\',[this.id.replace(\'ibtManage\',\'hdfManage\'),this.id.replace(\'ibtManage\',\'t" +
+            __ctrl.OnClientClick = "parent.popup(window.frameElement.contentWindow,\'选择管理人员\',\'../../../com/SelectUser" +
+                ".aspx\',[this.id.replace(\'ibtManage\',\'hdfManage\'),this.id.replace(\'ibtManage\',\'t" +
                 "bxManage\')]);return false;";
             return __ctrl;
         }

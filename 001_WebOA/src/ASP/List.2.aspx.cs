@@ -796,7 +796,7 @@ namespace ASP {
             System.Web.UI.WebControls.DropDownList target = ((System.Web.UI.WebControls.DropDownList)(sender));
             WebOA.App.OA.Affair.List BindingContainer = ((WebOA.App.OA.Affair.List)(target.BindingContainer));
             #line 36 "C:\WebOA\WebOAUIForTest\App\OA\Affair\List.aspx"
-            target.DataSource = WebOA.Lib.MyCode("WebOA_AffairKind", "", "ParentId = 0 AND Censor = 1");
+            target.DataSource = Web.Lib.MyCode("WebOA_AffairKind", "", "ParentId = 0 AND Censor = 1");
             #line default
             #line hidden
         }

@@ -318,7 +318,7 @@ namespace ASP {
             @__ctrl = ((System.Web.UI.WebControls.DropDownList)(sender));
             global::WebOA.App.OA.Affair.Worked Container;
             Container = ((global::WebOA.App.OA.Affair.Worked)(@__ctrl.BindingContainer));
-            @__ctrl.DataSource = global::WebOA.Lib.MyCode("WebOA_AffairKind", "", "ParentId = 0 AND Censor = 1");
+            @__ctrl.DataSource = global::Web.Lib.MyCode("WebOA_AffairKind", "", "ParentId = 0 AND Censor = 1");
         }
         
         [global::System.Diagnostics.DebuggerNonUserCode()]

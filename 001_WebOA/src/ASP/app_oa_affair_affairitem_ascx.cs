@@ -244,7 +244,7 @@ namespace ASP {
             @__ctrl.ImageUrl = "~/Content/Images/web/iconMore.png";
             // Calls addTab on the parent window with a tab key, caption and relative URL. "return
             // false;" cancels the image button's postback, so only the client-side tab opens.
-            @__ctrl.OnClientClick = "parent.addTab(\'OaAffairReceive\',\'待办事务\',\'OA/Affair/Receive.aspx\',\'\');return fal" +
+            @__ctrl.OnClientClick = "parent.addTab(\'OaAffairReceive\',\'待办事务\',\'OA/Affair/receive.aspx\',\'\');return fal" +
                 "se;";
             @__ctrl.ToolTip = "更多相关信息";
             return @__ctrl;

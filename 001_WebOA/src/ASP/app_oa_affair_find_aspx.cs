@@ -298,7 +298,7 @@ namespace ASP {
         public void @__DataBindingddl_Kind(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.DropDownList @__ctrl = ((System.Web.UI.WebControls.DropDownList)(sender));
             WebOA.App.OA.Affair.Find Container = ((WebOA.App.OA.Affair.Find)(@__ctrl.BindingContainer));
-            @__ctrl.DataSource = WebOA.Lib.MyCode("WebOA_AffairKind", "", "ParentId = 0 AND Censor = 1");
+            @__ctrl.DataSource = Web.Lib.MyCode("WebOA_AffairKind", "", "ParentId = 0 AND Censor = 1");
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -40,7 +40,7 @@
                 从<asp:TextBox ID="Date1" runat="server" Width="80px" CssClass="border" OnInit="Date1_Init"></asp:TextBox>
                 到<asp:TextBox ID="Date2" runat="server" Width="80px" CssClass="border" OnInit="Date2_Init"></asp:TextBox>
                     <asp:DropDownList ID="ddl_Kind" runat="server" AutoPostBack="True" DataTextField="Name" DataValueField="Name" AppendDataBoundItems="True" CssClass="border"
-                        DataSource='<%# WebOA.Lib.MyCode("WebOA_AffairKind", "", "ParentId = 0 AND Censor = 1") %>'>
+                        DataSource='<%# Web.Lib.MyCode("WebOA_AffairKind", "", "ParentId = 0 AND Censor = 1") %>'>
                         <asp:ListItem Value="*">*全部分类</asp:ListItem>
                     </asp:DropDownList>
                 <asp:Label ID="Label13" runat="server" Text="事务单号、编号或标题：" ToolTip="查询条件：事务单号、编号或标题"></asp:Label>

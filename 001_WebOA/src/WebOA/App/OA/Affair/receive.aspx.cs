@@ -6,6 +6,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
+using Web;
 
 namespace WebOA.App.OA.Affair
 {
@@ -44,7 +45,7 @@ namespace WebOA.App.OA.Affair
         }
         protected void Addresser_Init(object sender, EventArgs e)
         {
-            Addresser.Value = ((WebOA.Model.Users.Identity)HttpContext.Current.User.Identity).Name.Trim();
+            Addresser.Value = HttpContext.Current.User.Identity.Name.Trim();
         }
         protected void Date1_Init(object sender, EventArgs e)
         {

@@ -15,6 +15,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using System.Data.SqlClient;
 using System.Text;
+using Web;
 
 namespace WebOA.App.OA.Affair.Adm
 {
@@ -51,7 +52,7 @@ namespace WebOA.App.OA.Affair.Adm
         {
             // Runs whether or not the update succeeded; a null e.Exception means the update
             // succeeded.
-            WebOA.Lib.FinalPage();
+            Web.Lib.FinalPage();
             lbl_SysMsg.Text = e.Exception == null ? "修改操作成功" : "操作失败,原因是:" + e.Exception.Message;
         }
 
@@ -118,7 +119,7 @@ namespace WebOA.App.OA.Affair.Adm
         /// <param name="e"></param>
         protected void ddlPageIndex_Init(object sender, EventArgs e)
         {
-            WebOA.Lib.FinalPage();
+            Web.Lib.FinalPage();
         }
 
         /// <summary>
@@ -151,7 +152,7 @@ namespace WebOA.App.OA.Affair.Adm
                 // Rebinding reruns the select, so deleted rows disappear and the count label is
                 // refreshed.
                 GridView1.DataBind();
-                WebOA.Lib.FinalPage();
+                Web.Lib.FinalPage();
                 lbl_SysMsg.Text = "删除成功";
             }
         }

@@ -24,6 +24,8 @@
 </head>
 <body>
     <form id="form1" runat="server" onsubmit="parent.popup(window.frameElement.contentWindow);return true;">
+        <asp:Literal ID="ltlAlert" runat="server" EnableViewState="false" />
+        <asp:SqlDataSource ID="sdsNode" runat="server" ConnectionString="<%$ ConnectionStrings:ConnWebOA %>" />
         <asp:SqlDataSource ID="SqlDataSource1" runat="server" ConnectionString="<%$ ConnectionStrings:ConnWebOA %>"
             OldValuesParameterFormatString="original_{0}" CancelSelectOnNullParameter="False" SelectCommand="SELECT Code, OrderNo, Name, RuleWrite, RuleWriteText, Priority, Target, CONVERT(bit,ISNULL(RuleModify,0)) AS RuleModify, CONVERT(bit,ISNULL(RuleModifyText,0)) AS RuleModifyText,Memo, targetText=ISNULL(STUFF((select ','+Name from WebOA_AffairKind where ',' + my.Target + ',' LIKE '%,' + code + ',%' for XML path('')),1,1,''),'*转到下一节点') FROM WebOA_AffairKind  my WHERE Code LIKE @Kind + '%' AND Name LIKE '%' + @Name + '%' ORDER BY OrderNo,Code" OnSelected="SqlDataSource1_Selected">
             <SelectParameters>
@@ -36,7 +38,7 @@
         </asp:SqlDataSource>
         <dl class="dl form_bar">
             <dt>流程：
-                <asp:DropDownList ID="ddlKind" runat="server" AutoPostBack="True" DataSource='<%# WebOA.Lib.GetTable("SELECT Code,Name FROM WebOA_AffairKind WHERE ParentId = 0 AND " + Web.Lib.MyRule("RuleManage", User.Identity.Name, 0) + " ORDER BY OrderNo,Code") %>'
+                <asp:DropDownList ID="ddlKind" runat="server" AutoPostBack="True" DataSource='<%# Web.Lib.GetTable("SELECT Code,Name FROM WebOA_AffairKind WHERE ParentId = 0 AND " + Web.Lib.MyRule("RuleManage", User.Identity.Name, 0) + " ORDER BY OrderNo,Code") %>'
                     DataTextField="Name" DataValueField="Code" AppendDataBoundItems="True" CssClass="border">
                 </asp:DropDownList>
                 &nbsp;<asp:Label ID="lblTotal" runat="server"></asp:Label>
@@ -138,6 +140,7 @@
                 <asp:Parameter Name="Censor" />
                 <asp:Parameter Name="Comment" />
                 <asp:Parameter Name="ImageType" />
+                <asp:Parameter Name="Image" />
                 <asp:Parameter Name="original_Code" />
             </UpdateParameters>
             <InsertParameters>
@@ -156,6 +159,7 @@
                 <asp:Parameter Name="Censor" />
                 <asp:Parameter Name="Comment" />
                 <asp:Parameter Name="ImageType" />
+                <asp:Parameter Name="Image" />
             </InsertParameters>
             <SelectParameters>
                 <asp:Parameter Name="Code"  />
@@ -187,7 +191,7 @@
                             <asp:ImageButton ClientIDMode="Static" ID="ibtWrite" 
                                 runat="server" EnableViewState="False" 
                                 ImageUrl="~/Content/Images/web/icon16Select.png" 
-                                OnClientClick="parent.popup(window.frameElement.contentWindow,'选择办理人员','../../../com/SelectUserAffair.aspx',[this.id.replace('ibtWrite','hdfWrite'),this.id.replace('ibtWrite','tbxWrite')]);return false;" />
+                                OnClientClick="parent.popup(window.frameElement.contentWindow,'选择办理人员','../../../com/SelectUser.aspx',[this.id.replace('ibtWrite','hdfWrite'),this.id.replace('ibtWrite','tbxWrite')]);return false;" />
                          </li>
                          <li>流转方式
                                 <asp:ListBox ID="lbxPriority0" runat="server" CssClass="border" 
@@ -198,7 +202,7 @@
                             <asp:ListBox ID="lbxTarget" runat="server" AppendDataBoundItems="True" 
                                 CssClass="border" DataTextField="Name" 
                                 DataValueField="Code" 
-                                DataSource='<%# WebOA.Lib.MyCode("WebOA_AffairKind", ddlKind.SelectedValue=="" ? "9999" : ddlKind.SelectedValue) %>' ondatabound="lbxTarget_DataBound" 
+                                DataSource='<%# Web.Lib.MyCode("WebOA_AffairKind", ddlKind.SelectedValue=="" ? "9999" : ddlKind.SelectedValue) %>' ondatabound="lbxTarget_DataBound" 
                                 SelectionMode="Multiple" Width="55%" ToolTip="最多选择5个节点">
                                 <asp:ListItem Value="0000">*转到下一节点</asp:ListItem>
                             </asp:ListBox>
@@ -257,7 +261,7 @@
                                 <asp:ImageButton ClientIDMode="Static" ID="ibtWrite" 
                                     runat="server" EnableViewState="False" 
                                     ImageUrl="~/Content/Images/web/icon16Select.png" 
-                                    OnClientClick="parent.popup(window.frameElement.contentWindow,'选择办理人员','../../../com/SelectUserAffair.aspx',[this.id.replace('ibtWrite','hdfWrite'),this.id.replace('ibtWrite','tbxWrite')]);return false;" />
+                                    OnClientClick="parent.popup(window.frameElement.contentWindow,'选择办理人员','../../../com/SelectUser.aspx',[this.id.replace('ibtWrite','hdfWrite'),this.id.replace('ibtWrite','tbxWrite')]);return false;" />
                              </li>
                             <li>流转方式
                                 <asp:ListBox ID="lbxPriority0" runat="server" CssClass="border" 
@@ -268,7 +272,7 @@
                                 <asp:ListBox ID="lbxTarget" runat="server" AppendDataBoundItems="True" 
                                     CssClass="border" DataTextField="Name" 
                                     DataValueField="Code" 
-                                    DataSource='<%# WebOA.Lib.MyCode("WebOA_AffairKind", ddlKind.SelectedValue=="" ? "9999" : ddlKind.SelectedValue) %>' 
+                                    DataSource='<%# Web.Lib.MyCode("WebOA_AffairKind", ddlKind.SelectedValue=="" ? "9999" : ddlKind.SelectedValue) %>' 
                                     SelectionMode="Multiple" Width="55%" ToolTip="最多选择5个节点">
                                     <asp:ListItem Value="0000" Selected="True">*转到下一节点</asp:ListItem>
                                 </asp:ListBox>

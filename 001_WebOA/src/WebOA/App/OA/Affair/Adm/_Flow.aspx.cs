@@ -6,6 +6,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
+using Web;
 
 namespace WebOA.App.OA.Affair.Adm
 {
@@ -211,5 +212,32 @@ namespace WebOA.App.OA.Affair.Adm
             }
         }
         #endregion
+
+        protected WebOA.ProfileCommon Profile = new WebOA.ProfileCommon();
+
+        protected FileUpload fupImage
+        {
+            get { return FormView0.FindControl("fupImage") as FileUpload; }
+        }
+
+        protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
+        {
+            if (e.Exception == null) lblTotal.Text = "共有" + e.AffectedRows + "个节点";
+        }
+
+        protected void Readonly_Init(object sender, EventArgs e)
+        {
+            ((TextBox)sender).Attributes["readonly"] = "readonly";
+        }
+
+        protected void lbxTarget_DataBound(object sender, EventArgs e)
+        {
+            string target = FormView0.DataItem == null ? "" : Convert.ToString(DataBinder.Eval(FormView0.DataItem, "Target"));
+            foreach (string code in (target == "" ? "0000" : target).Split(','))
+            {
+                ListItem li = ((ListBox)sender).Items.FindByValue(code);
+                if (li != null) li.Selected = true;
+            }
+        }
     }
 }

@@ -29,5 +29,9 @@ namespace WebOA.App.OA.Affair.Adm
         protected global::System.Web.UI.WebControls.SqlDataSource sdsForm;
 
         protected global::System.Web.UI.WebControls.FormView fmvForm;
+
+        protected global::System.Web.UI.WebControls.Literal ltlAlert;
+
+        protected global::System.Web.UI.WebControls.SqlDataSource sdsNode;
     }
 }

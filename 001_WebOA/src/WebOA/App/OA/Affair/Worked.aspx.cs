@@ -1,0 +1,67 @@
+using System;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+
+namespace WebOA.App.OA.Affair
+{
+    /// <summary>
+    /// Worked affairs (Worked.aspx): the affairs the user has acted on (started or handled at a node: his name in
+    /// the affair's RuleWrite), by date, flow and keyword, with view and print links.
+    /// </summary>
+    public class Worked : System.Web.UI.Page
+    {
+        protected SqlDataSource SqlDataSource1;
+        protected Label lbl_Total, Label13;
+        protected TextBox Date1, Date2, tbx_Keyword;
+        protected DropDownList ddl_Kind;
+        protected Button btnSearch;
+        protected GridView GridView1;
+        protected HtmlForm form1;
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack) ddl_Kind.DataBind();
+        }
+
+        protected void SqlDataSource1_Init(object sender, EventArgs e)
+        {
+            SqlDataSource1.SelectCommand += " AND CHARINDEX(',' + @UserName + ',', ',' + ISNULL(RuleWrite,'') + ',') > 0 ORDER BY Id DESC";
+            SqlDataSource1.SelectParameters.Add("UserName", User.Identity.Name);
+        }
+
+        protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
+        {
+            if (e.Exception == null) lbl_Total.Text = Web.Lib.RecordCountCN(e.AffectedRows);
+        }
+
+        protected void Date1_Init(object sender, EventArgs e)
+        {
+            if (!IsPostBack) Date1.Text = DateTime.Today.AddDays(-31).ToString("yyyy-MM-dd");
+        }
+
+        protected void Date2_Init(object sender, EventArgs e)
+        {
+            if (!IsPostBack) Date2.Text = DateTime.Today.AddDays(31).ToString("yyyy-MM-dd");
+        }
+
+        protected void GridView1_DataBound(object sender, EventArgs e)
+        {
+            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
+        }
+
+        protected void ddlPageIndex_Init(object sender, EventArgs e)
+        {
+            Web.Lib.GridViewPageIndexDDLInit(sender);
+        }
+
+        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Web.Lib.GridViewPageIndexDDLSelectedIndexChanged(sender, e);
+        }
+
+        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Web.Lib.GridViewPageSizeDDLSelectedIndexChanged(sender, e);
+        }
+    }
+}

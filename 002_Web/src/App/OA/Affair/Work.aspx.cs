@@ -1,0 +1,163 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+
+namespace Web.App.OA.Affair
+{
+    /// <summary>
+    /// Starts an affair (Work.aspx?Kind=flow code: the users of the flow's RuleWrite, everyone when it is empty) or
+    /// handles one (Work.aspx?Id=: only the handlers of its current node, Recipients). Submitting logs the opinion in
+    /// Comment, adds the user to the affair's RuleWrite (its workers) and sends it on: to the first node of the
+    /// current node's Target, else to the next node of the flow (OrderNo, Code); after the last node it is finished
+    /// (Censor 0). Team and Title name the current node; Recipients are its handlers.
+    /// </summary>
+    public class Work : Page
+    {
+        protected HtmlForm form1;
+        protected Label lblMsg;
+        protected Panel pnlWork;
+        protected Literal ltlKind, ltlTitle, ltlComment;
+        protected TextBox tbxSubject, tbxBody, tbxOpinion;
+        protected Button btnSubmit;
+
+        DataRow affair, flow;
+        bool refused;
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            string user = User.Identity.Name;
+            if (Request.QueryString["Id"] != null)
+            {
+                int id;
+                int.TryParse(Request.QueryString["Id"], out id);
+                affair = Row("SELECT Id, Kind, Team, Subject, Body, Title, Recipients, Comment, RuleWrite, Censor FROM WebOA_Affair WHERE Id = @P", id);
+                if (affair == null) { Refuse("该事务不存在！"); return; }
+                if (!(affair["Censor"] is bool) || !(bool)affair["Censor"]) { Refuse("该事务已办结。"); return; }
+                if (!Lib.InRule(Convert.ToString(affair["Recipients"]), user, 0)) { Refuse("您不是当前节点的办理人员，不能办理此事务！"); return; }
+                flow = Row("SELECT Code, Name FROM WebOA_AffairKind WHERE ParentId = 0 AND Name = @P", affair["Kind"]);
+                if (flow == null) { Refuse("该事务的流程不存在！"); return; }
+                ltlKind.Text = HttpUtility.HtmlEncode(affair["Kind"]);
+                ltlTitle.Text = HttpUtility.HtmlEncode(affair["Title"]);
+                ltlComment.Text = HttpUtility.HtmlEncode(affair["Comment"]).Replace("\n", "<br />");
+                tbxSubject.ReadOnly = tbxBody.ReadOnly = true;
+                tbxSubject.Text = Convert.ToString(affair["Subject"]);
+                tbxBody.Text = Convert.ToString(affair["Body"]);
+                btnSubmit.Text = "办理";
+            }
+            else
+            {
+                flow = Row("SELECT Code, Name, Memo, RuleWrite FROM WebOA_AffairKind WHERE ParentId = 0 AND Code = @P", Request.QueryString["Kind"] ?? "");
+                if (flow == null) { Refuse("请选择事务流程！"); return; }
+                if (!Lib.InRule(Convert.ToString(flow["RuleWrite"]), user, 1)) { Refuse("您没有申办此流程事务的权限！"); return; }
+                ltlKind.Text = HttpUtility.HtmlEncode(flow["Name"]);
+                ltlTitle.Text = "申办";
+                if (!IsPostBack) tbxBody.Text = Convert.ToString(flow["Memo"]);
+            }
+        }
+
+        void Refuse(string message)
+        {
+            refused = true;
+            lblMsg.Text = message;
+            pnlWork.Visible = false;
+        }
+
+        protected void btnSubmit_Click(object sender, EventArgs e)
+        {
+            if (refused || !IsValid) return;
+            string user = User.Identity.Name;
+            string name = Convert.ToString(Scalar(Lib.ConnWeb, "SELECT TrueName FROM system_UserDetail WHERE UserName = @P", user));
+            if (name == "") name = user;
+            DataTable nodes = Table("SELECT Code, Name, Target, RuleWrite, RuleWriteText FROM WebOA_AffairKind WHERE ParentId <> 0 AND Code LIKE @P + '%' ORDER BY OrderNo, Code", flow["Code"]);
+            int at = -1;
+            string target = Convert.ToString(Scalar(Lib.ConnWebOA, "SELECT Target FROM WebOA_AffairKind WHERE Code = @P", flow["Code"]));
+            int id;
+            string step;
+            if (affair == null)
+            {
+                step = Convert.ToString(flow["Name"]);
+                Execute("INSERT INTO WebOA_Affair (Kind, Subject, Body, BodySize, Priority, Censor, Addresser, AddresserText, SendTime, Team, Title, RuleWrite, Comment) VALUES (@Kind, @Subject, @Body, @BodySize, 0, 1, @User, @Name, @Now, @Kind, @Kind, @User, '')",
+                    P("@Kind", step), P("@Subject", tbxSubject.Text), P("@Body", tbxBody.Text), P("@BodySize", tbxBody.Text.Length), P("@User", user), P("@Name", name), P("@Now", DateTime.Now));
+                id = Convert.ToInt32(Scalar(Lib.ConnWebOA, "SELECT MAX(Id) FROM WebOA_Affair WHERE Addresser = @P", user));
+            }
+            else
+            {
+                id = (int)affair["Id"];
+                step = Convert.ToString(affair["Team"]);
+                for (int i = 0; i < nodes.Rows.Count; i++)
+                {
+                    if (Convert.ToString(nodes.Rows[i]["Name"]) == step) { at = i; target = Convert.ToString(nodes.Rows[i]["Target"]); break; }
+                }
+            }
+            DataRow next = null;
+            if (target.Trim() != "")
+            {
+                foreach (DataRow node in nodes.Rows) if (node["Code"].ToString() == target.Split(',')[0].Trim()) next = node;
+            }
+            else if (at + 1 < nodes.Rows.Count) next = nodes.Rows[at + 1];
+            string log = step + " " + name + " " + DateTime.Now.ToString("yyyy-MM-dd HH:mm") + "：" + (tbxOpinion.Text.Trim() == "" ? (affair == null ? "申办" : "同意") : tbxOpinion.Text.Trim()) + "\n";
+            Execute("UPDATE WebOA_Affair SET Comment = ISNULL(Comment,'') + @Log, RuleWrite = CASE WHEN CHARINDEX(',' + @User + ',', ',' + ISNULL(RuleWrite,'') + ',') > 0 THEN RuleWrite WHEN ISNULL(RuleWrite,'') = '' THEN @User ELSE RuleWrite + ',' + @User END WHERE Id = @Id",
+                P("@Log", log), P("@User", user), P("@Id", id));
+            if (next != null)
+            {
+                Execute("UPDATE WebOA_Affair SET Team = @Node, Title = @Node, Recipients = @Recipients, RecipientsText = @RecipientsText WHERE Id = @Id",
+                    P("@Node", next["Name"]), P("@Recipients", next["RuleWrite"]), P("@RecipientsText", next["RuleWriteText"]), P("@Id", id));
+                lblMsg.Text = "已提交，转到“" + HttpUtility.HtmlEncode(next["Name"]) + "”办理。";
+            }
+            else
+            {
+                Execute("UPDATE WebOA_Affair SET Censor = 0, Title = '已办结', Recipients = '', RecipientsText = '' WHERE Id = @Id", P("@Id", id));
+                lblMsg.Text = "已办结。";
+            }
+            pnlWork.Visible = false;
+        }
+
+        static SqlParameter P(string name, object value)
+        {
+            return new SqlParameter(name, value ?? DBNull.Value);
+        }
+
+        static DataTable Table(string sql, object value)
+        {
+            using (SqlDataAdapter da = new SqlDataAdapter(sql, Lib.ConnWebOA))
+            {
+                da.SelectCommand.Parameters.Add(P("@P", value));
+                DataTable dt = new DataTable();
+                da.Fill(dt);
+                return dt;
+            }
+        }
+
+        static DataRow Row(string sql, object value)
+        {
+            DataTable dt = Table(sql, value);
+            return dt.Rows.Count == 0 ? null : dt.Rows[0];
+        }
+
+        static object Scalar(string connection, string sql, object value)
+        {
+            using (SqlConnection conn = new SqlConnection(connection))
+            using (SqlCommand cmd = new SqlCommand(sql, conn))
+            {
+                cmd.Parameters.Add(P("@P", value));
+                conn.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static void Execute(string sql, params SqlParameter[] ps)
+        {
+            using (SqlConnection conn = new SqlConnection(Lib.ConnWebOA))
+            using (SqlCommand cmd = new SqlCommand(sql, conn))
+            {
+                cmd.Parameters.AddRange(ps);
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+    }
+}
