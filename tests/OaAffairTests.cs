@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Web.Tests
+{
+    // Office automation, affairs (App/OA/Affair): a flow and its nodes (Admin/Kind.aspx), an affair started
+    // (Work.aspx?Kind=), handled at each node by the node's handlers (home panel Main.aspx, Work.aspx?Id=), finished and
+    // listed (Worked.aspx, List.aspx, View.aspx). The trial allows 5 users in all: each test adds at most two and deletes them.
+    public class OaAffairTests
+    {
+        const string K = "App/OA/Affair/Admin/Kind.aspx";
+        static string Id() => Guid.NewGuid().ToString("N").Substring(0, 8);
+        static string Row(string page, string field) => Regex.Match(page, "name=\"(GridView1\\$ctl\\d+)\\$" + Regex.Escape(field) + "\"").Groups[1].Value;
+
+        static async Task<Site> SignIn(string user, string password)
+        {
+            var site = new Site();
+            await site.SignIn(user, password);
+            return site;
+        }
+
+        // Saves the kind page's node form: a flow when no flow is chosen, else a node of the chosen flow.
+        static async Task<string> Save(Site admin, string page, string name, string handlers, string order)
+        {
+            string flow = Regex.Match(page, "<option selected=\"selected\" value=\"([^\"]*)\"").Groups[1].Value;
+            return (await admin.PostForm(K, page, new Dictionary<string, string> {
+                { "ddlKind", flow }, { "tbxKeyword", "" }, { "FormView0$tbxName", name }, { "FormView0$hdfWrite", handlers },
+                { "FormView0$tbxWrite", handlers }, { "FormView0$lbxPriority0", "0" }, { "FormView0$lbxTarget", "0000" },
+                { "FormView0$tbxOrderNo", order }, { "FormView0$cbxCensor", "on" }, { "FormView0$hdfManage", "admin" },
+                { "FormView0$tbxManage", "admin" }, { "FormView0$btnSave", " 保 存 " } })).body;
+        }
+
+        // A flow whose applicants are starters, with two nodes in order; answers the flow's code.
+        static async Task<string> AddFlow(Site admin, string name, string starters, string first, string second)
+        {
+            var page = await Save(admin, (await admin.Get(K)).body, name, starters, "1");
+            string code = Regex.Match(page, "<option selected=\"selected\" value=\"(\\d{4})\">" + name + "<").Groups[1].Value;
+            Assert.NotEqual("", code);
+            page = await Save(admin, page, name + "一审", first, "1");
+            page = await Save(admin, page, name + "二审", second, "2");
+            Assert.Contains("共有3个节点", page);
+            Assert.Contains(">" + code + "0001<", page);
+            Assert.Contains(">" + name + "二审<", page);
+            return code;
+        }
+
+        static async Task<string> Submit(Site site, string path, string subject, string opinion)
+        {
+            var page = (await site.Get(path)).body;
+            return (await site.PostForm(path, page, new Dictionary<string, string> {
+                { "tbxSubject", subject }, { "tbxBody", "事由" }, { "tbxOpinion", opinion }, { "btnSubmit", "提交" } })).body;
+        }
+
+        static async Task AddUser(Site admin, string user)
+        {
+            var page = (await admin.Get("App/Sys/User.aspx")).body;
+            string f = Row(page, "tbx_TrueName");
+            page = (await admin.PostForm("App/Sys/User.aspx", page, new Dictionary<string, string> {
+                { f + "$tbx_TrueName", "测试" + user }, { f + "$tbx_UserName", user }, { f + "$tbx_Password", "secret1" },
+                { f + "$tbx_UserNo", "T1" }, { f + "$ddl_Kind", "0001" }, { f + "$cbx_Censor", "on" }, { f + "$cbx_IsApproved", "on" },
+                { f + "$tbx_MailSpace", "10" }, { f + "$tbx_FileSpace", "10" }, { f + "$tbx_FileSize", "1" }, { f + "$tbx_MsgAmount", "1" },
+                { f + "$btn_Save", "添加" } })).body;
+            Assert.Contains("用户“测试" + user + "”添加成功！", page);
+        }
+
+        static async Task DeleteUsers(Site admin, string keyword)
+        {
+            var page = (await admin.PostForm("App/Sys/User.aspx", (await admin.Get("App/Sys/User.aspx")).body,
+                new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "btnSearch", "查询" } })).body;
+            var fields = new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "__EVENTTARGET", Row(page, "ddlPageSize") + "$lbtDeleteAll" } };
+            foreach (Match m in Regex.Matches(page, "name=\"(GridView1\\$ctl\\d+\\$cbxCheck)\"")) fields[m.Groups[1].Value] = "on";
+            await admin.PostForm("App/Sys/User.aspx", page, fields);
+        }
+
+        [Fact]
+        public async Task AnAffairStartedGoesThroughTheHandlersOfBothNodesAndIsListedAsWorked()
+        {
+            var admin = await SignIn("admin", "admin123");
+            Assert.Contains("data-url=\"OA/Affair/Admin/Kind.aspx\"", (await admin.Get("App/Default.aspx")).body);
+            string id = Id(), starter = "s" + id, handler = "h" + id, flowName = "流程" + id, subject = "请假" + id;
+            await AddUser(admin, starter);
+            await AddUser(admin, handler);
+            try
+            {
+                string flow = await AddFlow(admin, flowName, starter, handler, "admin");
+
+                var s = await SignIn(starter, "secret1");
+                Assert.Contains("已提交，转到“" + flowName + "一审”办理。", await Submit(s, "App/OA/Affair/Work.aspx?Kind=" + flow, subject, ""));
+
+                // The node's handler finds it on his home panel and acts on it; the second node's handler (admin) finishes it.
+                var h = await SignIn(handler, "secret1");
+                var home = (await h.Get("App/Main.aspx")).body;
+                Assert.Contains(subject, home);
+                string aid = Regex.Match(home, "OA/Affair/Work.aspx\\?Id=(\\d+)").Groups[1].Value;
+                Assert.Contains("已提交，转到“" + flowName + "二审”办理。", await Submit(h, "App/OA/Affair/Work.aspx?Id=" + aid, subject, "同意" + id));
+                Assert.DoesNotContain(subject, (await h.Get("App/Main.aspx")).body);
+                Assert.Contains("已办结。", await Submit(admin, "App/OA/Affair/Work.aspx?Id=" + aid, subject, "批准"));
+
+                Assert.Contains(subject, (await h.Get("App/OA/Affair/Worked.aspx")).body);
+                Assert.Contains(subject, (await s.Get("App/OA/Affair/List.aspx")).body);
+                var view = (await s.Get("App/OA/Affair/View.aspx?Id=" + aid)).body;
+                Assert.Contains("状态：已办结", view);
+                Assert.Contains("同意" + id, view);
+                Assert.Contains("该事务已办结。", (await admin.Get("App/OA/Affair/Work.aspx?Id=" + aid)).body);
+            }
+            finally
+            {
+                await DeleteUsers(admin, id);
+            }
+        }
+
+        [Fact]
+        public async Task AUserOutsideTheFlowOrTheNodeIsRefused()
+        {
+            var admin = await SignIn("admin", "admin123");
+            string id = Id(), other = "o" + id, subject = "报销" + id;
+            await AddUser(admin, other);
+            try
+            {
+                string flow = await AddFlow(admin, "流程" + id, "admin", "admin", "admin");
+                var o = await SignIn(other, "secret1");
+                Assert.Contains("您没有申办此流程事务的权限！", (await o.Get("App/OA/Affair/Work.aspx?Kind=" + flow)).body);
+
+                Assert.Contains("已提交，转到“流程" + id + "一审”办理。", await Submit(admin, "App/OA/Affair/Work.aspx?Kind=" + flow, subject, ""));
+                string aid = Regex.Match((await admin.Get("App/OA/Affair/List.aspx")).body, "View.aspx\\?Id=(\\d+)[^>]*>" + subject + "<").Groups[1].Value;
+                Assert.NotEqual("", aid);
+                Assert.DoesNotContain(subject, (await o.Get("App/Main.aspx")).body);
+                string work = "App/OA/Affair/Work.aspx?Id=" + aid;
+                var refused = (await o.Get(work)).body;
+                Assert.Contains("您不是当前节点的办理人员，不能办理此事务！", refused);
+                Assert.DoesNotContain("btnSubmit", refused);
+                await o.PostForm(work, refused, new Dictionary<string, string> { { "tbxOpinion", "越权" }, { "btnSubmit", "办理" } });
+                Assert.DoesNotContain("越权", (await admin.Get("App/OA/Affair/View.aspx?Id=" + aid)).body);
+                Assert.Contains("状态：流程" + id + "一审", (await admin.Get("App/OA/Affair/View.aspx?Id=" + aid)).body);
+            }
+            finally
+            {
+                await DeleteUsers(admin, id);
+            }
+        }
+    }
+}
