@@ -17,6 +17,7 @@ namespace WebOA.App.OA.Affair.Adm
             if (!IsPostBack)
             {
                 Profile.Total = Profile.Total == "" ? "5" : Profile.Total;
+                ddlKind.DataBind();
                 ddlKind.SelectedValue = Request.QueryString["Code"] == null ? ddlKind.SelectedValue : Request.QueryString["Code"];
                 tbxKeyword.Text = Request.QueryString["k"] == null ? tbxKeyword.Text : Request.QueryString["k"];
                 GridView1.PageIndex = Request.QueryString["p"] == null ? GridView1.PageIndex : Convert.ToInt32(Request.QueryString["p"]);
