@@ -111,7 +111,6 @@ namespace ASP
             __w.Write("\r\n    <script type=\"text/javascript\" src=\"../../../../Scripts/jquery-1.min.js\"></script>" +
                     "\r\n    <script type=\"text/javascript\" src=\"../../../../Plugins/uEditor/ueditor.config.js");
             __w.Write("?" + System.DateTime.Now.ToString("fff"));
-            __w.Write("\"></script>");
             this.WriteUTF8ResourceString(__w, 11550, 1029, true);
         }
         

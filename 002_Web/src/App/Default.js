@@ -64,6 +64,8 @@ function popup(win, title, url, fields) {
     }
     popupTarget = { win: win, fields: fields };
     document.getElementById('popupTitle').textContent = title;
+    // The App pages give the picker's URL relative to the shell ('com/...'), the OA pages relative to themselves ('../../com/...').
+    if (url.indexOf('../') == 0) url = new URL(url, win.location.href).href;
     document.getElementById('popupFrame').src = url + (url.indexOf('?') < 0 ? '?' : '&') + 'frm=' + encodeURIComponent((fields || []).join(','));
     document.getElementById('popup').style.display = 'block';
     return false;
