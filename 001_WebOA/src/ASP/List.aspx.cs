@@ -20,7 +20,6 @@ namespace ASP {
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web", "2.0.50727.9045")]
-    [System.Web.UI.PageVirtualPathAttribute("~/App/OA/Lore/List.aspx")]
     public class app_oa_lore_list_aspx : WebOA.App.OA.Lore.List, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         private static bool @__initialized;

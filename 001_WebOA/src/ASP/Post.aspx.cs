@@ -490,7 +490,7 @@ namespace ASP
         {
             System.Web.UI.WebControls.DropDownList __ctrl = ((System.Web.UI.WebControls.DropDownList)(sender));
             System.Web.UI.WebControls.FormView Container = ((System.Web.UI.WebControls.FormView)(__ctrl.BindingContainer));
-            __ctrl.DataSource = WebOA.Lib.MyCode("WebOA_LoreKind", "", "RuleWrite", this.User.Identity.Name, 1);
+            __ctrl.DataSource = Web.Lib.MyCode("WebOA_LoreKind", "", "RuleWrite", this.User.Identity.Name, 1);
             if ((this.Page.GetDataItem() != null))
             {
                 __ctrl.SelectedValue = System.Convert.ToString(this.Eval("Kind"), System.Globalization.CultureInfo.CurrentCulture);
@@ -840,7 +840,7 @@ namespace ASP
         {
             System.Web.UI.WebControls.DropDownList __ctrl = ((System.Web.UI.WebControls.DropDownList)(sender));
             System.Web.UI.WebControls.FormView Container = ((System.Web.UI.WebControls.FormView)(__ctrl.BindingContainer));
-            __ctrl.DataSource = WebOA.Lib.MyCode("WebOA_LoreKind", "", "RuleWrite", this.User.Identity.Name, 1);
+            __ctrl.DataSource = Web.Lib.MyCode("WebOA_LoreKind", "", "RuleWrite", this.User.Identity.Name, 1);
             if ((this.Page.GetDataItem() != null))
             {
                 __ctrl.SelectedValue = System.Convert.ToString(this.Eval("Kind"), System.Globalization.CultureInfo.CurrentCulture);

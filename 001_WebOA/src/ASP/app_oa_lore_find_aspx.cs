@@ -312,7 +312,7 @@ namespace ASP {
             @__ctrl = ((global::System.Web.UI.WebControls.DropDownList)(sender));
             global::WebOA.App.OA.Lore.Find Container;
             Container = ((global::WebOA.App.OA.Lore.Find)(@__ctrl.BindingContainer));
-            @__ctrl.DataSource = WebOA.Lib.MyCode("WebOA_LoreKind", "");
+            @__ctrl.DataSource = Web.Lib.MyCode("WebOA_LoreKind", "");
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -724,7 +724,7 @@ namespace ASP {
             @__ctrl = ((global::System.Web.UI.WebControls.DropDownList)(sender));
             global::System.Web.UI.IDataItemContainer Container;
             Container = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
-            @__ctrl.DataSource = WebOA.Lib.MyCode("WebOA_LoreKind", "", "RuleManage", this.User.Identity.Name, 0);
+            @__ctrl.DataSource = Web.Lib.MyCode("WebOA_LoreKind", "", "RuleManage", this.User.Identity.Name, 0);
             if ((this.Page.GetDataItem() != null)) {
                 @__ctrl.SelectedValue = System.Convert.ToString(this.Eval("Kind"), global::System.Globalization.CultureInfo.CurrentCulture);
             }

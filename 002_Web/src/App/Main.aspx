@@ -1,4 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Main.aspx.cs" Inherits="Web.App.Main" %>
+<%@ Register Src="~/App/OA/Lore/LoreItem.ascx" TagPrefix="oa" TagName="LoreItem" %>
 <!DOCTYPE html>
 <html>
 <head runat="server">
@@ -7,6 +8,7 @@
 </head>
 <body>
     <form id="form1" runat="server">
+        <oa:LoreItem ID="LoreItem1" runat="server" />
     </form>
 </body>
 </html>

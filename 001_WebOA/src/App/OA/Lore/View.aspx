@@ -26,7 +26,6 @@
                     <li class="li">
                         <asp:Literal ID="ltlBody" runat="server" Text='<%# Bind("Body") %>'></asp:Literal>
                     </li>
-                    <li class="tip" id="Files"></li>
                     <li class="form_head aligncenter">
                         <asp:Literal ID="Literal3" runat="server" EnableViewState="false" Text='<%# string.IsNullOrEmpty(Eval("AddresserText").ToString()) ? "" : "发布者：" + Eval("AddresserText").ToString() %>'></asp:Literal>
                         <asp:Literal ID="Literal4" runat="server" EnableViewState="false" Text='<%# string.IsNullOrEmpty(Eval("SendTime").ToString()) ? "" : "\u00A0\u00A0发布日期：" + Eval("SendTime").ToString() %>'></asp:Literal>
@@ -35,6 +34,7 @@
                 </ul>
             </ItemTemplate>
         </asp:FormView>
+        <asp:Label ID="Files" runat="server" />
     </form>
 </body>
 </html>

@@ -12,7 +12,7 @@ namespace Web.App.OA.Lore
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            Response.Redirect(string.Format("Query.aspx?{0}", Request.QueryString), true);
+            Response.Redirect(string.Format("Find.aspx?{0}", Request.QueryString), true);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace WebOA.App.OA.Lore
         protected void SqlDataSource1_Init(object sender, EventArgs e)
         {
             //查询字段
-            string fldTitle = SqlDataSource1.SelectCommand.Replace("TOP 100", "").Replace("Id,Subject,LEFT (Subject, 18) AS Title,Priority", "COUNT(*)");
+            string fldTitle = SqlDataSource1.SelectCommand.Replace("TOP 100", "").Replace("Id,Subject,LEFT (Subject, 18) AS Title,Priority, AddresserText, SendTime", "COUNT(*)");
 
             DataTable dtNoRead = Bll.D.GetDataTable(fldTitle);
             this.lbl_Total.Text =

@@ -69,21 +69,21 @@ namespace WebOA.App.OA.Lore
             {
                 foreach (DataRow dr in dt.Rows)
                 {
-                    string type = string.Format(@"<a href=""file:///{0}"" title=""{1}"" style=""color: blue;"">{1}</a>"
-                        , ConfigurationManager.AppSettings["SystemAttachmentPath"] + dt.Rows[i][0]
+                    string type = string.Format(@"<a href=""{0}"" title=""{1}"" style=""color: blue;"">{1}</a>"
+                        , FileUrl(dt.Rows[i][0].ToString())
                         , dt.Rows[i][0].ToString());
                     switch (dt.Rows[i][0].ToString().Substring(dt.Rows[i][0].ToString().LastIndexOf(".") + 1, dt.Rows[i][0].ToString().Length - dt.Rows[i][0].ToString().LastIndexOf(".") - 1).ToLower())
                     {
                         case "htm":
                         case "html":
-                            type += string.Format(@"&nbsp;&nbsp;<a href=""{0}"" title=""直接打开"" target=""_blank""><img src=""../../../Content/Images/web/iconGO.png"" style=""border: none;vertical-align: middle;""/></a>", ConfigurationManager.AppSettings["SystemAttachmentUrl"] + dt.Rows[i][0].ToString());
+                            type += string.Format(@"&nbsp;&nbsp;<a href=""{0}"" title=""直接打开"" target=""_blank""><img src=""../../../Content/Images/web/iconGO.png"" style=""border: none;vertical-align: middle;""/></a>", FileUrl(dt.Rows[i][0].ToString()));
                             break;
                         case "jpg":
                         case "jpeg":
                         case "gif":
                         case "png":
                         case "bmp":
-                            type += string.Format(@"&nbsp;&nbsp;<a href=""{0}"" title=""预览"" target=""_blank""><img src=""../../../Content/Images/web/iconPreviewCN.gif"" style=""border: none;vertical-align: middle;""/></a>", ConfigurationManager.AppSettings["SystemAttachmentUrl"] + dt.Rows[i][0].ToString());
+                            type += string.Format(@"&nbsp;&nbsp;<a href=""{0}"" title=""预览"" target=""_blank""><img src=""../../../Content/Images/web/iconPreviewCN.gif"" style=""border: none;vertical-align: middle;""/></a>", FileUrl(dt.Rows[i][0].ToString()));
                             break;
                         default:
                             break;
@@ -95,12 +95,17 @@ namespace WebOA.App.OA.Lore
                 ((Label)FindControl("Files")).Text = str;
             }
         }
+        // An attachment, served by File.ashx to whom may read the item.
+        string FileUrl(string fileName)
+        {
+            return "File.ashx?id=" + LoreId + "&name=" + HttpUtility.UrlEncode(fileName);
+        }
         string Download(string fileName)
         {
             //增加判断用户权限下载附件 2017-09-19
             string fileUrl = ConfigurationManager.AppSettings["SystemAttachmentPath"] + fileName; //服务器文件路径
             string l = "";
-            string n = "<a href=\"DownLoad.aspx?filename=" + fileUrl + "\" target=\"_blank\" title=\"下载\" style='color: blue;'><img src=\"../../../Content/Images/web/iconDownload.png\" style=\"border: none;vertical-align: middle;\"/>下载</a>";
+            string n = "<a href=\"" + FileUrl(fileName) + "\" target=\"_blank\" title=\"下载\" style='color: blue;'><img src=\"../../../Content/Images/web/iconDownload.png\" style=\"border: none;vertical-align: middle;\"/>下载</a>";
 
             //判断发布者是否本人
             if (ODAL.GetValue("select addresser from WebOA_Lore where id = " + LoreId) == Uinfo.UserId || Uinfo.UserAccounts == "admin" || Request.QueryString["flg"] == "im")

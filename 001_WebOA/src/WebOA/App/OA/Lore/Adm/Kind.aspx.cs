@@ -17,7 +17,7 @@ namespace WebOA.App.OA.Lore.Adm {
         }
 
         protected void FormView1_ItemDeleting(object sender, FormViewDeleteEventArgs e) {
-            string str = Page.Request["TreeView1"];
+            string str = TreeView1.SelectedValue;
             if (!string.IsNullOrWhiteSpace(str)) {
                 if (!getRule(str) && Page.GetRule("Role0", Page.PageId) != 1 ) {
                     Message.Show("您没有权限删除此类分类！");

@@ -46,7 +46,7 @@
                 从<asp:TextBox ID="Date1" runat="server" Width="80px" CssClass="border" OnInit="Date1_Init"></asp:TextBox>
                 到<asp:TextBox ID="Date2" runat="server" Width="80px" CssClass="border" OnInit="Date2_Init"></asp:TextBox>
                 <asp:DropDownList ID="ddl_Kind" runat="server" AutoPostBack="True" DataTextField="Name" DataValueField="Code" AppendDataBoundItems="True" CssClass="border"
-                    DataSource='<%# WebOA.Lib.MyCode("WebOA_LoreKind", "") %>' OnSelectedIndexChanged="CleanKeyword">
+                    DataSource='<%# Web.Lib.MyCode("WebOA_LoreKind", "") %>' OnSelectedIndexChanged="CleanKeyword">
                     <asp:ListItem Value="*">*全部分类</asp:ListItem>
                 </asp:DropDownList>
                 <asp:CheckBoxList ID="cbl_Limit" runat="server" RepeatDirection="Horizontal" RepeatLayout="Flow">
@@ -103,7 +103,7 @@
                 <asp:TemplateField HeaderText="类别" SortExpression="KindName">
                     <EditItemTemplate>
                         <asp:DropDownList ID="ddl_Kind0" runat="server" DataTextField="Name" DataValueField="Code"
-                            DataSource='<%# WebOA.Lib.MyCode("WebOA_LoreKind", "", "RuleWrite", User.Identity.Name, 1) %>'
+                            DataSource='<%# Web.Lib.MyCode("WebOA_LoreKind", "", "RuleWrite", User.Identity.Name, 1) %>'
                             SelectedValue='<%# Bind("Kind") %>'>
                         </asp:DropDownList>
                     </EditItemTemplate>

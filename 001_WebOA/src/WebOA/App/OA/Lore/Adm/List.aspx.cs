@@ -20,6 +20,7 @@ namespace WebOA.App.OA.Lore.Adm
         /// <param name="e">事件参数</param>
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (!IsPostBack) ddl_Kind.DataBind();
         }
 
         /// <summary>

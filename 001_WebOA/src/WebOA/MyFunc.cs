@@ -1,0 +1,28 @@
+using System.Web.UI.WebControls;
+
+namespace WebOA
+{
+    /// <summary>Tree helpers (Lore/Admin/Kind).</summary>
+    public static class MyFunc
+    {
+        /// <summary>
+        /// The first node, at any depth, whose named values all equal the given ones: "CodeText" is the node's
+        /// value (the kind's Code), "IdText" its Target (the kind's Id); null when there is none.
+        /// </summary>
+        public static TreeNode FindNodeByParam(TreeNodeCollection nodes, string[] names, string[] values)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                bool match = true;
+                for (int i = 0; i < names.Length; i++)
+                {
+                    if ((names[i] == "IdText" ? node.Target : node.Value) != values[i]) match = false;
+                }
+                if (match) return node;
+                TreeNode found = FindNodeByParam(node.ChildNodes, names, values);
+                if (found != null) return found;
+            }
+            return null;
+        }
+    }
+}

@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Web.Tests
+{
+    // Office automation, knowledge base (App/OA/Lore): kinds (Admin/Kind.aspx, Adm/Kind.aspx), posting with attachments
+    // (Adm/Post.aspx, Adm/Upload.ashx), the list of a kind (List.aspx), the search (Find.aspx, the module entry Lore.aspx),
+    // reading (View.aspx, File.ashx) under the read rule of each kind, and the home panel (Main.aspx, LoreItem.ascx).
+    // The trial allows 5 users in all: the first test adds two and deletes them.
+    public class OaLoreTests
+    {
+        static string Id() => Guid.NewGuid().ToString("N").Substring(0, 8);
+        static string Row(string page, string field) => Regex.Match(page, "name=\"(GridView1\\$ctl\\d+)\\$" + Regex.Escape(field) + "\"").Groups[1].Value;
+
+        static async Task<Site> Admin()
+        {
+            var admin = new Site();
+            await admin.SignIn("admin", "admin123");
+            return admin;
+        }
+
+        // A top-level kind from Admin/Kind.aspx opened without a kind; answers its code (from the post page's kind list).
+        static async Task<string> AddKind(Site admin, string name, string read)
+        {
+            const string P = "App/OA/Lore/Admin/Kind.aspx";
+            var page = (await admin.PostForm(P, (await admin.Get(P)).body, new Dictionary<string, string> {
+                { "FormView1$tbxName", name }, { "FormView1$hdfRead", read }, { "FormView1$tbxRead", read }, { "FormView1$tbxOrderNo", "999" },
+                { "FormView1$cbxCensor", "on" }, { "FormView1$btnSave", "增加" } })).body;
+            Assert.Contains(">" + name + "</a>", page);
+            return Regex.Match((await admin.Get("App/OA/Lore/Adm/Post.aspx")).body, "<option value=\"(\\d+)\">" + name + "<").Groups[1].Value;
+        }
+
+        static async Task<string> PostItem(Site site, string kind, string subject, string body)
+        {
+            const string P = "App/OA/Lore/Adm/Post.aspx";
+            return (await site.PostForm(P, (await site.Get(P)).body, new Dictionary<string, string> {
+                { "FormView1$tbx_Subject", subject }, { "FormView1$ddl_Kind", kind }, { "FormView1$tbx_OrderNo", "999" },
+                { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", body }, { "FormView1$btnSave", "保存" } })).body;
+        }
+
+        static async Task<string> Find(Site site, string keyword)
+        {
+            var page = (await site.Get("App/OA/Lore/Lore.aspx")).body; // the module entry opens the search
+            Func<string, string> text = name => Regex.Match(page, "value=\"([^\"]*)\" name=\"" + name + "\"").Groups[1].Value;
+            return (await site.PostForm("App/OA/Lore/Find.aspx", page, new Dictionary<string, string> { { "Date1", text("Date1") }, { "Date2", text("Date2") },
+                { "ddl_Kind", "*" }, { "cbl_Limit$0", "%" }, { "tbx_Keyword", keyword }, { "btnSearch", "搜索" } })).body;
+        }
+
+        static async Task AddUser(Site admin, string user)
+        {
+            var page = (await admin.Get("App/Sys/User.aspx")).body;
+            string f = Row(page, "tbx_TrueName");
+            page = (await admin.PostForm("App/Sys/User.aspx", page, new Dictionary<string, string> {
+                { f + "$tbx_TrueName", "测试" + user }, { f + "$tbx_UserName", user }, { f + "$tbx_Password", "secret1" },
+                { f + "$tbx_UserNo", "T1" }, { f + "$ddl_Kind", "0001" }, { f + "$cbx_Censor", "on" }, { f + "$cbx_IsApproved", "on" },
+                { f + "$tbx_MailSpace", "10" }, { f + "$tbx_FileSpace", "10" }, { f + "$tbx_FileSize", "1" }, { f + "$tbx_MsgAmount", "1" },
+                { f + "$btn_Save", "添加" } })).body;
+            Assert.Contains("用户“测试" + user + "”添加成功！", page);
+        }
+
+        static async Task DeleteUsers(Site admin, string keyword)
+        {
+            var page = (await admin.PostForm("App/Sys/User.aspx", (await admin.Get("App/Sys/User.aspx")).body,
+                new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "btnSearch", "查询" } })).body;
+            var fields = new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "__EVENTTARGET", Row(page, "ddlPageSize") + "$lbtDeleteAll" } };
+            foreach (Match m in Regex.Matches(page, "name=\"(GridView1\\$ctl\\d+\\$cbxCheck)\"")) fields[m.Groups[1].Value] = "on";
+            await admin.PostForm("App/Sys/User.aspx", page, fields);
+        }
+
+        [Fact]
+        public async Task AnItemWithAnAttachmentIsPostedListedFoundAndReadByTheReadersOfItsKindOnly()
+        {
+            var admin = await Admin();
+            string id = Id(), reader = "r" + id, other = "o" + id, subject = "知识" + id;
+            await AddUser(admin, reader);
+            await AddUser(admin, other);
+            try
+            {
+                string kind = await AddKind(admin, "类别" + id, reader);
+                Assert.NotEqual("", kind);
+
+                var (up, files) = await admin.PostMultipart("App/OA/Lore/Adm/Upload.ashx", "", new Dictionary<string, string> { { "id", "" }, { "kind", kind } },
+                    "file0", "a" + id + ".txt", "text/plain", Encoding.UTF8.GetBytes("attachment " + id));
+                Assert.Contains("a" + id + ".txt", files);
+                Assert.Contains("成功：当前信息发布成功！", await PostItem(admin, kind, subject, "<p>正文" + id + "</p>"));
+
+                var list = (await admin.Get("App/OA/Lore/List.aspx?Kind=" + kind)).body;
+                string nid = Regex.Match(list, "List.aspx\\?id=(\\d+)&amp;Kind=" + kind).Groups[1].Value;
+                Assert.NotEqual("", nid);
+                Assert.Contains(subject, (await admin.Get("App/OA/Lore/Adm/List.aspx")).body);
+
+                // The home panel lists it.
+                var home = (await admin.Get("App/Main.aspx")).body;
+                Assert.Contains("OA/Lore/View.aspx?id=" + nid, home);
+                Assert.Matches("id=\"LoreItem1_lbl_Total\"[^>]*>[1-9]", home);
+
+                // The reader of the kind finds it, reads it and its attachment.
+                var r = new Site();
+                await r.SignIn(reader, "secret1");
+                var found = await Find(r, subject);
+                Assert.Contains("共找到1条信息。", found);
+                Assert.Contains(subject + "</a>", found);
+                Assert.Contains("正文" + id, (await r.Get("App/OA/Lore/List.aspx?Kind=" + kind + "&id=" + nid)).body);
+                var view = (await r.Get("App/OA/Lore/View.aspx?id=" + nid)).body;
+                Assert.Contains("正文" + id, view);
+                string file = "File.ashx?id=" + nid + "&name=a" + id + ".txt";
+                Assert.Contains(file, view);
+                Assert.Equal("attachment " + id, (await r.Get("App/OA/Lore/" + file)).body);
+
+                // Another user of the same department is refused: not listed, not found, not read, no attachment.
+                var o = new Site();
+                await o.SignIn(other, "secret1");
+                Assert.DoesNotContain(subject, (await o.Get("App/OA/Lore/List.aspx?Kind=" + kind)).body);
+                found = await Find(o, subject);
+                Assert.Contains("共找到0条信息。", found);
+                view = (await o.Get("App/OA/Lore/View.aspx?id=" + nid)).body;
+                Assert.Contains("失败：该信息不存在或您没有浏览权限！", view);
+                Assert.DoesNotContain("正文" + id, view);
+                Assert.Equal(HttpStatusCode.Forbidden, (await o.Get("App/OA/Lore/File.ashx?id=" + nid + "&fid=0")).res.StatusCode);
+            }
+            finally
+            {
+                await DeleteUsers(admin, id);
+            }
+        }
+    }
+}
