@@ -128,5 +128,21 @@ namespace Web.Tests
                 await DeleteUsers(admin, id);
             }
         }
+        [Fact]
+        public async Task AKindThatHoldsItemsIsNotDeleted()
+        {
+            var admin = await Admin();
+            Assert.Contains("data-url=\"OA/Lore/Admin/Kind.aspx\"", (await admin.Get("App/Default.aspx")).body);
+            string id = Id(), name = "类别" + id;
+            string kind = await AddKind(admin, name, "");
+            Assert.Contains("成功：当前信息发布成功！", await PostItem(admin, kind, "知识" + id, "x"));
+
+            string p = "App/OA/Lore/Admin/Kind.aspx?Code=&Key=" + kind + "&ParentId=0";
+            var page = (await admin.Get(p)).body;
+            Assert.Contains("value=\"" + name + "\"", page);
+            page = (await admin.PostForm(p, page, new Dictionary<string, string> { { "__EVENTTARGET", "FormView1$lbtDelete" } })).body;
+            Assert.Contains("删除未成功，原因可能是该分类下已存在信息。", page);
+            Assert.Contains("<option value=\"" + kind + "\">" + name + "<", (await admin.Get("App/OA/Lore/Adm/Post.aspx")).body);
+        }
     }
 }

@@ -77,3 +77,8 @@ function upload(input, url, idField, kindField, fileUrl) {
     };
     r.send(data);
 }
+
+// Knowledge kinds (OA/Lore/Admin/Kind.aspx): the text of a message the page alerts (title and kind are not shown).
+function 阿欧提示_消息(message, title, kind) {
+    return message;
+}

@@ -56,13 +56,10 @@ namespace WebOA.App.OA.Lore.Adm
                 }
                 TreeView1.ExpandAll();
             }
-            // A new kind goes under the selected one.
+            // A new kind goes under the selected one (at the top when none is).
             tbxRule.Text = TreeView1.SelectedValue;
-            if (TreeView1.SelectedNode != null)
-            {
-                SqlDataSource1.InsertParameters["ParentId"].DefaultValue = TreeView1.SelectedNode.Target;
-                SqlDataSource1.InsertParameters["Code"].DefaultValue = Web.Lib.NewCode("WebOA_LoreKind", TreeView1.SelectedValue);
-            }
+            SqlDataSource1.InsertParameters["ParentId"].DefaultValue = TreeView1.SelectedNode == null ? "0" : TreeView1.SelectedNode.Target;
+            SqlDataSource1.InsertParameters["Code"].DefaultValue = Web.Lib.NewCode("WebOA_LoreKind", TreeView1.SelectedValue);
         }
 
         protected void NameTextBox_Init(object sender, EventArgs e)

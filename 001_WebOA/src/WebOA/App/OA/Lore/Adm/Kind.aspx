@@ -130,6 +130,9 @@
                     </td>
                 </table>
             </EditItemTemplate>
+            <EmptyDataTemplate>
+                <asp:Button ID="btnSave" runat="server" CausesValidation="False" CommandName="New" Text="新增" />
+            </EmptyDataTemplate>
             <InsertItemTemplate>
                 <table width="100%">
                     <tr>

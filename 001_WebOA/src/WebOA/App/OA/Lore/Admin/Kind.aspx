@@ -3,6 +3,7 @@
 <html>
 <head runat="server">
     <title></title>
+    <script src="../../../Page.js"></script>
 </head>
 <body>
     <form id="form1" runat="server">
