@@ -1099,7 +1099,7 @@ namespace ASP {
             System.Web.UI.WebControls.DropDownList @__ctrl = ((System.Web.UI.WebControls.DropDownList)(sender));
             Web.App.OA.Report.Adm.Post Container;
             Container = ((Web.App.OA.Report.Adm.Post)(@__ctrl.BindingContainer));
-            @__ctrl.DataSource = WebOA.Lib.MyCode("WebOA_ReportKind", "");
+            @__ctrl.DataSource = Web.Lib.MyCode("WebOA_ReportKind", "");
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

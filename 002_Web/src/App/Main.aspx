@@ -1,4 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Main.aspx.cs" Inherits="Web.App.Main" %>
+<%@ Register Src="~/App/OA/Report/ReportItem.ascx" TagPrefix="oa" TagName="ReportItem" %>
 <!DOCTYPE html>
 <html>
 <head runat="server">
@@ -7,6 +8,7 @@
 </head>
 <body>
     <form id="form1" runat="server">
+        <oa:ReportItem ID="ReportItem1" runat="server" />
     </form>
 </body>
 </html>

@@ -44,7 +44,7 @@
                             <asp:TextBox ID="TextBox1" runat="server" Text='<%# Eval("Subject") %>'></asp:TextBox>
                         </EditItemTemplate>
                         <ItemTemplate>
-                            <asp:Label ID="Label1" runat="server" Text='<%#: Eval("Title") %>' ToolTip='<%# Eval("Subject") %>'></asp:Label>
+                            <asp:Label ID="Label1" runat="server" Text='<%# HttpUtility.HtmlEncode(Eval("Title")) %>' ToolTip='<%# Eval("Subject") %>'></asp:Label>
                         </ItemTemplate>
                     </asp:TemplateField>
                     <asp:BoundField DataField="AddresserText" HeaderText="创建人" ReadOnly="True" SortExpression="Addresser"><ItemStyle Width="50px" /></asp:BoundField>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="WebOA.App.OA.Report.Admin.Kind"%>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="WebOA.App.OA.Report.Admin.Kind" ValidateRequest="false"%>
 
 <!DOCTYPE html>
 <html>

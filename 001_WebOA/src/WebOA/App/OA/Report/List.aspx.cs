@@ -1,0 +1,80 @@
+using System;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+
+namespace WebOA.App.OA.Report
+{
+    /// <summary>
+    /// The report forms the user created (List.aspx), by date and name: edited in place (name, the users who fill
+    /// it in, those who did, deadline, published) or deleted in a batch (the checked rows).
+    /// </summary>
+    public partial class List : System.Web.UI.Page
+    {
+        protected SqlDataSource SqlDataSource1;
+        protected HiddenField Addresser;
+        protected Label lbl_Total, Label13;
+        protected TextBox Date1, Date2, tbx_Keyword;
+        protected Button btnSearch;
+        protected GridView GridView1;
+        protected HtmlForm form1;
+
+        protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
+        {
+            if (e.Exception == null) lbl_Total.Text = "共有" + e.AffectedRows + "个表单";
+        }
+
+        protected void Addresser_Init(object sender, EventArgs e)
+        {
+            ((HiddenField)sender).Value = User.Identity.Name;
+        }
+
+        protected void Date1_Init(object sender, EventArgs e)
+        {
+            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.AddDays(-31).ToString("yyyy-MM-dd");
+        }
+
+        protected void Date2_Init(object sender, EventArgs e)
+        {
+            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.AddDays(1).ToString("yyyy-MM-dd");
+        }
+
+        protected void Readonly_Init(object sender, EventArgs e)
+        {
+            ((TextBox)sender).Attributes["readonly"] = "true";
+        }
+
+        protected void lbtDeleteAll_Click(object sender, EventArgs e)
+        {
+            foreach (GridViewRow row in GridView1.Rows)
+            {
+                CheckBox cbx = row.FindControl("cbxCheck") as CheckBox;
+                if (cbx != null && cbx.Checked)
+                {
+                    SqlDataSource1.DeleteParameters["original_Id"].DefaultValue = GridView1.DataKeys[row.RowIndex].Value.ToString();
+                    SqlDataSource1.Delete();
+                }
+            }
+            GridView1.DataBind();
+        }
+
+        protected void GridView1_DataBound(object sender, EventArgs e)
+        {
+            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
+        }
+
+        protected void ddlPageIndex_Init(object sender, EventArgs e)
+        {
+            Web.Lib.GridViewPageIndexDDLInit(sender);
+        }
+
+        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Web.Lib.GridViewPageIndexDDLSelectedIndexChanged(sender, e);
+        }
+
+        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Web.Lib.GridViewPageSizeDDLSelectedIndexChanged(sender, e);
+        }
+    }
+}

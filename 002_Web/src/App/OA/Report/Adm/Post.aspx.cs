@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+
+namespace Web.App.OA.Report.Adm
+{
+    /// <summary>
+    /// Creates a report form (OA/Report/Post.aspx), or edits one (mode=edit&amp;id=): its name, the users who fill
+    /// it in (Recipients), the deadline (RevertTime), published (Censor) and its form (Body). A form left empty
+    /// takes the template chosen in ddlTemplate (the template's Comment).
+    /// </summary>
+    public partial class Post : Page
+    {
+        protected SqlDataSource SqlDataSource1;
+        protected FormView FormView1;
+        protected HiddenField _Id;
+        protected DropDownList ddlTemplate;
+        protected Literal ltlTip;
+        protected HtmlForm form1;
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack)
+            {
+                if (Request.QueryString["mode"] == "edit") FormView1.DefaultMode = FormViewMode.Edit;
+                _Id.DataBind();
+                ddlTemplate.DataBind();
+                return;
+            }
+            TextBox body = FormView1.FindControl("tbxBody") as TextBox;
+            if (body != null && body.Text.Trim() == "" && ddlTemplate.SelectedValue != "0000")
+                body.Text = Lib.GetField("WebOA_ReportKind", "Comment", "Code = '" + ddlTemplate.SelectedValue.Replace("'", "''") + "'");
+        }
+
+        protected void tbxSubject_Init(object sender, EventArgs e)
+        {
+            ((TextBox)sender).Focus();
+        }
+
+        protected void Readonly_Init(object sender, EventArgs e)
+        {
+            ((TextBox)sender).Attributes["readonly"] = "true";
+        }
+
+        protected void cbxCensor_Init(object sender, EventArgs e)
+        {
+            ((CheckBox)sender).Checked = true;
+        }
+
+        protected void tbxRevertTime_Init(object sender, EventArgs e)
+        {
+            ((TextBox)sender).Text = DateTime.Today.AddDays(7).ToString("yyyy-MM-dd");
+        }
+
+        protected void Addresser_Init(object sender, EventArgs e)
+        {
+            ((HiddenField)sender).Value = User.Identity.Name;
+        }
+
+        protected void AddresserText_Init(object sender, EventArgs e)
+        {
+            Dictionary<string, string> user = Session["userData"] as Dictionary<string, string>;
+            ((HiddenField)sender).Value = user == null ? User.Identity.Name : user["name"];
+        }
+
+        protected void FormView1_ItemInserted(object sender, FormViewInsertedEventArgs e)
+        {
+            Done("成功：当前表单创建成功！", "Post.aspx");
+        }
+
+        protected void FormView1_ItemUpdated(object sender, FormViewUpdatedEventArgs e)
+        {
+            Done("成功：当前表单修改成功！", "Post.aspx?mode=edit&id=" + _Id.Value);
+        }
+
+        private void Done(string message, string url)
+        {
+            Response.Write("<script>alert('" + message + "');location.href='" + url + "';</script>");
+            Response.End();
+        }
+    }
+}
