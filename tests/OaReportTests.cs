@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Web.Tests
+{
+    // Office automation, reports (App/OA/Report): templates (Admin/Kind.aspx), forms posted to users (Post.aspx, List.aspx),
+    // filled in by them (Receive.aspx, the home panel's ReportItem.ascx, Work.aspx, Worked.aspx) and read (View.aspx).
+    // The trial allows 5 users in all: each test adds at most two and deletes them.
+    public class OaReportTests
+    {
+        static string Id() => Guid.NewGuid().ToString("N").Substring(0, 8);
+        static string Row(string page, string field) => Regex.Match(page, "name=\"(GridView1\\$ctl\\d+)\\$" + Regex.Escape(field) + "\"").Groups[1].Value;
+
+        static async Task<Site> SignIn(string user, string password)
+        {
+            var site = new Site();
+            await site.SignIn(user, password);
+            return site;
+        }
+
+        static async Task AddUser(Site admin, string user)
+        {
+            var page = (await admin.Get("App/Sys/User.aspx")).body;
+            string f = Row(page, "tbx_TrueName");
+            page = (await admin.PostForm("App/Sys/User.aspx", page, new Dictionary<string, string> {
+                { f + "$tbx_TrueName", "测试" + user }, { f + "$tbx_UserName", user }, { f + "$tbx_Password", "secret1" },
+                { f + "$tbx_UserNo", "T1" }, { f + "$ddl_Kind", "0001" }, { f + "$cbx_Censor", "on" }, { f + "$cbx_IsApproved", "on" },
+                { f + "$tbx_MailSpace", "10" }, { f + "$tbx_FileSpace", "10" }, { f + "$tbx_FileSize", "1" }, { f + "$tbx_MsgAmount", "1" },
+                { f + "$btn_Save", "添加" } })).body;
+            Assert.Contains("用户“测试" + user + "”添加成功！", page);
+        }
+
+        static async Task DeleteUsers(Site admin, string keyword)
+        {
+            var page = (await admin.PostForm("App/Sys/User.aspx", (await admin.Get("App/Sys/User.aspx")).body,
+                new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "btnSearch", "查询" } })).body;
+            var fields = new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "__EVENTTARGET", Row(page, "ddlPageSize") + "$lbtDeleteAll" } };
+            foreach (Match m in Regex.Matches(page, "name=\"(GridView1\\$ctl\\d+\\$cbxCheck)\"")) fields[m.Groups[1].Value] = "on";
+            await admin.PostForm("App/Sys/User.aspx", page, fields);
+        }
+
+        // A form to the user (his name in Recipients) from the template (its code) or with its own body; answers its Id.
+        static async Task<string> PostForm(Site admin, string subject, string user, string template, string body, string deadline)
+        {
+            const string P = "App/OA/Report/Post.aspx";
+            var page = (await admin.PostForm(P, (await admin.Get(P)).body, new Dictionary<string, string> {
+                { "FormView1$tbxSubject", subject }, { "FormView1$tbxRecipients", "测试" + user }, { "FormView1$hdfRecipients", user },
+                { "FormView1$tbxRevertTime", deadline }, { "FormView1$cbxCensor", "on" }, { "FormView1$tbxBody", body }, { "ddlTemplate", template },
+                { "FormView1$btnSave", "保存" } })).body;
+            Assert.Contains("成功：当前表单创建成功！", page);
+            var list = (await admin.Get("App/OA/Report/List.aspx")).body;
+            return Regex.Match(list, "ReportView(\\d+)&quot;,&quot;浏览：" + subject + "&quot;").Groups[1].Value;
+        }
+
+        [Fact]
+        public async Task ATemplateIsMadeAFormFromItPostedToASecondUserWhoReceivesFillsItInAndFindsItWorked()
+        {
+            var admin = await SignIn("admin", "admin123");
+            Assert.Contains("data-url=\"OA/Report/Post.aspx\"", (await admin.Get("App/Default.aspx")).body);
+            string id = Id(), user = "r" + id, subject = "周报" + id, name = "模板" + id;
+            await AddUser(admin, user);
+            try
+            {
+                const string K = "App/OA/Report/Admin/Kind.aspx";
+                var page = (await admin.PostForm(K, (await admin.Get(K)).body, new Dictionary<string, string> {
+                    { "FormView0$tbxName", name }, { "FormView0$tbxComment", "<table><tr><td>完成" + id + "</td><td></td></tr></table>" },
+                    { "FormView0$btnSave", " 保 存 " } })).body;
+                Assert.Contains("成功：当前模板增加成功！", page);
+                Assert.Contains(">" + name + "</span>", page);
+                string template = Regex.Match((await admin.Get("App/OA/Report/Post.aspx")).body, "<option value=\"(\\d+)\">" + name + "<").Groups[1].Value;
+                Assert.NotEqual("", template);
+
+                string rid = await PostForm(admin, subject, user, template, "", DateTime.Today.AddDays(7).ToString("yyyy-MM-dd"));
+                Assert.NotEqual("", rid);
+
+                var r = await SignIn(user, "secret1");
+                Assert.Contains(subject, (await r.Get("App/Main.aspx")).body);
+                Assert.Contains("OA/Report/Work.aspx?Id=" + rid, (await r.Get("App/OA/Report/Receive.aspx")).body);
+                const string W = "App/OA/Report/Work.aspx?Id=";
+                page = (await r.Get(W + rid)).body;
+                Assert.Contains("<td>完成" + id + "</td>", page);
+                Assert.Contains("成功：表单填报成功！", (await r.PostForm(W + rid, page, new Dictionary<string, string> {
+                    { "tbxContent", "三项已完成" + id }, { "btnSave", "提交" } })).body);
+
+                Assert.DoesNotContain(subject, (await r.Get("App/OA/Report/Receive.aspx")).body);
+                Assert.DoesNotContain(subject, (await r.Get("App/Main.aspx")).body);
+                Assert.Contains(subject, (await r.Get("App/OA/Report/Worked.aspx")).body);
+                var view = (await admin.Get("App/OA/Report/View.aspx?id=" + rid)).body;
+                Assert.Contains("已报人：测试" + user, view);
+                Assert.Contains("三项已完成" + id, view);
+            }
+            finally
+            {
+                await DeleteUsers(admin, id);
+            }
+        }
+
+        [Fact]
+        public async Task AUserTheFormIsNotSentToIsRefusedAndAFormPastItsDeadlineIsNotFilledIn()
+        {
+            var admin = await SignIn("admin", "admin123");
+            string id = Id(), user = "r" + id, other = "o" + id, subject = "月报" + id;
+            await AddUser(admin, user);
+            await AddUser(admin, other);
+            try
+            {
+                string rid = await PostForm(admin, subject, user, "0000", "<p>表" + id + "</p>", DateTime.Today.AddDays(7).ToString("yyyy-MM-dd"));
+                var o = await SignIn(other, "secret1");
+                Assert.DoesNotContain(subject, (await o.Get("App/OA/Report/Receive.aspx")).body);
+                var page = (await o.Get("App/OA/Report/Work.aspx?Id=" + rid)).body;
+                Assert.Contains("失败：该表单不存在或您不是它的填报人！", page);
+                Assert.DoesNotContain("表" + id, page);
+                Assert.DoesNotContain("tbxContent", page);
+                page = (await o.Get("App/OA/Report/View.aspx?id=" + rid)).body;
+                Assert.Contains("失败：该表单不存在或您没有浏览权限！", page);
+                Assert.DoesNotContain("表" + id, page);
+
+                string late = await PostForm(admin, "过期" + id, user, "0000", "x", DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd"));
+                var r = await SignIn(user, "secret1");
+                page = (await r.Get("App/OA/Report/Work.aspx?Id=" + late)).body;
+                Assert.Contains("失败：该表单已过填报截止日期！", page);
+                Assert.DoesNotContain("tbxContent", page);
+            }
+            finally
+            {
+                await DeleteUsers(admin, id);
+            }
+        }
+    }
+}
