@@ -129,5 +129,30 @@ namespace Web.Tests
                 await DeleteUsers(admin, id);
             }
         }
+
+        // The owner's list: a form's name changed in the grid (a key field of the grid), then the form deleted in a batch.
+        [Fact]
+        public async Task AFormIsRenamedInItsOwnersListAndDeletedInABatch()
+        {
+            var admin = await SignIn("admin", "admin123");
+            string id = Id(), subject = "季报" + id;
+            string rid = await PostForm(admin, subject, "admin", "0000", "x", DateTime.Today.AddDays(7).ToString("yyyy-MM-dd"));
+            const string L = "App/OA/Report/List.aspx";
+            var page = (await admin.Get(L)).body;
+            var dates = new Dictionary<string, string>();
+            foreach (Match m in Regex.Matches(page, "value=\"([^\"]*)\" name=\"(Date\\d)\"")) dates[m.Groups[2].Value] = m.Groups[1].Value;
+            string row = "GridView1$" + Regex.Match(page, "GridView1_(ctl\\d+)_lbt_Subject_\\d+\" onclick=\"parent.addTab\\(&quot;ReportView" + rid + "&quot;").Groups[1].Value;
+            page = (await admin.PostForm(L, page, new Dictionary<string, string>(dates) { { "__EVENTTARGET", row + "$lbt_Edit" } })).body;
+            page = (await admin.PostForm(L, page, new Dictionary<string, string>(dates) { { row + "$tbxSubject", "改" + subject },
+                { row + "$tbxRecipients", "测试admin" }, { row + "$tbxRuleWrite", "" }, { row + "$tbxRevertTime", DateTime.Today.AddDays(9).ToString("yyyy-MM-dd") },
+                { row + "$ctl00", "on" }, { row + "$LinkButton1", "更新" } })).body;
+            Assert.Contains(">改" + subject + "</a>", page);
+
+            page = (await admin.Get(L)).body;
+            row = "GridView1$" + Regex.Match(page, "GridView1_(ctl\\d+)_lbt_Subject_\\d+\" onclick=\"parent.addTab\\(&quot;ReportView" + rid + "&quot;").Groups[1].Value;
+            page = (await admin.PostForm(L, page, new Dictionary<string, string>(dates) { { row + "$cbxCheck", "on" },
+                { "__EVENTTARGET", Regex.Match(page, "__doPostBack\\(&#39;([^&]+lbtDeleteAll)&#39;").Groups[1].Value } })).body;
+            Assert.DoesNotContain("改" + subject, page);
+        }
     }
 }

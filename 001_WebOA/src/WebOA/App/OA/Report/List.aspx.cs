@@ -18,6 +18,16 @@ namespace WebOA.App.OA.Report
         protected GridView GridView1;
         protected HtmlForm form1;
 
+        // Mono leaves the grid's data-key fields out of a row's new values: the edited Subject (a key) is put back.
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            GridView1.RowUpdating += delegate (object sender, GridViewUpdateEventArgs args)
+            {
+                args.NewValues["Subject"] = ((TextBox)GridView1.Rows[args.RowIndex].FindControl("tbxSubject")).Text;
+            };
+        }
+
         protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
         {
             if (e.Exception == null) lbl_Total.Text = "共有" + e.AffectedRows + "个表单";

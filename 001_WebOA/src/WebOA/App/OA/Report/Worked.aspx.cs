@@ -6,7 +6,7 @@ namespace WebOA.App.OA.Report
 {
     /// <summary>
     /// The report forms the user has filled in (Worked.aspx: Memo holds "user" for each user who did), by date and
-    /// name; the grid is List.aspx's (edited in place, deleted in a batch).
+    /// name; the grid is List.aspx's, its edit, delete and fill-in columns hidden.
     /// </summary>
     public partial class Worked : System.Web.UI.Page
     {
