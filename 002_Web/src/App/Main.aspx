@@ -1,5 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Main.aspx.cs" Inherits="Web.App.Main" %>
 <%@ Register Src="~/App/OA/Lore/LoreItem.ascx" TagPrefix="oa" TagName="LoreItem" %>
+<%@ Register Src="~/App/OA/Report/ReportItem.ascx" TagPrefix="oa" TagName="ReportItem" %>
 <!DOCTYPE html>
 <html>
 <head runat="server">
@@ -9,6 +10,7 @@
 <body>
     <form id="form1" runat="server">
         <oa:LoreItem ID="LoreItem1" runat="server" />
+        <oa:ReportItem ID="ReportItem1" runat="server" />
     </form>
 </body>
 </html>
