@@ -79,7 +79,7 @@
                             <dd >
                                 <asp:DropDownList ID="ddlCopy" runat="server" AppendDataBoundItems="True" CssClass="border" AutoPostBack="True"
                                     DataTextField="Name" DataValueField="Code"
-                                    DataSource="<%# WebOA.Lib.MyCode("WebOA_FileKind", "", "RuleManage = '" + (User.Identity.Name ?? "").Replace("'", "''") + "'") %>"
+                                    DataSource=<%# WebOA.Lib.MyCode("WebOA_FileKind", "", "RuleManage = '" + (User.Identity.Name ?? "").Replace("'", "''") + "'") %>
                                     OnSelectedIndexChanged="ddlCopy_SelectedIndexChanged">
                                     <asp:ListItem Value="0" Text="复制到我的个人文档…"></asp:ListItem>
                                 </asp:DropDownList>

@@ -37,6 +37,7 @@
             <dt class="vr1"></dt>
             <dt>
                 &nbsp;<asp:Label ID="lbl_Total" runat="server"></asp:Label>
+                <asp:Label ID="lby_result" runat="server" Text="没有找到文档" Visible="false"></asp:Label>
             <dt>
             </dt>
             <dd>

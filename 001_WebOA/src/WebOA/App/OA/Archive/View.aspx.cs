@@ -155,6 +155,9 @@ namespace WebOA.App.OA.Archive
                 if (_cbx.Checked)
                 {
                     _gv.Rows[i].BackColor = System.Drawing.Color.FromArgb(0xFF, 0xFF, 0xFF);
+                    SqlDataSource1.InsertParameters["Kind"].DefaultValue = _ddlDept.SelectedValue;
+                    SqlDataSource1.InsertParameters["original_Id"].DefaultValue = _gv.DataKeys[i].Values["Id"].ToString();
+                    SqlDataSource1.Insert();
 
                     ++_FileCount;
                 }

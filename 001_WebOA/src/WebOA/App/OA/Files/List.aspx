@@ -325,6 +325,8 @@
             </EmptyDataTemplate>
             </asp:FormView>
         <asp:Panel ID="Panel" runat="server" Width="100%">
+            <asp:FileUpload ID="fupFile" runat="server" />
+            <asp:Button ID="btnUpload" runat="server" Text="上传" CausesValidation="False" OnClick="btnUpload_Click" />
         </asp:Panel>    
     </form>
 </body>

@@ -46,7 +46,7 @@ namespace WebOA.App.OA.Files {
             var Code = WebOA.Lib.MyCode("WebOA_FileKind", TreeView1.SelectedValue, sender);
             SqlDataSource0.InsertParameters["Code"].DefaultValue = Code;
             SqlDataSource0.InsertParameters["ParentId"].DefaultValue = WebOA.Lib.GetId("WebOA_FileKind", TreeView1.SelectedValue);
-            FormView1.ChangeMode(FormViewMode.Edit);
+            FormView1.ChangeMode(FormViewMode.Insert);
             FormView1.InsertItem(true);
         }
         #endregion
@@ -143,6 +143,7 @@ namespace WebOA.App.OA.Files {
         /// </summary>
         protected void ddlPageIndex_Init(object sender, EventArgs e) {
             GridView1.PageIndex = PageIndex;
+            Web.Lib.GridViewPageIndexDDLInit(sender);
         }
         protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e) {
             DropDownList ddlPageIndex = (DropDownList)sender;

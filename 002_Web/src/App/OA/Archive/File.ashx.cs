@@ -1,0 +1,41 @@
+using System;
+using System.Data;
+using System.Web;
+
+namespace Web.App.OA.Archive
+{
+    /// <summary>
+    /// An archive (File.ashx?id=&amp;down=1): an unlocked one (Censor 0) to every user, as View.aspx lists them; a
+    /// locked one to its sender and the managers of its kind (RuleManage); 403 to others. Counts the download.
+    /// </summary>
+    public class File : IHttpHandler
+    {
+        public void ProcessRequest(HttpContext context)
+        {
+            int id;
+            if (!int.TryParse(context.Request.QueryString["id"], out id))
+            {
+                context.Response.StatusCode = 404;
+                return;
+            }
+            string user = context.User.Identity.Name;
+            DataTable dt = Lib.GetTable("WebOA_Archive LEFT JOIN WebOA_ArchiveKind ON WebOA_Archive.Kind = WebOA_ArchiveKind.Code",
+                "WebOA_Archive.File0 AS Data, WebOA_Archive.File0Name AS Name, WebOA_Archive.File0Type AS Type",
+                "WebOA_Archive.Id = " + id + " AND (ISNULL(WebOA_Archive.Censor, 1) = 0 OR WebOA_Archive.Addresser = '" + user.Replace("'", "''") + "' OR " + Lib.MyRule("WebOA_ArchiveKind.RuleManage", user, 0) + ")");
+            if (dt.Rows.Count == 0 || dt.Rows[0]["Data"] == DBNull.Value)
+            {
+                context.Response.StatusCode = dt.Rows.Count == 0 ? 403 : 404;
+                return;
+            }
+            Lib.MyView("WebOA_Archive", id, user);
+            context.Response.ContentType = Convert.ToString(dt.Rows[0]["Type"]) == "" ? "application/octet-stream" : dt.Rows[0]["Type"].ToString();
+            context.Response.AddHeader("content-disposition", "attachment;filename=\"" + Lib.ToHexString(dt.Rows[0]["Name"].ToString()) + "\"");
+            context.Response.BinaryWrite((byte[])dt.Rows[0]["Data"]);
+        }
+
+        public bool IsReusable
+        {
+            get { return false; }
+        }
+    }
+}

@@ -1,0 +1,1 @@
+<%@ WebHandler Class="Web.App.OA.Files.File" %>

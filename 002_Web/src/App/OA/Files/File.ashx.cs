@@ -1,0 +1,41 @@
+using System;
+using System.Data;
+using System.Web;
+
+namespace Web.App.OA.Files
+{
+    /// <summary>
+    /// A personal file (File.ashx?id=&amp;down=1), to the owner of its folder, or to whom the folder is shared with
+    /// (its RuleRead) while the file is not locked (Censor 0); 403 to others. Counts the download.
+    /// </summary>
+    public class File : IHttpHandler
+    {
+        public void ProcessRequest(HttpContext context)
+        {
+            int id;
+            if (!int.TryParse(context.Request.QueryString["id"], out id))
+            {
+                context.Response.StatusCode = 404;
+                return;
+            }
+            string user = context.User.Identity.Name, me = "'" + user.Replace("'", "''") + "'";
+            DataTable dt = Lib.GetTable("WebOA_File INNER JOIN WebOA_FileKind ON WebOA_File.Kind = WebOA_FileKind.Code",
+                "WebOA_File.File0 AS Data, WebOA_File.File0Name AS Name, WebOA_File.File0Type AS Type",
+                "WebOA_File.Id = " + id + " AND (WebOA_FileKind.RuleManage = " + me + " OR ISNULL(WebOA_File.Censor, 1) = 0 AND " + Lib.MyRule("WebOA_FileKind.RuleRead", user, 0) + ")");
+            if (dt.Rows.Count == 0 || dt.Rows[0]["Data"] == DBNull.Value)
+            {
+                context.Response.StatusCode = dt.Rows.Count == 0 ? 403 : 404;
+                return;
+            }
+            Lib.MyView("WebOA_File", id, user);
+            context.Response.ContentType = Convert.ToString(dt.Rows[0]["Type"]) == "" ? "application/octet-stream" : dt.Rows[0]["Type"].ToString();
+            context.Response.AddHeader("content-disposition", "attachment;filename=\"" + Lib.ToHexString(dt.Rows[0]["Name"].ToString()) + "\"");
+            context.Response.BinaryWrite((byte[])dt.Rows[0]["Data"]);
+        }
+
+        public bool IsReusable
+        {
+            get { return false; }
+        }
+    }
+}
