@@ -29,18 +29,7 @@ namespace WebOA.App.OA.Archive
 
         protected void ddlPageIndex_Init(object sender, EventArgs e)
         {
-            DropDownList ddlPageIndex = (DropDownList)sender;
-            PagedDataSource pds = new PagedDataSource();
-            pds.DataSource = GridView1.DataSource as DataView;
-            pds.AllowPaging = true;
-            pds.PageSize = 20;
-            ddlPageIndex.Items.Clear();
-            for (int i = 0; i < pds.PageCount; i++)
-            {
-                ddlPageIndex.Items.Add("第" + (i + 1) + "页");
-            }
-            GridView gv = (GridView)ddlPageIndex.Parent.FindControl("GridView1");
-            ddlPageIndex.SelectedValue = gv.PageIndex.ToString();
+            Web.Lib.GridViewPageIndexDDLInit(sender);
         }
 
         protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
@@ -65,6 +54,7 @@ namespace WebOA.App.OA.Archive
         protected void GridView1_DataBound(object sender, EventArgs e)
         {
             BindData();
+            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
         }
 
         protected void GridView1_RowDeleted(object sender, GridViewDeletedEventArgs e)

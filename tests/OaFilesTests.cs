@@ -1,0 +1,202 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Web.Tests
+{
+    // Office automation, personal files (App/OA/Files: List, View, File.ashx), archives (App/OA/Archive: Admin/Kind,
+    // Adm/List, Post, View, File.ashx) and the file picker (App/com/SelectFile.aspx). The trial allows 5 users in all:
+    // these tests add at most two and delete them.
+    public class OaFilesTests
+    {
+        const string L = "App/OA/Files/List.aspx", V = "App/OA/Files/View.aspx";
+        static string Id() => Guid.NewGuid().ToString("N").Substring(0, 8);
+        static string Row(string page, string field) => Regex.Match(page, "name=\"(GridView1\\$ctl\\d+)\\$" + Regex.Escape(field) + "\"").Groups[1].Value;
+        static string Node(string page, string name) => Regex.Match(page, "__doPostBack\\(&#39;TreeView1&#39;,&#39;([^&]+)&#39;\\)\">" + Regex.Escape(name) + "<").Groups[1].Value;
+        static string Option(string page, string text) => Regex.Match(page, "<option value=\"(\\d+)\">" + Regex.Escape(text) + "<").Groups[1].Value;
+        static string Alert(string page) => Regex.Match(page, "alert\\('([^']*)'\\)").Groups[1].Value;
+        static string Link(string page, string text) => WebUtility.HtmlDecode(Regex.Match(page, "href=\"([^\"]*File.ashx[^\"]*)\">" + Regex.Escape(text) + "<").Groups[1].Value);
+
+        static async Task<Site> SignIn(string user, string password)
+        {
+            var site = new Site();
+            await site.SignIn(user, password);
+            return site;
+        }
+
+        static async Task AddUser(Site admin, string user)
+        {
+            var page = (await admin.Get("App/Sys/User.aspx")).body;
+            string f = Row(page, "tbx_TrueName");
+            page = (await admin.PostForm("App/Sys/User.aspx", page, new Dictionary<string, string> {
+                { f + "$tbx_TrueName", "测试" + user }, { f + "$tbx_UserName", user }, { f + "$tbx_Password", "secret1" },
+                { f + "$tbx_UserNo", "T1" }, { f + "$ddl_Kind", "0001" }, { f + "$cbx_Censor", "on" }, { f + "$cbx_IsApproved", "on" },
+                { f + "$tbx_MailSpace", "10" }, { f + "$tbx_FileSpace", "10" }, { f + "$tbx_FileSize", "1" }, { f + "$tbx_MsgAmount", "1" },
+                { f + "$btn_Save", "添加" } })).body;
+            Assert.Contains("用户“测试" + user + "”添加成功！", page);
+        }
+
+        static async Task DeleteUsers(Site admin, string keyword)
+        {
+            var page = (await admin.PostForm("App/Sys/User.aspx", (await admin.Get("App/Sys/User.aspx")).body,
+                new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "btnSearch", "查询" } })).body;
+            var fields = new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "__EVENTTARGET", Row(page, "ddlPageSize") + "$lbtDeleteAll" } };
+            foreach (Match m in Regex.Matches(page, "name=\"(GridView1\\$ctl\\d+\\$cbxCheck)\"")) fields[m.Groups[1].Value] = "on";
+            await admin.PostForm("App/Sys/User.aspx", page, fields);
+        }
+
+        // A top folder of the user (from the empty form under the root "我的文件柜"); answers the list with it selected.
+        static async Task<string> AddFolder(Site site, string name)
+        {
+            var page = (await site.PostForm(L, (await site.Get(L)).body, new Dictionary<string, string> {
+                { "FormView1$tbxName", name }, { "FormView1$tbxOrderNo", "999" }, { "FormView1$btnSave", " 保存 " } })).body;
+            Assert.Equal("成功：文件夹新建成功！", Alert(page));
+            return (await site.PostForm(L, page, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", Node(page, name) } })).body;
+        }
+
+        // A top-level archive kind managed by the administrator alone; answers its code (the department list's hdfKind).
+        static async Task<string> AddArchiveKind(Site admin, string name)
+        {
+            const string K = "App/OA/Archive/Admin/Kind.aspx";
+            var page = (await admin.PostForm(K, (await admin.Get(K)).body, new Dictionary<string, string> {
+                { "FormView1$tbxName", name }, { "FormView1$hdfManage", "admin" }, { "FormView1$tbxManage", "系统管理员" },
+                { "FormView1$tbxOrderNo", "999" }, { "FormView1$tbxTotal", "99" }, { "FormView1$cbxCensor", "on" }, { "FormView1$btnSave", " 保存 " } })).body;
+            Assert.Equal("成功：当前分类增加成功！", Alert(page));
+            const string A = "App/OA/Archive/Adm/List.aspx";
+            var list = (await admin.Get(A)).body;
+            list = (await admin.PostForm(A, list, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", Node(list, name) } })).body;
+            return Regex.Match(list, "id=\"hdfKind\" name=\"hdfKind\" value=\"(\\d+)\"").Groups[1].Value;
+        }
+
+        static async Task<string> Upload(Site site, string page, string name, byte[] data) =>
+            (await site.PostMultipart(L, page, new Dictionary<string, string> { { "btnUpload", "上传" } }, "fupFile", name, "text/plain", data)).body;
+
+        // Files/View with "*全部文档" chosen.
+        static async Task<string> Shared(Site site) =>
+            (await site.PostForm(V, (await site.Get(V)).body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", "sel|0" } })).body;
+
+        [Fact]
+        public async Task AFileUploadedIntoAFolderIsDownloadedSharedSeenByTheOtherUserAndCopied()
+        {
+            var admin = await SignIn("admin", "admin123");
+            string id = Id(), reader = "f" + id, folder = "夹" + id, file = "f" + id + ".txt";
+            await AddUser(admin, reader);
+            try
+            {
+                var page = await AddFolder(admin, folder);
+                page = await Upload(admin, page, file, Encoding.UTF8.GetBytes("file " + id));
+                Assert.Equal("成功：文件上传成功！", Alert(page));
+                Assert.Equal("file " + id, (await admin.Get("App/OA/Files/" + Link(page, file))).body);
+
+                // Not shared yet: the other user neither sees nor downloads it.
+                var r = await SignIn(reader, "secret1");
+                Assert.DoesNotContain(file, await Shared(r));
+                Assert.Equal(HttpStatusCode.Forbidden, (await r.Get("App/OA/Files/" + Link(page, file))).res.StatusCode);
+
+                // Shared: the folder's download list holds the other user.
+                page = (await admin.PostForm(L, page, new Dictionary<string, string> { { "FormView1$tbxName", folder }, { "FormView1$hdfRead", reader },
+                    { "FormView1$tbxRead", "测试" + reader }, { "FormView1$tbxOrderNo", "999" }, { "FormView1$Button1", " 保存 " } })).body;
+                Assert.Equal("成功：文件夹修改成功！", Alert(page));
+                var view = await Shared(r);
+                Assert.Contains(">" + folder + "</a>", view);
+                Assert.Equal("file " + id, (await r.Get("App/OA/Files/" + Link(view, file))).body);
+
+                // Copied into a folder of the other user.
+                var mine = await AddFolder(r, "我的" + id);
+                view = await Shared(r);
+                string code = Option(view, "我的" + id);
+                string copy = Row(view, "ddlCopy") + "$ddlCopy";
+                view = (await r.PostForm(V, view, new Dictionary<string, string> { { Row(view, "cbxCheck") + "$cbxCheck", "on" }, { copy, code }, { "__EVENTTARGET", copy } })).body;
+                Assert.Equal("成功复制了1个文件！", Alert(view));
+                mine = (await r.PostForm(L, (await r.Get(L)).body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", Node(mine, "我的" + id) } })).body;
+                Assert.Equal("file " + id, (await r.Get("App/OA/Files/" + Link(mine, file))).body);
+            }
+            finally
+            {
+                await DeleteUsers(admin, id);
+            }
+        }
+
+        [Fact]
+        public async Task AnUploadPastFileSizeAndAnArchiveOutsideTheUsersKindsAreRefused()
+        {
+            var admin = await SignIn("admin", "admin123");
+            string id = Id(), user = "s" + id;
+            await AddUser(admin, user);
+            try
+            {
+                var u = await SignIn(user, "secret1");
+                var page = await AddFolder(u, "夹" + id);
+                page = await Upload(u, page, "big" + id + ".bin", new byte[1024 * 1024 + 1]);
+                Assert.Equal("失败：文件大小超过了1M的限制！", Alert(page));
+                Assert.DoesNotContain("big" + id, page);
+
+                // A kind whose manager is the administrator alone and that has no uploaders.
+                string P = "App/OA/Archive/Post.aspx?kind=" + await AddArchiveKind(admin, "档" + id);
+                page = (await u.PostMultipart(P, (await u.Get(P)).body, new Dictionary<string, string> { { "tbxSubject", "档案" + id }, { "btnSave", " 保存 " } },
+                    "fupFile", "a.txt", "text/plain", Encoding.UTF8.GetBytes("x"))).body;
+                Assert.Equal("失败：您没有在该分类上传文档的权限！", Alert(page));
+            }
+            finally
+            {
+                await DeleteUsers(admin, id);
+            }
+        }
+
+        [Fact]
+        public async Task AnArchiveKindIsMadeAnArchiveUploadedFoundInViewAndCopiedToMyFiles()
+        {
+            var admin = await SignIn("admin", "admin123");
+            Assert.Contains("data-url=\"OA/Archive/Admin/Kind.aspx\"", (await admin.Get("App/Default.aspx")).body);
+            string id = Id(), kind = "档" + id, subject = "档案" + id;
+            const string A = "App/OA/Archive/Adm/List.aspx", W = "App/OA/Archive/View.aspx";
+            string code = await AddArchiveKind(admin, kind);
+
+            // Department archives: the kind, then a document uploaded into it (Post.aspx?kind=, as lbtCreate opens it).
+            var list = (await admin.Get(A)).body;
+            list = (await admin.PostForm(A, list, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", Node(list, kind) } })).body;
+            string P = "App/OA/Archive/Post.aspx?kind=" + code;
+            var post = (await admin.PostMultipart(P, (await admin.Get(P)).body, new Dictionary<string, string> { { "tbxSubject", subject }, { "btnSave", " 保存 " } },
+                "fupFile", "d" + id + ".txt", "text/plain", Encoding.UTF8.GetBytes("archive " + id))).body;
+            Assert.Contains("成功：文档上传成功！", post);
+            list = (await admin.PostForm(A, list, new Dictionary<string, string> { { "btnSearch", "搜索" } })).body;
+            Assert.Contains("共找到 1 个文档", list);
+            Assert.Contains(">d" + id + ".txt<", list);
+
+            // Found in the shared archives by its subject, read, and copied into my files (the seeded folder 0001).
+            var view = (await admin.PostForm(W, (await admin.Get(W)).body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", "sel|0" } })).body;
+            view = (await admin.PostForm(W, view, new Dictionary<string, string> { { "tbx_Keyword", subject }, { "btnSearch", "搜索" } })).body;
+            Assert.Equal("archive " + id, (await admin.Get("App/OA/Archive/" + Link(view, subject))).body);
+            string copy = Row(view, "ddlCopy") + "$ddlCopy";
+            view = (await admin.PostForm(W, view, new Dictionary<string, string> { { Row(view, "cbxCheck") + "$cbxCheck", "on" }, { copy, "0001" }, { "__EVENTTARGET", copy } })).body;
+            Assert.Equal("成功复制了1个文件!", Alert(view));
+            var mine = (await admin.Get(L)).body;
+            mine = (await admin.PostForm(L, mine, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", Node(mine, "我的文件") } })).body;
+            Assert.Contains(">" + subject + "<", mine);
+        }
+
+        [Fact]
+        public async Task SelectFileAnswersTheChosenFile()
+        {
+            var admin = await SignIn("admin", "admin123");
+            string id = Id(), file = "p" + id + ".txt";
+            var page = await AddFolder(admin, "选" + id);
+            Assert.Equal("成功：文件上传成功！", Alert(await Upload(admin, page, file, Encoding.UTF8.GetBytes("pick " + id))));
+
+            const string S = "App/com/SelectFile.aspx?frm=mail1";
+            var pick = (await admin.Get(S)).body;
+            pick = (await admin.PostForm(S, pick, new Dictionary<string, string> { { "ddl_Kind", Option(pick, "选" + id) }, { "__EVENTTARGET", "ddl_Kind" } })).body;
+            Assert.Contains(">" + file + "<", pick);
+            string fileId = Regex.Match(pick, "<input type=\"checkbox\" value='(\\d+)' />").Groups[1].Value;
+            Assert.NotEqual("", fileId);
+            // The OK button answers the checked ids to the opener: popup(['mail1', ids, ids]).
+            Assert.Contains("parent.parent.popup(new Array(&#39;mail1&#39;,val,val))", pick.Replace("'", "&#39;"));
+            Assert.Equal("pick " + id, (await admin.Get("App/com/" + WebUtility.HtmlDecode(Regex.Match(pick, "href=\"([^\"]+)\"[^>]*>" + Regex.Escape(file) + "<").Groups[1].Value))).body);
+        }
+    }
+}
