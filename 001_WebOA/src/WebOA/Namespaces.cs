@@ -8,3 +8,6 @@ namespace WebOA.Common.Content { }
 namespace WebOA.Model.OA.Lore { }
 namespace WebOA.Model.OA.System.Server { }
 namespace WebOA.Model.OA.System.App { }
+namespace Dal { }                     // ASP Archive/Template (usings only)
+namespace Util { }                    // ASP Archive/Template
+namespace WebOA.Base { }              // ASP Archive/Template
