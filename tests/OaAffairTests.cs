@@ -112,6 +112,48 @@ namespace Web.Tests
             }
         }
 
+        // Adm/_Flow.aspx (shell row OaAffairFlow): a node added to a flow with its seal, a seal of another type refused,
+        // the node edited (turning on 传附件 refused: nobody holds OA_Affair_Adm_Flow_Modify), the seal kept, the node deleted.
+        [Fact]
+        public async Task AFlowNodeIsAddedEditedAndDeletedOnTheFlowPage()
+        {
+            var admin = await SignIn("admin", "admin123");
+            Assert.Contains("data-url=\"OA/Affair/Adm/_Flow.aspx\"", (await admin.Get("App/Default.aspx")).body);
+            string id = Id(), name = "流程" + id;
+            var kind = await Save(admin, (await admin.Get(K)).body, name, "admin", "1");
+            string flow = Regex.Match(kind, "<option selected=\"selected\" value=\"(\\d{4})\">" + name + "<").Groups[1].Value, node = flow + "0007";
+            string path = "App/OA/Affair/Adm/_Flow.aspx?Code=" + flow;
+            var page = (await admin.Get(path)).body;
+            var add = new Dictionary<string, string> { { "ddlKind", flow }, { "tbxKeyword", "" }, { "FormView0$tbxName", "节点" + id },
+                { "FormView0$tbxCode", "7" }, { "FormView0$hdfWrite", "admin" }, { "FormView0$tbxWrite", "admin" }, { "FormView0$lbxPriority0", "0" },
+                { "FormView0$lbxTarget", "0000" }, { "FormView0$tbxOrderNo", "3" }, { "FormView0$btnSave", " 保 存 " } };
+            var png = new byte[] { 0x89, 0x50, 0x4E, 0x47, 13, 10, 26, 10, 1, 2 };
+            var refused = (await admin.PostMultipart(path, page, add, "FormView0$fupImage", "seal.txt", "text/plain", png)).body;
+            Assert.Contains("不支持上传此类型的图片文件！请重新选择", refused);
+            Assert.DoesNotContain(">" + node + "<", refused);
+            page = (await admin.PostMultipart(path, page, add, "FormView0$fupImage", "seal.png", "image/png", png)).body;
+            Assert.Contains("保存成功！", page);
+            Assert.Contains(">" + node + "<", page);
+            Assert.Equal(png, await (await admin.Get("App/OA/Affair/Seal.ashx?code=" + node)).res.Content.ReadAsByteArrayAsync());
+
+            Func<string, Task<string>> edit = async p => (await admin.PostForm(path, p, new Dictionary<string, string> { { "ddlKind", flow },
+                { "__EVENTTARGET", Regex.Match(p, node + "</td>.*?__doPostBack\\(&#39;(GridView1\\$ctl\\d+\\$lbtEdit)", RegexOptions.Singleline).Groups[1].Value } })).body;
+            page = await edit(page);
+            Assert.Contains("value=\"节点" + id + "\"", page);
+            var update = new Dictionary<string, string> { { "ddlKind", flow }, { "tbxKeyword", "" }, { "FormView0$tbxName", "节点改" + id },
+                { "FormView0$hdfWrite", "admin" }, { "FormView0$tbxWrite", "admin" }, { "FormView0$lbxPriority0", "0" }, { "FormView0$tbxOrderNo", "3" },
+                { "FormView0$btnSave", " 保 存 " } };
+            Assert.Contains("没有权限传阅或打印申办文件！", (await admin.PostForm(path, page, new Dictionary<string, string>(update) { { "FormView0$cbxRuleModify", "on" } })).body);
+            page = (await admin.PostForm(path, page, update)).body;
+            Assert.Contains("保存成功！", page);
+            Assert.Contains(">节点改" + id + "<", page);
+            Assert.Equal(png, await (await admin.Get("App/OA/Affair/Seal.ashx?code=" + node)).res.Content.ReadAsByteArrayAsync());
+
+            page = await edit(page);
+            Assert.Contains("删除成功！", (await admin.PostForm(path, page, new Dictionary<string, string> { { "ddlKind", flow }, { "__EVENTTARGET", "FormView0$lbtDelete" } })).body);
+            Assert.DoesNotContain(">" + node + "<", (await admin.Get(path)).body);
+        }
+
         [Fact]
         public async Task AUserOutsideTheFlowOrTheNodeIsRefused()
         {

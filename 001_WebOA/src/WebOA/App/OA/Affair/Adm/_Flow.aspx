@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Flow.aspx.cs" Inherits="WebOA.App.OA.Affair.Adm.Flow" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Flow.aspx.cs" Inherits="WebOA.App.OA.Affair.Adm.Flow" ValidateRequest="false" %>
 <!DOCTYPE html>
 
 <html>
@@ -279,6 +279,11 @@
                             </li>
                             <li>跳转条件
                                 <asp:TextBox ID="tbxUrl" runat="server" CssClass="border" Text='<%# Bind("Url") %>' Width="77%" />
+                            </li>
+                            <li>节点代码
+                                <asp:Label ID="lblParentName" runat="server" />
+                                <asp:TextBox ID="tbxCode" runat="server" CssClass="border" Text='<%# Bind("Code") %>' Width="22%" />
+                                <asp:RequiredFieldValidator ID="rfvCode" runat="server" ControlToValidate="tbxCode" ErrorMessage="*" ToolTip="*必须填写节点代码" />
                             </li>
                             <li>执行序号
                                 <asp:TextBox ID="tbxOrderNo" runat="server" CssClass="border" 

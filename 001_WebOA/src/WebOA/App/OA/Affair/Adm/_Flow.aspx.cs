@@ -37,7 +37,7 @@ namespace WebOA.App.OA.Affair.Adm
             }
             else
             {
-                if (e.Command.CommandText.IndexOf("UPDATE") > 0)
+                if (e.Command.CommandText.IndexOf("UPDATE") > -1)
                 {
                     return;
                 }
@@ -67,7 +67,7 @@ namespace WebOA.App.OA.Affair.Adm
                 return;
             }
 
-            e.Values["Target"] = Request.Form["lbxTarget"];
+            e.Values["Target"] = Request.Form[FormView0.FindControl("lbxTarget").UniqueID];
             if (e.Values["Target"].ToString().IndexOf("0000") > -1)
             {
                 e.Values["Target"] = "";
@@ -81,7 +81,7 @@ namespace WebOA.App.OA.Affair.Adm
             else
             {
                 FormView0.AllowPaging = true;
-                if (FormView0.PageCount == 1)
+                if (FormView0.PageCount <= 1)
                 {
                     ListItem li = (ddlKind.SelectedValue == "" ? ddlKind.Items[0] : ddlKind.SelectedItem);
 
@@ -93,6 +93,7 @@ namespace WebOA.App.OA.Affair.Adm
                     {
                         e.Values["Code"] = (ddlKind.SelectedValue == "" ? "" : ddlKind.SelectedValue + "0000") + GridView1.DataKeys[0].Value.ToString().Substring(4, 4) + e.Values["Code"].ToString().PadLeft(4, '0');
                     }
+                    e.Values["ParentId"] = Lib.GetId("WebOA_AffairKind", li.Value);
                     (FormView0.FindControl("rfvCode") as RequiredFieldValidator).Enabled = false;
                     (FormView0.FindControl("rfvCode") as RequiredFieldValidator).Visible = false;
                 }
@@ -126,6 +127,7 @@ namespace WebOA.App.OA.Affair.Adm
 
         protected void FormView0_ItemUpdating(object sender, FormViewUpdateEventArgs e)
         {
+            e.NewValues["Target"] = Request.Form[FormView0.FindControl("lbxTarget").UniqueID] ?? "";
             switch (e.NewValues["Target"].ToString())
             {
                 case "0000":
@@ -167,7 +169,6 @@ namespace WebOA.App.OA.Affair.Adm
 
             sdsForm.DeleteCommand = "DELETE WebOA_AffairForm FROM WebOA_AffairForm INNER JOIN WebOA_AffairKind ON WebOA_AffairForm.Code=WebOA_AffairKind.Pcode WHERE Pcode = REPLACE(@original_Code + '','%','') AND (SELECT Num FROM WebOA_AffairForm WHERE Pcode = REPLACE(@original_Code + '','%','')) =0 " + sdsForm.DeleteCommand;
 
-            ddlKind.Items.Remove(ddlKind.Items[ddlKind.SelectedIndex]);
             GridView1.EditIndex = -1;
             GridView1.DataBind();
             FormView0.DataBind();
@@ -196,6 +197,8 @@ namespace WebOA.App.OA.Affair.Adm
 
             FormView0.ChangeMode(FormViewMode.Edit);
             sdsNode.SelectParameters.Clear();
+            SqlDataSource0.SelectParameters["Code"].DefaultValue = e.CommandArgument.ToString();
+            FormView0.DataBind();
 
             while (GridView1.PageIndex < GridView1.PageCount)
             {
