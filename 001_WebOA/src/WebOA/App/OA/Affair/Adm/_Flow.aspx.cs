@@ -6,6 +6,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
+using Web;
 
 namespace WebOA.App.OA.Affair.Adm
 {
@@ -16,6 +17,7 @@ namespace WebOA.App.OA.Affair.Adm
             if (!IsPostBack)
             {
                 Profile.Total = Profile.Total == "" ? "5" : Profile.Total;
+                ddlKind.DataBind();
                 ddlKind.SelectedValue = Request.QueryString["Code"] == null ? ddlKind.SelectedValue : Request.QueryString["Code"];
                 tbxKeyword.Text = Request.QueryString["k"] == null ? tbxKeyword.Text : Request.QueryString["k"];
                 GridView1.PageIndex = Request.QueryString["p"] == null ? GridView1.PageIndex : Convert.ToInt32(Request.QueryString["p"]);
@@ -35,7 +37,7 @@ namespace WebOA.App.OA.Affair.Adm
             }
             else
             {
-                if (e.Command.CommandText.IndexOf("UPDATE") > 0)
+                if (e.Command.CommandText.IndexOf("UPDATE") > -1)
                 {
                     return;
                 }
@@ -65,7 +67,7 @@ namespace WebOA.App.OA.Affair.Adm
                 return;
             }
 
-            e.Values["Target"] = Request.Form["lbxTarget"];
+            e.Values["Target"] = Request.Form[FormView0.FindControl("lbxTarget").UniqueID];
             if (e.Values["Target"].ToString().IndexOf("0000") > -1)
             {
                 e.Values["Target"] = "";
@@ -79,7 +81,7 @@ namespace WebOA.App.OA.Affair.Adm
             else
             {
                 FormView0.AllowPaging = true;
-                if (FormView0.PageCount == 1)
+                if (FormView0.PageCount <= 1)
                 {
                     ListItem li = (ddlKind.SelectedValue == "" ? ddlKind.Items[0] : ddlKind.SelectedItem);
 
@@ -91,6 +93,7 @@ namespace WebOA.App.OA.Affair.Adm
                     {
                         e.Values["Code"] = (ddlKind.SelectedValue == "" ? "" : ddlKind.SelectedValue + "0000") + GridView1.DataKeys[0].Value.ToString().Substring(4, 4) + e.Values["Code"].ToString().PadLeft(4, '0');
                     }
+                    e.Values["ParentId"] = Lib.GetId("WebOA_AffairKind", li.Value);
                     (FormView0.FindControl("rfvCode") as RequiredFieldValidator).Enabled = false;
                     (FormView0.FindControl("rfvCode") as RequiredFieldValidator).Visible = false;
                 }
@@ -124,6 +127,7 @@ namespace WebOA.App.OA.Affair.Adm
 
         protected void FormView0_ItemUpdating(object sender, FormViewUpdateEventArgs e)
         {
+            e.NewValues["Target"] = Request.Form[FormView0.FindControl("lbxTarget").UniqueID] ?? "";
             switch (e.NewValues["Target"].ToString())
             {
                 case "0000":
@@ -165,7 +169,6 @@ namespace WebOA.App.OA.Affair.Adm
 
             sdsForm.DeleteCommand = "DELETE WebOA_AffairForm FROM WebOA_AffairForm INNER JOIN WebOA_AffairKind ON WebOA_AffairForm.Code=WebOA_AffairKind.Pcode WHERE Pcode = REPLACE(@original_Code + '','%','') AND (SELECT Num FROM WebOA_AffairForm WHERE Pcode = REPLACE(@original_Code + '','%','')) =0 " + sdsForm.DeleteCommand;
 
-            ddlKind.Items.Remove(ddlKind.Items[ddlKind.SelectedIndex]);
             GridView1.EditIndex = -1;
             GridView1.DataBind();
             FormView0.DataBind();
@@ -194,6 +197,8 @@ namespace WebOA.App.OA.Affair.Adm
 
             FormView0.ChangeMode(FormViewMode.Edit);
             sdsNode.SelectParameters.Clear();
+            SqlDataSource0.SelectParameters["Code"].DefaultValue = e.CommandArgument.ToString();
+            FormView0.DataBind();
 
             while (GridView1.PageIndex < GridView1.PageCount)
             {
@@ -211,5 +216,32 @@ namespace WebOA.App.OA.Affair.Adm
             }
         }
         #endregion
+
+        protected WebOA.ProfileCommon Profile = new WebOA.ProfileCommon();
+
+        protected FileUpload fupImage
+        {
+            get { return FormView0.FindControl("fupImage") as FileUpload; }
+        }
+
+        protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
+        {
+            if (e.Exception == null) lblTotal.Text = "共有" + e.AffectedRows + "个节点";
+        }
+
+        protected void Readonly_Init(object sender, EventArgs e)
+        {
+            ((TextBox)sender).Attributes["readonly"] = "readonly";
+        }
+
+        protected void lbxTarget_DataBound(object sender, EventArgs e)
+        {
+            string target = FormView0.DataItem == null ? "" : Convert.ToString(DataBinder.Eval(FormView0.DataItem, "Target"));
+            foreach (string code in (target == "" ? "0000" : target).Split(','))
+            {
+                ListItem li = ((ListBox)sender).Items.FindByValue(code);
+                if (li != null) li.Selected = true;
+            }
+        }
     }
 }
