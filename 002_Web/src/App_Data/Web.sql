@@ -1118,6 +1118,7 @@ INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Num
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaMailOut', 'OA', N'外部邮件', 'OA/Mail/OutMail.aspx', NULL, NULL, '20035', 1, 1)
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaMailAdmin', 'OA', N'邮件管理', 'OA/Mail/Admin/Admin.aspx', NULL, 'OaAdmin', '20036', 1, 1)
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaMailUsed', 'OA', N'邮箱空间', 'OA/Mail/Admin/Used.aspx', NULL, 'OaAdmin', '20037', 1, 1)
+INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaMailSetting', 'OA', N'邮箱设置', 'OA/Mail/Setting.aspx', NULL, NULL, '20038', 1, 1)
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaAffairReceive', 'OA', N'待办事务', 'OA/Affair/receive.aspx', NULL, NULL, '2004', 1, 1)
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaAffairList', 'OA', N'我的事务', 'OA/Affair/List.aspx', NULL, NULL, '20041', 1, 1)
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaAffairWorked', 'OA', N'已办事务', 'OA/Affair/Worked.aspx', NULL, NULL, '20042', 1, 1)

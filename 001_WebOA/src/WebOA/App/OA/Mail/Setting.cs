@@ -78,7 +78,7 @@ namespace WebOA.App.OA.Mail
         }
         protected void FormView1_ItemInserted(object sender, FormViewInsertedEventArgs e)
         {
-            WebOA.Common.JS.AlertAndRedirect("设置成功", "/App/OA/Mail/Index.aspx");
+            WebOA.Common.JS.AlertAndRedirect("设置成功", "/App/OA/Mail/Receive.aspx");
         }
         /// <summary>
         /// Runs when the insert template's hidden field initialises; ExtractValues sends that
