@@ -22,15 +22,9 @@ namespace Web.App.OA.Archive
             DataTable dt = Lib.GetTable("WebOA_Archive LEFT JOIN WebOA_ArchiveKind ON WebOA_Archive.Kind = WebOA_ArchiveKind.Code",
                 "WebOA_Archive.File0 AS Data, WebOA_Archive.File0Name AS Name, WebOA_Archive.File0Type AS Type",
                 "WebOA_Archive.Id = " + id + " AND (ISNULL(WebOA_Archive.Censor, 1) = 0 OR WebOA_Archive.Addresser = '" + user.Replace("'", "''") + "' OR " + Lib.MyRule("WebOA_ArchiveKind.RuleManage", user, 0) + ")");
-            if (dt.Rows.Count == 0 || dt.Rows[0]["Data"] == DBNull.Value)
-            {
-                context.Response.StatusCode = dt.Rows.Count == 0 ? 403 : 404;
-                return;
-            }
+            if (News.File.Refused(context, dt)) return;
             Lib.MyView("WebOA_Archive", id, user);
-            context.Response.ContentType = Convert.ToString(dt.Rows[0]["Type"]) == "" ? "application/octet-stream" : dt.Rows[0]["Type"].ToString();
-            context.Response.AddHeader("content-disposition", "attachment;filename=\"" + Lib.ToHexString(dt.Rows[0]["Name"].ToString()) + "\"");
-            context.Response.BinaryWrite((byte[])dt.Rows[0]["Data"]);
+            News.File.Write(context, dt);
         }
 
         public bool IsReusable

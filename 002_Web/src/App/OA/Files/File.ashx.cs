@@ -22,15 +22,9 @@ namespace Web.App.OA.Files
             DataTable dt = Lib.GetTable("WebOA_File INNER JOIN WebOA_FileKind ON WebOA_File.Kind = WebOA_FileKind.Code",
                 "WebOA_File.File0 AS Data, WebOA_File.File0Name AS Name, WebOA_File.File0Type AS Type",
                 "WebOA_File.Id = " + id + " AND (WebOA_FileKind.RuleManage = " + me + " OR ISNULL(WebOA_File.Censor, 1) = 0 AND " + Lib.MyRule("WebOA_FileKind.RuleRead", user, 0) + ")");
-            if (dt.Rows.Count == 0 || dt.Rows[0]["Data"] == DBNull.Value)
-            {
-                context.Response.StatusCode = dt.Rows.Count == 0 ? 403 : 404;
-                return;
-            }
+            if (News.File.Refused(context, dt)) return;
             Lib.MyView("WebOA_File", id, user);
-            context.Response.ContentType = Convert.ToString(dt.Rows[0]["Type"]) == "" ? "application/octet-stream" : dt.Rows[0]["Type"].ToString();
-            context.Response.AddHeader("content-disposition", "attachment;filename=\"" + Lib.ToHexString(dt.Rows[0]["Name"].ToString()) + "\"");
-            context.Response.BinaryWrite((byte[])dt.Rows[0]["Data"]);
+            News.File.Write(context, dt);
         }
 
         public bool IsReusable

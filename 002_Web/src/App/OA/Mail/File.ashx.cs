@@ -23,14 +23,8 @@ namespace Web.App.OA.Mail
                 da.SelectCommand.Parameters.AddWithValue("@Recipient", context.User.Identity.Name);
                 da.Fill(dt);
             }
-            if (dt.Rows.Count == 0 || dt.Rows[0]["Data"] == DBNull.Value)
-            {
-                context.Response.StatusCode = dt.Rows.Count == 0 ? 403 : 404;
-                return;
-            }
-            context.Response.ContentType = Convert.ToString(dt.Rows[0]["Type"]) == "" ? "application/octet-stream" : dt.Rows[0]["Type"].ToString();
-            context.Response.AddHeader("content-disposition", "attachment;filename=\"" + Lib.ToHexString(dt.Rows[0]["Name"].ToString()) + "\"");
-            context.Response.BinaryWrite((byte[])dt.Rows[0]["Data"]);
+            if (News.File.Refused(context, dt)) return;
+            News.File.Write(context, dt);
         }
 
         public bool IsReusable

@@ -29,14 +29,8 @@ namespace Web.App.OA.Lore
             DataTable dt = Lib.GetTable("WebOA_Lore LEFT JOIN WebOA_LoreKind ON WebOA_Lore.Kind = WebOA_LoreKind.Code",
                 "WebOA_Lore.File" + fid + " AS Data, WebOA_Lore.File" + fid + "Name AS Name, WebOA_Lore.File" + fid + "Type AS Type",
                 "WebOA_Lore.Id = " + id + " AND " + WebOA.App.OA.Lore.List.ReadRule(user));
-            if (dt.Rows.Count == 0 || dt.Rows[0]["Data"] == DBNull.Value)
-            {
-                context.Response.StatusCode = dt.Rows.Count == 0 ? 403 : 404;
-                return;
-            }
-            context.Response.ContentType = Convert.ToString(dt.Rows[0]["Type"]) == "" ? "application/octet-stream" : dt.Rows[0]["Type"].ToString();
-            context.Response.AddHeader("content-disposition", "attachment;filename=\"" + Lib.ToHexString(dt.Rows[0]["Name"].ToString()) + "\"");
-            context.Response.BinaryWrite((byte[])dt.Rows[0]["Data"]);
+            if (News.File.Refused(context, dt)) return;
+            News.File.Write(context, dt);
         }
 
         public bool IsReusable

@@ -8,7 +8,7 @@ namespace WebOA.App.OA.Affair
     /// Circulated affairs (Find.aspx): the user's affairs of Team 9999 (to read, not to handle), by date, flow and
     /// keyword, with view and print links.
     /// </summary>
-    public class Find : System.Web.UI.Page
+    public class Find : WebOA.UI.GridPage
     {
         protected SqlDataSource SqlDataSource1;
         protected HiddenField Addresser;
@@ -43,26 +43,6 @@ namespace WebOA.App.OA.Affair
         protected void Date2_Init(object sender, EventArgs e)
         {
             if (!IsPostBack) Date2.Text = DateTime.Today.AddDays(31).ToString("yyyy-MM-dd");
-        }
-
-        protected void GridView1_DataBound(object sender, EventArgs e)
-        {
-            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLInit(sender);
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLSelectedIndexChanged(sender, e);
-        }
-
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageSizeDDLSelectedIndexChanged(sender, e);
         }
     }
 }

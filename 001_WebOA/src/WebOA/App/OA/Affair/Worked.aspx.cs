@@ -8,7 +8,7 @@ namespace WebOA.App.OA.Affair
     /// Worked affairs (Worked.aspx): the affairs the user has acted on (started or handled at a node: his name in
     /// the affair's RuleWrite), by date, flow and keyword, with view and print links.
     /// </summary>
-    public class Worked : System.Web.UI.Page
+    public class Worked : WebOA.UI.GridPage
     {
         protected SqlDataSource SqlDataSource1;
         protected Label lbl_Total, Label13;
@@ -42,26 +42,6 @@ namespace WebOA.App.OA.Affair
         protected void Date2_Init(object sender, EventArgs e)
         {
             if (!IsPostBack) Date2.Text = DateTime.Today.AddDays(31).ToString("yyyy-MM-dd");
-        }
-
-        protected void GridView1_DataBound(object sender, EventArgs e)
-        {
-            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLInit(sender);
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLSelectedIndexChanged(sender, e);
-        }
-
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageSizeDDLSelectedIndexChanged(sender, e);
         }
     }
 }

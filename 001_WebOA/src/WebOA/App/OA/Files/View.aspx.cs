@@ -9,7 +9,7 @@ namespace WebOA.App.OA.Files
     /// Files others share with me (Files/View.aspx): the files of the folders whose download list (RuleRead) holds
     /// the user, in a tree of those folders under "*全部文档"; checked files are copied into a folder of mine.
     /// </summary>
-    public partial class View : System.Web.UI.Page
+    public partial class View : WebOA.UI.GridPage
     {
         protected HtmlForm form1;
         protected SqlDataSource SqlDataSource1;
@@ -70,26 +70,6 @@ namespace WebOA.App.OA.Files
         protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
         {
             if (e.Exception == null) lbl_Total.Text = "共有" + e.AffectedRows + "个文档";
-        }
-
-        protected void GridView1_DataBound(object sender, EventArgs e)
-        {
-            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLInit(sender);
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLSelectedIndexChanged(sender, e);
-        }
-
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageSizeDDLSelectedIndexChanged(sender, e);
         }
 
         // The checked files, into the chosen folder of mine.

@@ -8,7 +8,7 @@ namespace WebOA.App.OA.Lore
     /// Knowledge search (Find.aspx) over the items the user may read: by date, kind and keyword (subject,
     /// attachment name, sender).
     /// </summary>
-    public partial class Find : System.Web.UI.Page
+    public partial class Find : WebOA.UI.GridPage
     {
         protected SqlDataSource SqlDataSource1;
         protected HiddenField Addresser;
@@ -53,26 +53,6 @@ namespace WebOA.App.OA.Lore
         protected void CleanKeyword(object sender, EventArgs e)
         {
             tbx_Keyword.Text = "";
-        }
-
-        protected void GridView1_DataBound(object sender, EventArgs e)
-        {
-            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLInit(sender);
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLSelectedIndexChanged(sender, e);
-        }
-
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageSizeDDLSelectedIndexChanged(sender, e);
         }
     }
 }

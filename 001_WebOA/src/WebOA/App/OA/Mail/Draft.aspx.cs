@@ -8,7 +8,7 @@ namespace WebOA.App.OA.Mail
     /// Drafts (Draft.aspx): the user's unsent mails by date and keyword, each opened in Post.aspx?mode=edit to be
     /// sent; checked rows deleted in a batch.
     /// </summary>
-    public partial class Draft : System.Web.UI.Page
+    public partial class Draft : WebOA.UI.GridPage
     {
         protected SqlDataSource SqlDataSource1;
         protected HiddenField Addresser;
@@ -40,32 +40,7 @@ namespace WebOA.App.OA.Mail
 
         protected void lbtDeleteAll_Click(object sender, EventArgs e)
         {
-            foreach (string id in List.Checked(GridView1))
-            {
-                SqlDataSource1.DeleteParameters["original_Id"].DefaultValue = id;
-                SqlDataSource1.Delete();
-            }
-            GridView1.DataBind();
-        }
-
-        protected void GridView1_DataBound(object sender, EventArgs e)
-        {
-            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLInit(sender);
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLSelectedIndexChanged(sender, e);
-        }
-
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageSizeDDLSelectedIndexChanged(sender, e);
+            DeleteChecked(GridView1, SqlDataSource1);
         }
     }
 }

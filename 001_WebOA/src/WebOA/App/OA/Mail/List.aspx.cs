@@ -8,7 +8,7 @@ namespace WebOA.App.OA.Mail
     /// Sent mail (List.aspx): the user's mails (Addresser) by date and keyword (sender, subject or attachment);
     /// checked rows archived (Web.OA.SaveMail) or deleted in a batch.
     /// </summary>
-    public partial class List : System.Web.UI.Page
+    public partial class List : WebOA.UI.GridPage
     {
         protected SqlDataSource SqlDataSource1;
         protected HiddenField Addresser;
@@ -46,44 +46,7 @@ namespace WebOA.App.OA.Mail
 
         protected void lbtDeleteAll_Click(object sender, EventArgs e)
         {
-            foreach (string id in Checked(GridView1))
-            {
-                SqlDataSource1.DeleteParameters["original_Id"].DefaultValue = id;
-                SqlDataSource1.Delete();
-            }
-            GridView1.DataBind();
-        }
-
-        /// <summary>The Ids of the rows whose cbxCheck is ticked.</summary>
-        internal static System.Collections.Generic.List<string> Checked(GridView grid)
-        {
-            var ids = new System.Collections.Generic.List<string>();
-            foreach (GridViewRow row in grid.Rows)
-            {
-                CheckBox cbx = row.FindControl("cbxCheck") as CheckBox;
-                if (cbx != null && cbx.Checked) ids.Add(grid.DataKeys[row.RowIndex].Values["Id"].ToString());
-            }
-            return ids;
-        }
-
-        protected void GridView1_DataBound(object sender, EventArgs e)
-        {
-            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLInit(sender);
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLSelectedIndexChanged(sender, e);
-        }
-
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageSizeDDLSelectedIndexChanged(sender, e);
+            DeleteChecked(GridView1, SqlDataSource1);
         }
     }
 }

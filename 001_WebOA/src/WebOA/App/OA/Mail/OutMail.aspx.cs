@@ -16,7 +16,7 @@ namespace WebOA.App.OA.Mail
     /// (WebOA_MailSetting, as Kit/MailSettings stores it), listed in Session["MailList"]; one or all received into
     /// the user's inbox (WebOA_Mail, up to 10 attachments), one or all deleted from the server.
     /// </summary>
-    public partial class OutMail : System.Web.UI.Page
+    public partial class OutMail : WebOA.UI.GridPage
     {
         protected HtmlForm form1;
         protected SqlDataSource SqlDataSource0;
@@ -218,11 +218,6 @@ namespace WebOA.App.OA.Mail
         protected void Date2_Init(object sender, EventArgs e)
         {
             if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.ToString("yyyy-MM-dd");
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLInit(sender);
         }
 
         protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)

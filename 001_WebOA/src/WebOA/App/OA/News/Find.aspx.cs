@@ -9,7 +9,7 @@ namespace WebOA.App.OA.News
     /// name, sender), and by status (read or unread by the user: the notice's readers, RuleRead); checked rows
     /// are marked read.
     /// </summary>
-    public partial class Find : System.Web.UI.Page
+    public partial class Find : WebOA.UI.GridPage
     {
         protected SqlDataSource SqlDataSource1;
         protected HiddenField Addresser;
@@ -73,26 +73,6 @@ namespace WebOA.App.OA.News
                 if (cbx != null && cbx.Checked) Web.Lib.MyView("WebOA_News", Convert.ToInt32(GridView1.DataKeys[row.RowIndex].Value), User.Identity.Name);
             }
             GridView1.DataBind();
-        }
-
-        protected void GridView1_DataBound(object sender, EventArgs e)
-        {
-            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLInit(sender);
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLSelectedIndexChanged(sender, e);
-        }
-
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageSizeDDLSelectedIndexChanged(sender, e);
         }
     }
 }

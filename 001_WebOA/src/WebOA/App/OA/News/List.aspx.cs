@@ -10,13 +10,24 @@ namespace WebOA.App.OA.News
     /// Notices of a kind (List.aspx?Kind=): the list of the kinds the user may read, and the notice chosen
     /// (id=, page= keep the list's page), whose view is counted.
     /// </summary>
-    public partial class List : System.Web.UI.Page
+    public partial class List : WebOA.UI.GridPage
     {
         protected SqlDataSource SqlDataSource1, SqlDataSource2;
         protected GridView GridView1;
         protected FormView FormView1;
         protected HiddenField _Id;
         protected HtmlForm form1;
+        private readonly string table;
+        private readonly Func<string, string> readRule;
+
+        public List() : this("WebOA_News", View.ReadRule) { }
+
+        /// <summary>The same page over another module's items (Lore/List): the table and its read rule.</summary>
+        protected List(string table, Func<string, string> readRule)
+        {
+            this.table = table;
+            this.readRule = readRule;
+        }
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -30,12 +41,12 @@ namespace WebOA.App.OA.News
 
         protected void SqlDataSource1_Init(object sender, EventArgs e)
         {
-            ((SqlDataSource)sender).SelectCommand += " AND " + View.ReadRule(User.Identity.Name) + " ORDER BY WebOA_News.Id DESC";
+            ((SqlDataSource)sender).SelectCommand += " AND " + readRule(User.Identity.Name) + " ORDER BY " + table + ".Id DESC";
         }
 
         protected void SqlDataSource2_Init(object sender, EventArgs e)
         {
-            ((SqlDataSource)sender).SelectCommand += " AND " + View.ReadRule(User.Identity.Name);
+            ((SqlDataSource)sender).SelectCommand += " AND " + readRule(User.Identity.Name);
         }
 
         private bool counted;
@@ -57,27 +68,6 @@ namespace WebOA.App.OA.News
         protected void GridView1_RowDataBound(object sender, GridViewRowEventArgs e)
         {
             if (e.Row.RowType == DataControlRowType.DataRow && Convert.ToString(DataBinder.Eval(e.Row.DataItem, "Id")) == _Id.Value) e.Row.Font.Bold = true;
-        }
-
-        // The pager (page size and page lists) shows on one page too.
-        protected void GridView1_DataBound(object sender, EventArgs e)
-        {
-            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLInit(sender);
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLSelectedIndexChanged(sender, e);
-        }
-
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageSizeDDLSelectedIndexChanged(sender, e);
         }
     }
 }

@@ -8,7 +8,7 @@ namespace WebOA.App.OA.Report
     /// The published report forms the user is to fill in and has not yet (Receive.aspx), by date and name;
     /// each opens Work.aspx.
     /// </summary>
-    public partial class Receive : System.Web.UI.Page
+    public partial class Receive : WebOA.UI.GridPage
     {
         protected SqlDataSource SqlDataSource1;
         protected Label lbl_Total, Label13;
@@ -42,26 +42,6 @@ namespace WebOA.App.OA.Report
         protected void Date2_Init(object sender, EventArgs e)
         {
             if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.AddDays(1).ToString("yyyy-MM-dd");
-        }
-
-        protected void GridView1_DataBound(object sender, EventArgs e)
-        {
-            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLInit(sender);
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLSelectedIndexChanged(sender, e);
-        }
-
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageSizeDDLSelectedIndexChanged(sender, e);
         }
     }
 }

@@ -8,7 +8,7 @@ namespace WebOA.App.OA.Report
     /// The report forms the user has filled in (Worked.aspx: Memo holds "user" for each user who did), by date and
     /// name; the grid is List.aspx's, its edit, delete and fill-in columns hidden.
     /// </summary>
-    public partial class Worked : System.Web.UI.Page
+    public partial class Worked : WebOA.UI.GridPage
     {
         protected SqlDataSource SqlDataSource1;
         protected HiddenField UserName;
@@ -45,36 +45,7 @@ namespace WebOA.App.OA.Report
 
         protected void lbtDeleteAll_Click(object sender, EventArgs e)
         {
-            foreach (GridViewRow row in GridView1.Rows)
-            {
-                CheckBox cbx = row.FindControl("cbxCheck") as CheckBox;
-                if (cbx != null && cbx.Checked)
-                {
-                    SqlDataSource1.DeleteParameters["original_Id"].DefaultValue = GridView1.DataKeys[row.RowIndex].Value.ToString();
-                    SqlDataSource1.Delete();
-                }
-            }
-            GridView1.DataBind();
-        }
-
-        protected void GridView1_DataBound(object sender, EventArgs e)
-        {
-            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLInit(sender);
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLSelectedIndexChanged(sender, e);
-        }
-
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageSizeDDLSelectedIndexChanged(sender, e);
+            DeleteChecked(GridView1, SqlDataSource1);
         }
     }
 }

@@ -19,6 +19,15 @@ namespace Web.App.OA.News.Adm
         protected HiddenField hdfId, hdfKind;
         protected FormView FormView1;
         protected HtmlForm form1;
+        private readonly string table;
+
+        public Post() : this("WebOA_News") { }
+
+        /// <summary>The same page over another module's items (Lore/Adm/Post): the table; its kinds are table + "Kind".</summary>
+        protected Post(string table)
+        {
+            this.table = table;
+        }
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -71,8 +80,8 @@ namespace Web.App.OA.News.Adm
         protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e)
         {
             string kind = Convert.ToString(e.Values["Kind"]);
-            if (kind == "" || !Lib.InRule(Lib.GetField("WebOA_NewsKind", "RuleWrite", "Code = '" + kind.Replace("'", "''") + "'"), User.Identity.Name, 1)
-                || Lib.CountCode("WebOA_NewsKind", "Code = '" + kind.Replace("'", "''") + "'") == 0)
+            if (kind == "" || !Lib.InRule(Lib.GetField(table + "Kind", "RuleWrite", "Code = '" + kind.Replace("'", "''") + "'"), User.Identity.Name, 1)
+                || Lib.CountCode(table + "Kind", "Code = '" + kind.Replace("'", "''") + "'") == 0)
             {
                 e.Cancel = true;
                 ClientScript.RegisterStartupScript(GetType(), "alert", "alert('失败：您没有在该分类发布信息的权限！');", true);
@@ -109,7 +118,7 @@ namespace Web.App.OA.News.Adm
             if (ddl != null) hdfKind.Value = ddl.SelectedValue;
             DataRow row;
             if (FormView1.DataItem != null) row = ((DataRowView)FormView1.DataItem).Row;
-            else row = Lib.GetFields("WebOA_News", "TOP 1 *", "Subject IS NULL AND Addresser = '" + User.Identity.Name.Replace("'", "''") + "' ORDER BY Id");
+            else row = Lib.GetFields(table, "TOP 1 *", "Subject IS NULL AND Addresser = '" + User.Identity.Name.Replace("'", "''") + "' ORDER BY Id");
             if (row == null) return;
             hdfId.Value = row["Id"].ToString();
             ClientScript.RegisterStartupScript(GetType(), "files", WebOA.App.OA.News.View.FilesScript(row, "../File.ashx"), true);

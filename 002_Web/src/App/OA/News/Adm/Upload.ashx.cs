@@ -16,13 +16,25 @@ namespace Web.App.OA.News.Adm
     /// </summary>
     public class Upload : IHttpHandler, IRequiresSessionState
     {
+        private readonly string table;
+        private readonly bool kind;
+
+        public Upload() : this("WebOA_News", true) { }
+
+        /// <summary>The same handler over another module's items (Lore/Adm, Mail): the table, and whether its rows have a Kind.</summary>
+        protected Upload(string table, bool kind)
+        {
+            this.table = table;
+            this.kind = kind;
+        }
+
         public void ProcessRequest(HttpContext context)
         {
             string user = context.User.Identity.Name;
             Dictionary<string, string> userData = context.Session["userData"] as Dictionary<string, string>;
             string id = context.Request.Form["id"] ?? "";
             int nId = 0;
-            if (id != "" && (!int.TryParse(id, out nId) || Lib.CountCode("WebOA_News", "Id = " + nId + " AND Addresser = '" + user.Replace("'", "''") + "'") == 0))
+            if (id != "" && (!int.TryParse(id, out nId) || Lib.CountCode(table, "Id = " + nId + " AND Addresser = '" + user.Replace("'", "''") + "'") == 0))
             {
                 context.Response.StatusCode = 403;
                 return;
@@ -38,7 +50,7 @@ namespace Web.App.OA.News.Adm
                     byte[] blob = new byte[file.ContentLength];
                     file.InputStream.Read(blob, 0, blob.Length);
                     SqlCommand cmd = new SqlCommand("", conn);
-                    cmd.Parameters.AddWithValue("@Kind", context.Request.Form["kind"] ?? "");
+                    if (kind) cmd.Parameters.AddWithValue("@Kind", context.Request.Form["kind"] ?? "");
                     cmd.Parameters.AddWithValue("@Addresser", user);
                     cmd.Parameters.AddWithValue("@AddresserText", userData == null ? user : userData["name"]);
                     cmd.Parameters.Add("@File", SqlDbType.VarBinary, -1).Value = blob;
@@ -48,16 +60,16 @@ namespace Web.App.OA.News.Adm
                     int fid = 0;
                     if (nId == 0)
                     {
-                        cmd.CommandText = "INSERT INTO WebOA_News (Kind, Addresser, AddresserText, File0, File0Name, File0Type, File0Size) VALUES (@Kind, @Addresser, @AddresserText, @File, @FileName, @FileType, @FileSize); SELECT SCOPE_IDENTITY()";
+                        cmd.CommandText = "INSERT INTO " + table + " (" + (kind ? "Kind, " : "") + "Addresser, AddresserText, File0, File0Name, File0Type, File0Size) VALUES (" + (kind ? "@Kind, " : "") + "@Addresser, @AddresserText, @File, @FileName, @FileType, @FileSize); SELECT SCOPE_IDENTITY()";
                         nId = Convert.ToInt32(cmd.ExecuteScalar());
                     }
                     else
                     {
-                        DataRow row = Lib.GetFields("WebOA_News", "File0Name,File1Name,File2Name,File3Name,File4Name,File5Name,File6Name,File7Name,File8Name,File9Name", "Id = " + nId);
+                        DataRow row = Lib.GetFields(table, "File0Name,File1Name,File2Name,File3Name,File4Name,File5Name,File6Name,File7Name,File8Name,File9Name", "Id = " + nId);
                         while (fid <= 9 && row["File" + fid + "Name"].ToString() != "") fid++;
                         if (fid > 9) break;
                         cmd.Parameters.AddWithValue("@Id", nId);
-                        cmd.CommandText = "UPDATE WebOA_News SET File" + fid + " = @File, File" + fid + "Name = @FileName, File" + fid + "Type = @FileType, File" + fid + "Size = @FileSize WHERE Id = @Id";
+                        cmd.CommandText = "UPDATE " + table + " SET File" + fid + " = @File, File" + fid + "Name = @FileName, File" + fid + "Type = @FileType, File" + fid + "Size = @FileSize WHERE Id = @Id";
                         cmd.ExecuteNonQuery();
                     }
                     json.Append((json.Length == 0 ? "" : ",") + "{\"id\":\"" + nId + "\",\"fid\":" + fid + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(name) + "\",\"fileSize\":\"" + Lib.MaxUnit(file.ContentLength) + "\"}");

@@ -1,11 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Data;
-using System.Web.UI;
-using System.Web.UI.HtmlControls;
-using System.Web.UI.WebControls;
-
 namespace Web.App.OA.Lore.Adm
 {
     /// <summary>
@@ -13,106 +5,8 @@ namespace Web.App.OA.Lore.Adm
     /// kind the user may write to (the kind's RuleWrite). Attachments go up first through Upload.ashx into
     /// the user's draft row (Subject NULL), whose Id hdfId keeps; the post then fills that row.
     /// </summary>
-    public partial class Post : Page
+    public partial class Post : News.Adm.Post
     {
-        protected SqlDataSource SqlDataSource1;
-        protected HiddenField hdfId, hdfKind;
-        protected FormView FormView1;
-        protected HtmlForm form1;
-
-        protected void Page_Load(object sender, EventArgs e)
-        {
-            if (!IsPostBack)
-            {
-                switch (Request.QueryString["mode"])
-                {
-                    case "read": FormView1.DefaultMode = FormViewMode.ReadOnly; break;
-                    case "edit": FormView1.DefaultMode = FormViewMode.Edit; break;
-                }
-            }
-            // The attachment list and upload box (their markup is not in the page).
-            form1.Controls.Add(new LiteralControl("<p>附件：<span id=\"Files\"></span>" + (FormView1.CurrentMode == FormViewMode.ReadOnly ? "" :
-                " <input type=\"file\" id=\"upFile\" multiple=\"multiple\" onchange=\"upload(this, 'Upload.ashx', 'hdfId', 'hdfKind', '../File.ashx')\" />") +
-                "</p><script src=\"../../../Page.js\"></script>"));
-        }
-
-        protected void tbx_Subject_Init(object sender, EventArgs e)
-        {
-            ((TextBox)sender).Focus();
-        }
-
-        protected void tbx_OrderNo_Init(object sender, EventArgs e)
-        {
-            ((TextBox)sender).Text = "999";
-        }
-
-        protected void cbx_Censor_Init(object sender, EventArgs e)
-        {
-            ((CheckBox)sender).Checked = true;
-        }
-
-        protected void ddl_Kind_Init(object sender, EventArgs e)
-        {
-            ((DropDownList)sender).Attributes["onchange"] = "document.getElementById('hdfKind').value = this.value;";
-        }
-
-        protected void Addresser_Init(object sender, EventArgs e)
-        {
-            ((HiddenField)sender).Value = User.Identity.Name;
-        }
-
-        protected void AddresserText_Init(object sender, EventArgs e)
-        {
-            Dictionary<string, string> user = Session["userData"] as Dictionary<string, string>;
-            ((HiddenField)sender).Value = user == null ? User.Identity.Name : user["name"];
-        }
-
-        // Only into a kind the user may write to; a draft with attachments is filled instead of a new row.
-        protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e)
-        {
-            string kind = Convert.ToString(e.Values["Kind"]);
-            if (kind == "" || !Lib.InRule(Lib.GetField("WebOA_LoreKind", "RuleWrite", "Code = '" + kind.Replace("'", "''") + "'"), User.Identity.Name, 1)
-                || Lib.CountCode("WebOA_LoreKind", "Code = '" + kind.Replace("'", "''") + "'") == 0)
-            {
-                e.Cancel = true;
-                ClientScript.RegisterStartupScript(GetType(), "alert", "alert('失败：您没有在该分类发布信息的权限！');", true);
-                return;
-            }
-            if (hdfId.Value != "")
-            {
-                ((IDataSource)SqlDataSource1).GetView("").Update(new OrderedDictionary { { "Id", hdfId.Value } }, e.Values, null, delegate { return true; });
-                e.Cancel = true;
-                Done("成功：当前信息发布成功！", "Post.aspx");
-            }
-        }
-
-        protected void FormView1_ItemInserted(object sender, FormViewInsertedEventArgs e)
-        {
-            Done("成功：当前信息发布成功！", "Post.aspx");
-        }
-
-        protected void FormView1_ItemUpdated(object sender, FormViewUpdatedEventArgs e)
-        {
-            Done("成功：当前信息修改成功！", "Post.aspx?mode=read&id=" + hdfId.Value);
-        }
-
-        private void Done(string message, string url)
-        {
-            Response.Write("<script>alert('" + message + "');location.href='" + url + "';</script>");
-            Response.End();
-        }
-
-        // The attachments: of the item shown, or of the user's draft when posting.
-        protected void FormView1_DataBound(object sender, EventArgs e)
-        {
-            DropDownList ddl = FormView1.FindControl("ddl_Kind") as DropDownList;
-            if (ddl != null) hdfKind.Value = ddl.SelectedValue;
-            DataRow row;
-            if (FormView1.DataItem != null) row = ((DataRowView)FormView1.DataItem).Row;
-            else row = Lib.GetFields("WebOA_Lore", "TOP 1 *", "Subject IS NULL AND Addresser = '" + User.Identity.Name.Replace("'", "''") + "' ORDER BY Id");
-            if (row == null) return;
-            hdfId.Value = row["Id"].ToString();
-            ClientScript.RegisterStartupScript(GetType(), "files", WebOA.App.OA.News.View.FilesScript(row, "../File.ashx"), true);
-        }
+        public Post() : base("WebOA_Lore") { }
     }
 }

@@ -1,12 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Data.SqlClient;
-using System.IO;
-using System.Text;
-using System.Web;
-using System.Web.SessionState;
-
 namespace Web.App.OA.Lore.Adm
 {
     /// <summary>
@@ -14,62 +5,8 @@ namespace Web.App.OA.Lore.Adm
     /// id (one the user sent), or of a new draft row of the user (Subject NULL) when id is empty. Answers the
     /// stored files as JSON [{id, fid, fileName, fileSize}].
     /// </summary>
-    public class Upload : IHttpHandler, IRequiresSessionState
+    public class Upload : News.Adm.Upload
     {
-        public void ProcessRequest(HttpContext context)
-        {
-            string user = context.User.Identity.Name;
-            Dictionary<string, string> userData = context.Session["userData"] as Dictionary<string, string>;
-            string id = context.Request.Form["id"] ?? "";
-            int nId = 0;
-            if (id != "" && (!int.TryParse(id, out nId) || Lib.CountCode("WebOA_Lore", "Id = " + nId + " AND Addresser = '" + user.Replace("'", "''") + "'") == 0))
-            {
-                context.Response.StatusCode = 403;
-                return;
-            }
-            StringBuilder json = new StringBuilder();
-            using (SqlConnection conn = new SqlConnection(Lib.ConnWebOA))
-            {
-                conn.Open();
-                for (int i = 0; i < context.Request.Files.Count; i++)
-                {
-                    HttpPostedFile file = context.Request.Files[i];
-                    string name = Path.GetFileName(file.FileName);
-                    byte[] blob = new byte[file.ContentLength];
-                    file.InputStream.Read(blob, 0, blob.Length);
-                    SqlCommand cmd = new SqlCommand("", conn);
-                    cmd.Parameters.AddWithValue("@Kind", context.Request.Form["kind"] ?? "");
-                    cmd.Parameters.AddWithValue("@Addresser", user);
-                    cmd.Parameters.AddWithValue("@AddresserText", userData == null ? user : userData["name"]);
-                    cmd.Parameters.Add("@File", SqlDbType.VarBinary, -1).Value = blob;
-                    cmd.Parameters.AddWithValue("@FileName", name);
-                    cmd.Parameters.AddWithValue("@FileType", file.ContentType ?? "");
-                    cmd.Parameters.AddWithValue("@FileSize", file.ContentLength);
-                    int fid = 0;
-                    if (nId == 0)
-                    {
-                        cmd.CommandText = "INSERT INTO WebOA_Lore (Kind, Addresser, AddresserText, File0, File0Name, File0Type, File0Size) VALUES (@Kind, @Addresser, @AddresserText, @File, @FileName, @FileType, @FileSize); SELECT SCOPE_IDENTITY()";
-                        nId = Convert.ToInt32(cmd.ExecuteScalar());
-                    }
-                    else
-                    {
-                        DataRow row = Lib.GetFields("WebOA_Lore", "File0Name,File1Name,File2Name,File3Name,File4Name,File5Name,File6Name,File7Name,File8Name,File9Name", "Id = " + nId);
-                        while (fid <= 9 && row["File" + fid + "Name"].ToString() != "") fid++;
-                        if (fid > 9) break;
-                        cmd.Parameters.AddWithValue("@Id", nId);
-                        cmd.CommandText = "UPDATE WebOA_Lore SET File" + fid + " = @File, File" + fid + "Name = @FileName, File" + fid + "Type = @FileType, File" + fid + "Size = @FileSize WHERE Id = @Id";
-                        cmd.ExecuteNonQuery();
-                    }
-                    json.Append((json.Length == 0 ? "" : ",") + "{\"id\":\"" + nId + "\",\"fid\":" + fid + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(name) + "\",\"fileSize\":\"" + Lib.MaxUnit(file.ContentLength) + "\"}");
-                }
-            }
-            context.Response.ContentType = "application/json";
-            context.Response.Write("[" + json + "]");
-        }
-
-        public bool IsReusable
-        {
-            get { return false; }
-        }
+        public Upload() : base("WebOA_Lore", true) { }
     }
 }

@@ -10,7 +10,7 @@ namespace WebOA.App.OA.Archive.Adm
     /// archives of the selected kind by file name; checked archives deleted, moved, copied, locked or unlocked;
     /// sub-kinds made, changed or deleted in FormView1; new archives uploaded through Post.aspx?kind= (lbtCreate).
     /// </summary>
-    public partial class List : System.Web.UI.Page
+    public partial class List : WebOA.UI.GridPage
     {
         protected SqlDataSource SqlDataSource1, SqlDataSource0;
         protected HiddenField UserName, hdfKind;
@@ -74,26 +74,6 @@ namespace WebOA.App.OA.Archive.Adm
         protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
         {
             if (e.Exception == null) lblTotal.Text = "共找到 " + e.AffectedRows + " 个文档";
-        }
-
-        protected void GridView1_DataBound(object sender, EventArgs e)
-        {
-            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLInit(sender);
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLSelectedIndexChanged(sender, e);
-        }
-
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageSizeDDLSelectedIndexChanged(sender, e);
         }
 
         // Runs the command for each checked row: set the parameters (from the row's Id), then run.

@@ -8,7 +8,7 @@ namespace WebOA.App.OA.Mail.Admin
     /// All users' mail (Admin/Admin.aspx) (the shell offers it to OaAdmin): by date and
     /// keyword (sender, subject or attachment); checked rows deleted in a batch.
     /// </summary>
-    public partial class Admin : System.Web.UI.Page
+    public partial class Admin : WebOA.UI.GridPage
     {
         protected SqlDataSource SqlDataSource1;
         protected Label lbl_Total, Label13;
@@ -34,32 +34,7 @@ namespace WebOA.App.OA.Mail.Admin
 
         protected void lbtDeleteAll_Click(object sender, EventArgs e)
         {
-            foreach (string id in List.Checked(GridView1))
-            {
-                SqlDataSource1.DeleteParameters["original_Id"].DefaultValue = id;
-                SqlDataSource1.Delete();
-            }
-            GridView1.DataBind();
-        }
-
-        protected void GridView1_DataBound(object sender, EventArgs e)
-        {
-            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLInit(sender);
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLSelectedIndexChanged(sender, e);
-        }
-
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageSizeDDLSelectedIndexChanged(sender, e);
+            DeleteChecked(GridView1, SqlDataSource1);
         }
     }
 }

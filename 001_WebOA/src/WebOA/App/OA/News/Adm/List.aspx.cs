@@ -10,7 +10,7 @@ namespace WebOA.App.OA.News.Adm
     /// (roles OaNewsAdmin, OaAdmin); by date, kind and keyword; rows edited in place or deleted in a batch
     /// (the rows whose check box the grid enables).
     /// </summary>
-    public partial class List : System.Web.UI.Page
+    public partial class List : WebOA.UI.GridPage
     {
         protected SqlDataSource SqlDataSource1;
         protected HiddenField Addresser;
@@ -55,36 +55,7 @@ namespace WebOA.App.OA.News.Adm
 
         protected void lbtDeleteAll_Click(object sender, EventArgs e)
         {
-            foreach (GridViewRow row in GridView1.Rows)
-            {
-                CheckBox cbx = row.FindControl("cbxCheck") as CheckBox;
-                if (cbx != null && cbx.Enabled && cbx.Checked)
-                {
-                    SqlDataSource1.DeleteParameters["original_Id"].DefaultValue = GridView1.DataKeys[row.RowIndex].Value.ToString();
-                    SqlDataSource1.Delete();
-                }
-            }
-            GridView1.DataBind();
-        }
-
-        protected void GridView1_DataBound(object sender, EventArgs e)
-        {
-            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLInit(sender);
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageIndexDDLSelectedIndexChanged(sender, e);
-        }
-
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Web.Lib.GridViewPageSizeDDLSelectedIndexChanged(sender, e);
+            DeleteChecked(GridView1, SqlDataSource1, true);
         }
     }
 }

@@ -18,6 +18,18 @@ namespace WebOA.App.OA.News.Admin
         protected TreeView TreeView1;
         protected FormView FormView1;
         protected HtmlForm form1;
+        private readonly string kindTable, itemTable, adminRole, itemsMessage;
+        private readonly string[] rules;
+        private readonly bool priority;
+
+        public Kind() : this("WebOA_NewsKind", "WebOA_News", "OaNewsAdmin", "信息", new[] { "Read", "Write", "Manage" }, true) { }
+
+        /// <summary>The same page over another module's kinds (Archive/Admin/Kind): its tables, admin role, rule columns.</summary>
+        protected Kind(string kindTable, string itemTable, string adminRole, string itemsMessage, string[] rules, bool priority)
+        {
+            this.kindTable = kindTable; this.itemTable = itemTable; this.adminRole = adminRole;
+            this.itemsMessage = itemsMessage; this.rules = rules; this.priority = priority;
+        }
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -27,7 +39,7 @@ namespace WebOA.App.OA.News.Admin
         private void PopulateTreeView(string selected)
         {
             TreeView1.Nodes.Clear();
-            DataTable dt = Web.Lib.GetTable("WebOA_NewsKind", "Id, ParentId, Code, Name", "1 = 1 ORDER BY Code");
+            DataTable dt = Web.Lib.GetTable(kindTable, "Id, ParentId, Code, Name", "1 = 1 ORDER BY Code");
             foreach (DataRow row in dt.Rows)
             {
                 TreeNode node = new TreeNode(row["Name"].ToString(), row["Code"].ToString());
@@ -53,8 +65,8 @@ namespace WebOA.App.OA.News.Admin
 
         private bool CanManage(string code)
         {
-            return Roles.IsUserInRole("OaNewsAdmin") || Roles.IsUserInRole("OaAdmin")
-                || code != "" && Web.Lib.InRule(Web.Lib.GetField("WebOA_NewsKind", "RuleManage", "Code = '" + code.Replace("'", "''") + "'"), User.Identity.Name, 0);
+            return Roles.IsUserInRole(adminRole) || Roles.IsUserInRole("OaAdmin")
+                || code != "" && Web.Lib.InRule(Web.Lib.GetField(kindTable, "RuleManage", "Code = '" + code.Replace("'", "''") + "'"), User.Identity.Name, 0);
         }
 
         private void Alert(string message)
@@ -92,7 +104,7 @@ namespace WebOA.App.OA.News.Admin
                 return;
             }
             SqlDataSource1.InsertParameters["ParentId"].DefaultValue = TreeView1.SelectedNode.Target;
-            SqlDataSource1.InsertParameters["Code"].DefaultValue = Web.Lib.NewCode("WebOA_NewsKind", TreeView1.SelectedValue);
+            SqlDataSource1.InsertParameters["Code"].DefaultValue = Web.Lib.NewCode(kindTable, TreeView1.SelectedValue);
         }
 
         protected void FormView1_ItemInserted(object sender, FormViewInsertedEventArgs e)
@@ -124,10 +136,10 @@ namespace WebOA.App.OA.News.Admin
                 e.Cancel = true;
                 Alert("失败：您没有管理当前分类的权限！");
             }
-            else if (Web.Lib.CountCode("WebOA_News", "Kind LIKE '" + code.Replace("'", "''") + "%'") > 0)
+            else if (Web.Lib.CountCode(itemTable, "Kind LIKE '" + code.Replace("'", "''") + "%'") > 0)
             {
                 e.Cancel = true;
-                Alert("失败：当前分类下有信息，请删除信息后重试！");
+                Alert("失败：当前分类下有" + itemsMessage + "，请删除" + itemsMessage + "后重试！");
             }
         }
 
@@ -145,21 +157,20 @@ namespace WebOA.App.OA.News.Admin
                 Alert("失败：您没有增加分类的权限！");
                 return;
             }
-            string code = Web.Lib.NewCode("WebOA_NewsKind", "");
+            string code = Web.Lib.NewCode(kindTable, "");
             ParameterCollection p = SqlDataSource1.InsertParameters;
             p["ParentId"].DefaultValue = "0";
             p["Code"].DefaultValue = code;
             p["Name"].DefaultValue = ((TextBox)FormView1.FindControl("tbxName")).Text;
             p["OrderNo"].DefaultValue = ((TextBox)FormView1.FindControl("tbxOrderNo")).Text;
             p["Total"].DefaultValue = ((TextBox)FormView1.FindControl("tbxTotal")).Text;
-            p["Priority"].DefaultValue = ((CheckBox)FormView1.FindControl("cbx_Priority")).Checked.ToString();
+            if (priority) p["Priority"].DefaultValue = ((CheckBox)FormView1.FindControl("cbx_Priority")).Checked.ToString();
             p["Censor"].DefaultValue = ((CheckBox)FormView1.FindControl("cbxCensor")).Checked.ToString();
-            p["RuleRead"].DefaultValue = ((HiddenField)FormView1.FindControl("hdfRead")).Value;
-            p["RuleReadText"].DefaultValue = ((TextBox)FormView1.FindControl("tbxRead")).Text;
-            p["RuleWrite"].DefaultValue = ((HiddenField)FormView1.FindControl("hdfWrite")).Value;
-            p["RuleWriteText"].DefaultValue = ((TextBox)FormView1.FindControl("tbxWrite")).Text;
-            p["RuleManage"].DefaultValue = ((HiddenField)FormView1.FindControl("hdfManage")).Value;
-            p["RuleManageText"].DefaultValue = ((TextBox)FormView1.FindControl("tbxManage")).Text;
+            foreach (string rule in rules)
+            {
+                p["Rule" + rule].DefaultValue = ((HiddenField)FormView1.FindControl("hdf" + rule)).Value;
+                p["Rule" + rule + "Text"].DefaultValue = ((TextBox)FormView1.FindControl("tbx" + rule)).Text;
+            }
             SqlDataSource1.Insert();
             Alert("成功：当前分类增加成功！");
             PopulateTreeView(code);
