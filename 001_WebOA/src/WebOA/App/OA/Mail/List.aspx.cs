@@ -17,10 +17,19 @@ namespace WebOA.App.OA.Mail
         protected Button btnSearch;
         protected GridView GridView1;
         protected HtmlForm form1;
+        private readonly string noun;
+
+        public List() : this("邮件") { }
+
+        /// <summary>The same page over the drafts (Draft.aspx): the noun its total names.</summary>
+        protected List(string noun)
+        {
+            this.noun = noun;
+        }
 
         protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
         {
-            if (e.Exception == null) lbl_Total.Text = "共有" + e.AffectedRows + "封邮件";
+            if (e.Exception == null) lbl_Total.Text = "共有" + e.AffectedRows + "封" + noun;
         }
 
         protected void Addresser_Init(object sender, EventArgs e)
