@@ -3,21 +3,19 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
     // Help documents: kinds (App/Sys/Help/Kind), documents with attachments (Post, Upload, List) and the public ~/Help/Help.aspx.
     public class HelpTests
     {
-        static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-        static string Alert(string body) => Regex.Match(body, "alert\\('([^']*)'\\)").Groups[1].Value;
         static readonly byte[] Png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8z8BQDwAEhQGAhKmMIQAAAABJRU5ErkJggg==");
 
         // Adds a top-level help kind and answers its code.
         static async Task<(Site site, string code)> AdminWithKind(string name)
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             var (_, body) = await site.Get("App/Sys/Help/Kind.aspx");
             (_, body) = await site.PostForm("App/Sys/Help/Kind.aspx", body, new Dictionary<string, string> {
                 { "FormView1$NameTextBox", name }, { "FormView1$OrderNoTextBox", "1" }, { "FormView1$CommentTextBox", "" },

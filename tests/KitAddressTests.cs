@@ -4,21 +4,13 @@ using System.Text.Json;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
     // My address book (App/Kit/Address.aspx, AddressPost.aspx) and its pickers (~/App/com/SelectContact.aspx, SelectEmail.aspx).
     public class KitAddressTests
     {
-        static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
-
-        static async Task<Site> Admin()
-        {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
-            return site;
-        }
-
         // Adds a contact through the mobile client's page method; returns its id.
         static async Task<string> SetData(Site site, object contact)
         {

@@ -4,6 +4,7 @@ using System.Net;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -25,8 +26,7 @@ namespace Web.Tests
         [Fact]
         public async Task AGroupIsCreatedAndAColleagueAddedAndRemoved()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             string name = "G" + Guid.NewGuid().ToString("N").Substring(0, 8);
             var page = (await site.Get(Partner)).body;
             page = (await site.PostForm(Partner, page, new() { { "FormView1$NewButton", "x" } })).body;
@@ -49,8 +49,7 @@ namespace Web.Tests
         [Fact]
         public async Task AGroupWithoutANameIsRefused()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             var page = (await site.Get(Partner)).body;
             page = (await site.PostForm(Partner, page, new() { { "FormView1$NewButton", "x" } })).body;
             var (res, _) = await site.PostForm(Partner, page, new() { { "FormView1$tbxName", "" }, { "FormView1$InsertButton", "x" } });
@@ -63,8 +62,7 @@ namespace Web.Tests
         [Fact]
         public async Task AShortcutIsSavedListedOnTheDesktopAndRemoved()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             var page = (await site.Get(Shortcut)).body;
             page = (await site.PostForm(Shortcut, page, new() { { "TreeView1_cs_" + Node(page, "TreeView1", "访问统计"), "on" }, { "btnAdd", "x" } })).body;
             string node = Node(page, "TreeView2", "访问统计");
@@ -78,8 +76,7 @@ namespace Web.Tests
         [Fact]
         public async Task ThePickerAnswersTheTickedApplications()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             string url = "App/com/SelectApplication.aspx?frm=hdfApp,tbxApp&val=KitNote";
             var page = (await site.Get(url)).body;
             string note = Node(page, "TreeView1", "便签");

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -12,12 +13,9 @@ namespace Web.Tests
     {
         const string Money = "App/Kit/Money.aspx";
 
-        static string Tag() { return "T" + Guid.NewGuid().ToString("N").Substring(0, 8); }
-
         static async Task<(Site site, string page)> OpenLedger()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             var (res, page) = await site.Get(Money);
             Assert.Equal(System.Net.HttpStatusCode.OK, res.StatusCode);
             return (site, page);
@@ -41,7 +39,7 @@ namespace Web.Tests
         public async Task RowsAddedInTheFooterAreListedAndTotalled()
         {
             var (site, page) = await OpenLedger();
-            string tag = Tag();
+            string tag = Unique("T");
             page = await AddRow(site, page, tag, "工资" + tag, "100", "0");
             page = await AddRow(site, page, tag, "午饭" + tag, "0", "30.5");
             Assert.Equal("当前有2条记录", Count(page));
@@ -54,7 +52,7 @@ namespace Web.Tests
         public async Task TheKeywordFiltersByNameAndByPinyinInitials()
         {
             var (site, page) = await OpenLedger();
-            string tag = Tag();
+            string tag = Unique("T");
             page = await AddRow(site, page, tag, "工资" + tag, "10", "0");
             page = await AddRow(site, page, tag, "午饭" + tag, "0", "5");
             var (_, found) = await site.PostForm(Money, page, new Dictionary<string, string> { { "tbxKeyword", "wf" + tag }, { "btnSearch", "查询" } });
@@ -67,7 +65,7 @@ namespace Web.Tests
         public async Task TickedRowsAreDeletedTogether()
         {
             var (site, page) = await OpenLedger();
-            string tag = Tag();
+            string tag = Unique("T");
             page = await AddRow(site, page, tag, "房租" + tag, "0", "1000");
             page = await AddRow(site, page, tag, "水电" + tag, "0", "80");
             var form = new Dictionary<string, string> { { "tbxKeyword", tag },
@@ -83,7 +81,7 @@ namespace Web.Tests
         public async Task PageMethodsSaveAndListMyRowsAsJson()
         {
             var (site, _) = await OpenLedger();
-            string tag = Tag();
+            string tag = Unique("T");
             string row = "{\\\"id\\\":\\\"\\\",\\\"date\\\":\\\"" + DateTime.Now.ToString("yyyy-MM-dd") + " 08:00:00\\\",\\\"name\\\":\\\"奖金" + tag + "\\\",\\\"income\\\":\\\"50\\\",\\\"owner\\\":\\\"someone\\\"}";
             var saved = await site.Call(Money + "/setData", "{\"json\":\"" + row + "\"}");
             string id = Regex.Match(saved.d, "\"data\":\"(\\d+)\",\"error\":\"\"").Groups[1].Value;
@@ -101,8 +99,7 @@ namespace Web.Tests
         [Fact]
         public async Task APostcodeIsFoundByAreaCode()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             var (_, page) = await site.Get("App/Kit/Postcode.aspx");
             var (_, body) = await site.PostForm("App/Kit/Postcode.aspx", page, new Dictionary<string, string> { { "tbxKeyword", "0755" }, { "btnSearch", "查询" } });
             Assert.Contains("当前有1条记录", body);
@@ -116,8 +113,7 @@ namespace Web.Tests
         [InlineData("App/com/SelectIndustry.aspx", "信息技术", "0005", "失败：请选择行业！")]
         public async Task APickerAnswersTheTickedNodeOrRefusesNone(string picker, string text, string value, string refusal)
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             string url = picker + "?frm=hdfX,tbxX";
             var (_, page) = await site.Get(url);
             string box = Regex.Match(page, "name=\"(TreeView1_cs_[\\d_]+)\" type=\"checkbox\" /><a id=\"[^\"]*\" class=\"[^\"]*\" href=\"[^\"]*\">" + text + "<").Groups[1].Value;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -23,8 +24,6 @@ namespace Web.Tests
             return (site, page);
         }
 
-        static string Unique() => Guid.NewGuid().ToString("N").Substring(0, 8);
-
         [Fact]
         public async Task IChangeMyPassword()
         {
@@ -42,7 +41,7 @@ namespace Web.Tests
         {
             var (site, page) = await Open("Kit/Account.aspx");
             var (_, body) = await site.PostForm("App/Kit/Account.aspx", page, new Dictionary<string, string> {
-                { Cp + "CurrentPassword", "wrong-" + Unique() }, { Cp + "NewPassword", "newpass1" }, { Cp + "ConfirmNewPassword", "newpass1" },
+                { Cp + "CurrentPassword", "wrong-" + Id() }, { Cp + "NewPassword", "newpass1" }, { Cp + "ConfirmNewPassword", "newpass1" },
                 { Cp + "ChangePasswordPushButton", "Change Password" } });
             Assert.Contains("Password incorrect", body);
             Assert.DoesNotContain("密码修改成功！", body);
@@ -55,7 +54,7 @@ namespace Web.Tests
         public async Task IEnterMyMailboxSettingsTheFirstTimeThenEditThem()
         {
             var (site, page) = await Open("Kit/MailSettings.aspx");
-            string pop = "pop." + Unique() + ".test", smtp = "smtp." + Unique() + ".test";
+            string pop = "pop." + Id() + ".test", smtp = "smtp." + Id() + ".test";
             var fields = new Dictionary<string, string> {
                 { "FormView1$NameTextBox", "Me" }, { "FormView1$EmailTextBox", "me@x.test" }, { "FormView1$UserNameTextBox", "me" },
                 { "FormView1$tbxPassword", "secret" }, { "FormView1$POP3TextBox", pop }, { "FormView1$POP3_PortTextBox", "110" },
@@ -83,7 +82,7 @@ namespace Web.Tests
         public async Task ISaveANoteAndReadItBack()
         {
             var (site, page) = await Open("Kit/Note.aspx");
-            string note = "note " + Unique();
+            string note = "note " + Id();
             var fields = Enumerable.Range(0, 10).ToDictionary(i => "FormView1$Note" + i + "TextBox", i => "");
             fields["FormView1$Note7TextBox"] = note;
             fields["FormView1$UpdateButton"] = "保存";
@@ -99,7 +98,7 @@ namespace Web.Tests
         public async Task IEditMyProfileWithAnAvatarThatIsServedAsPng()
         {
             var (site, page) = await Open("Kit/UserDetail.aspx");
-            string signature = "sig " + Unique();
+            string signature = "sig " + Id();
             var (res, body) = await site.PostMultipart("App/Kit/UserDetail.aspx", page, new Dictionary<string, string> {
                 { "FormView1$SignatureTextBox", signature }, { "FormView1$BirthdayTextBox", "1990-05-06" }, { "FormView1$UpdateButton", "保存" } },
                 "FormView1$fupImage", "me.png", "image/png", Png);

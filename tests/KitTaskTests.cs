@@ -4,6 +4,7 @@ using System.Text.Json;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -11,13 +12,6 @@ namespace Web.Tests
     public class KitTaskTests
     {
         const string Page = "App/Kit/Task.aspx";
-
-        static async Task<Site> Admin()
-        {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
-            return site;
-        }
 
         // Inserts a task through setData; returns its id.
         static async Task<string> SetData(Site site, object task)

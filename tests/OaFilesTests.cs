@@ -6,6 +6,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -15,40 +16,9 @@ namespace Web.Tests
     public class OaFilesTests
     {
         const string L = "App/OA/Files/List.aspx", V = "App/OA/Files/View.aspx";
-        static string Id() => Guid.NewGuid().ToString("N").Substring(0, 8);
-        static string Row(string page, string field) => Regex.Match(page, "name=\"(GridView1\\$ctl\\d+)\\$" + Regex.Escape(field) + "\"").Groups[1].Value;
         static string Node(string page, string name) => Regex.Match(page, "__doPostBack\\(&#39;TreeView1&#39;,&#39;([^&]+)&#39;\\)\">" + Regex.Escape(name) + "<").Groups[1].Value;
         static string Option(string page, string text) => Regex.Match(page, "<option value=\"(\\d+)\">" + Regex.Escape(text) + "<").Groups[1].Value;
-        static string Alert(string page) => Regex.Match(page, "alert\\('([^']*)'\\)").Groups[1].Value;
         static string Link(string page, string text) => WebUtility.HtmlDecode(Regex.Match(page, "href=\"([^\"]*File.ashx[^\"]*)\">" + Regex.Escape(text) + "<").Groups[1].Value);
-
-        static async Task<Site> SignIn(string user, string password)
-        {
-            var site = new Site();
-            await site.SignIn(user, password);
-            return site;
-        }
-
-        static async Task AddUser(Site admin, string user)
-        {
-            var page = (await admin.Get("App/Sys/User.aspx")).body;
-            string f = Row(page, "tbx_TrueName");
-            page = (await admin.PostForm("App/Sys/User.aspx", page, new Dictionary<string, string> {
-                { f + "$tbx_TrueName", "测试" + user }, { f + "$tbx_UserName", user }, { f + "$tbx_Password", "secret1" },
-                { f + "$tbx_UserNo", "T1" }, { f + "$ddl_Kind", "0001" }, { f + "$cbx_Censor", "on" }, { f + "$cbx_IsApproved", "on" },
-                { f + "$tbx_MailSpace", "10" }, { f + "$tbx_FileSpace", "10" }, { f + "$tbx_FileSize", "1" }, { f + "$tbx_MsgAmount", "1" },
-                { f + "$btn_Save", "添加" } })).body;
-            Assert.Contains("用户“测试" + user + "”添加成功！", page);
-        }
-
-        static async Task DeleteUsers(Site admin, string keyword)
-        {
-            var page = (await admin.PostForm("App/Sys/User.aspx", (await admin.Get("App/Sys/User.aspx")).body,
-                new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "btnSearch", "查询" } })).body;
-            var fields = new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "__EVENTTARGET", Row(page, "ddlPageSize") + "$lbtDeleteAll" } };
-            foreach (Match m in Regex.Matches(page, "name=\"(GridView1\\$ctl\\d+\\$cbxCheck)\"")) fields[m.Groups[1].Value] = "on";
-            await admin.PostForm("App/Sys/User.aspx", page, fields);
-        }
 
         // A top folder of the user (from the empty form under the root "我的文件柜"); answers the list with it selected.
         static async Task<string> AddFolder(Site site, string name)

@@ -5,6 +5,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -14,16 +15,6 @@ namespace Web.Tests
     // The trial allows 5 users in all: the first test adds two and deletes them.
     public class OaLoreTests
     {
-        static string Id() => Guid.NewGuid().ToString("N").Substring(0, 8);
-        static string Row(string page, string field) => Regex.Match(page, "name=\"(GridView1\\$ctl\\d+)\\$" + Regex.Escape(field) + "\"").Groups[1].Value;
-
-        static async Task<Site> Admin()
-        {
-            var admin = new Site();
-            await admin.SignIn("admin", "admin123");
-            return admin;
-        }
-
         // A top-level kind from Admin/Kind.aspx opened without a kind; answers its code (from the post page's kind list).
         static async Task<string> AddKind(Site admin, string name, string read)
         {
@@ -49,27 +40,6 @@ namespace Web.Tests
             Func<string, string> text = name => Regex.Match(page, "value=\"([^\"]*)\" name=\"" + name + "\"").Groups[1].Value;
             return (await site.PostForm("App/OA/Lore/Find.aspx", page, new Dictionary<string, string> { { "Date1", text("Date1") }, { "Date2", text("Date2") },
                 { "ddl_Kind", "*" }, { "cbl_Limit$0", "%" }, { "tbx_Keyword", keyword }, { "btnSearch", "搜索" } })).body;
-        }
-
-        static async Task AddUser(Site admin, string user)
-        {
-            var page = (await admin.Get("App/Sys/User.aspx")).body;
-            string f = Row(page, "tbx_TrueName");
-            page = (await admin.PostForm("App/Sys/User.aspx", page, new Dictionary<string, string> {
-                { f + "$tbx_TrueName", "测试" + user }, { f + "$tbx_UserName", user }, { f + "$tbx_Password", "secret1" },
-                { f + "$tbx_UserNo", "T1" }, { f + "$ddl_Kind", "0001" }, { f + "$cbx_Censor", "on" }, { f + "$cbx_IsApproved", "on" },
-                { f + "$tbx_MailSpace", "10" }, { f + "$tbx_FileSpace", "10" }, { f + "$tbx_FileSize", "1" }, { f + "$tbx_MsgAmount", "1" },
-                { f + "$btn_Save", "添加" } })).body;
-            Assert.Contains("用户“测试" + user + "”添加成功！", page);
-        }
-
-        static async Task DeleteUsers(Site admin, string keyword)
-        {
-            var page = (await admin.PostForm("App/Sys/User.aspx", (await admin.Get("App/Sys/User.aspx")).body,
-                new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "btnSearch", "查询" } })).body;
-            var fields = new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "__EVENTTARGET", Row(page, "ddlPageSize") + "$lbtDeleteAll" } };
-            foreach (Match m in Regex.Matches(page, "name=\"(GridView1\\$ctl\\d+\\$cbxCheck)\"")) fields[m.Groups[1].Value] = "on";
-            await admin.PostForm("App/Sys/User.aspx", page, fields);
         }
 
         [Fact]
@@ -100,8 +70,7 @@ namespace Web.Tests
                 Assert.Matches("id=\"LoreItem1_lbl_Total\"[^>]*>[1-9]", home);
 
                 // The reader of the kind finds it, reads it and its attachment.
-                var r = new Site();
-                await r.SignIn(reader, "secret1");
+                var r = await SignIn(reader, "secret1");
                 var found = await Find(r, subject);
                 Assert.Contains("共找到1条信息。", found);
                 Assert.Contains(subject + "</a>", found);
@@ -113,8 +82,7 @@ namespace Web.Tests
                 Assert.Equal("attachment " + id, (await r.Get("App/OA/Lore/" + file)).body);
 
                 // Another user of the same department is refused: not listed, not found, not read, no attachment.
-                var o = new Site();
-                await o.SignIn(other, "secret1");
+                var o = await SignIn(other, "secret1");
                 Assert.DoesNotContain(subject, (await o.Get("App/OA/Lore/List.aspx?Kind=" + kind)).body);
                 found = await Find(o, subject);
                 Assert.Contains("共找到0条信息。", found);

@@ -4,6 +4,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -13,42 +14,12 @@ namespace Web.Tests
     // Admin/Used.aspx). The trial allows 5 users in all: these tests add one and delete it.
     public class OaMailTests
     {
-        static string Id() => Guid.NewGuid().ToString("N").Substring(0, 8);
-        static string Row(string page, string field) => Regex.Match(page, "name=\"(GridView1\\$ctl\\d+)\\$" + Regex.Escape(field) + "\"").Groups[1].Value;
         static string Port(string name, string port) => Environment.GetEnvironmentVariable(name) ?? port;
         const string P = "App/OA/Mail/Post.aspx";
 
         // The row of OutMail.aspx's list (GridView0) that shows the subject.
         static string Row0(string list, string subject) =>
             Regex.Match(list, "__doPostBack\\(&#39;(GridView0\\$ctl\\d+)\\$lbt_Retrieve&#39;[^<]*</a>\\s*</td><td[^>]*>[^<]*</td><td>" + Regex.Escape(subject) + "</td>").Groups[1].Value;
-
-        static async Task<Site> SignIn(string user, string password)
-        {
-            var site = new Site();
-            await site.SignIn(user, password);
-            return site;
-        }
-
-        static async Task AddUser(Site admin, string user)
-        {
-            var page = (await admin.Get("App/Sys/User.aspx")).body;
-            string f = Row(page, "tbx_TrueName");
-            page = (await admin.PostForm("App/Sys/User.aspx", page, new Dictionary<string, string> {
-                { f + "$tbx_TrueName", "测试" + user }, { f + "$tbx_UserName", user }, { f + "$tbx_Password", "secret1" },
-                { f + "$tbx_UserNo", "T1" }, { f + "$ddl_Kind", "0001" }, { f + "$cbx_Censor", "on" }, { f + "$cbx_IsApproved", "on" },
-                { f + "$tbx_MailSpace", "10" }, { f + "$tbx_FileSpace", "10" }, { f + "$tbx_FileSize", "1" }, { f + "$tbx_MsgAmount", "1" },
-                { f + "$btn_Save", "添加" } })).body;
-            Assert.Contains("用户“测试" + user + "”添加成功！", page);
-        }
-
-        static async Task DeleteUsers(Site admin, string keyword)
-        {
-            var page = (await admin.PostForm("App/Sys/User.aspx", (await admin.Get("App/Sys/User.aspx")).body,
-                new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "btnSearch", "查询" } })).body;
-            var fields = new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "__EVENTTARGET", Row(page, "ddlPageSize") + "$lbtDeleteAll" } };
-            foreach (Match m in Regex.Matches(page, "name=\"(GridView1\\$ctl\\d+\\$cbxCheck)\"")) fields[m.Groups[1].Value] = "on";
-            await admin.PostForm("App/Sys/User.aspx", page, fields);
-        }
 
         // The compose form as a browser posts it after the pickers: recipients' names shown, their accounts hidden.
         static async Task<string> Send(Site site, string url, string page, string subject, string recipients, bool draft, string button = "FormView1$btnSave")

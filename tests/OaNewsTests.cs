@@ -5,6 +5,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -13,16 +14,6 @@ namespace Web.Tests
     // under the read and write rules of each kind. The trial allows 5 users in all: these tests add two and delete them.
     public class OaNewsTests
     {
-        static string Id() => Guid.NewGuid().ToString("N").Substring(0, 8);
-        static string Row(string page, string field) => Regex.Match(page, "name=\"(GridView1\\$ctl\\d+)\\$" + Regex.Escape(field) + "\"").Groups[1].Value;
-
-        static async Task<Site> Admin()
-        {
-            var admin = new Site();
-            await admin.SignIn("admin", "admin123");
-            return admin;
-        }
-
         // A top-level kind from the kind page's empty form; answers its code (from the administration list's kind list).
         static async Task<string> AddKind(Site admin, string name, string read, string write)
         {
@@ -54,27 +45,6 @@ namespace Web.Tests
                 { "ddl_Kind", "*" }, { "cbl_Limit$0", "%" }, { "ddlStatus", "" }, { "tbx_Keyword", keyword }, { "btnSearch", "搜索" } })).body;
         }
 
-        static async Task AddUser(Site admin, string user)
-        {
-            var page = (await admin.Get("App/Sys/User.aspx")).body;
-            string f = Row(page, "tbx_TrueName");
-            page = (await admin.PostForm("App/Sys/User.aspx", page, new Dictionary<string, string> {
-                { f + "$tbx_TrueName", "测试" + user }, { f + "$tbx_UserName", user }, { f + "$tbx_Password", "secret1" },
-                { f + "$tbx_UserNo", "T1" }, { f + "$ddl_Kind", "0001" }, { f + "$cbx_Censor", "on" }, { f + "$cbx_IsApproved", "on" },
-                { f + "$tbx_MailSpace", "10" }, { f + "$tbx_FileSpace", "10" }, { f + "$tbx_FileSize", "1" }, { f + "$tbx_MsgAmount", "1" },
-                { f + "$btn_Save", "添加" } })).body;
-            Assert.Contains("用户“测试" + user + "”添加成功！", page);
-        }
-
-        static async Task DeleteUsers(Site admin, string keyword)
-        {
-            var page = (await admin.PostForm("App/Sys/User.aspx", (await admin.Get("App/Sys/User.aspx")).body,
-                new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "btnSearch", "查询" } })).body;
-            var fields = new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "__EVENTTARGET", Row(page, "ddlPageSize") + "$lbtDeleteAll" } };
-            foreach (Match m in Regex.Matches(page, "name=\"(GridView1\\$ctl\\d+\\$cbxCheck)\"")) fields[m.Groups[1].Value] = "on";
-            await admin.PostForm("App/Sys/User.aspx", page, fields);
-        }
-
         [Fact]
         public async Task ANoticeWithAnAttachmentIsPostedListedFoundAndReadByTheReadersOfItsKindOnly()
         {
@@ -99,8 +69,7 @@ namespace Web.Tests
                 Assert.Contains(subject, (await admin.Get("App/OA/News/Adm/List.aspx")).body);
 
                 // The reader of the kind finds it, reads it and its attachment.
-                var r = new Site();
-                await r.SignIn(reader, "secret1");
+                var r = await SignIn(reader, "secret1");
                 var found = await Find(r, subject);
                 Assert.Contains("共找到1条信息。", found);
                 Assert.Contains(">" + subject + "</a>", found);
@@ -110,8 +79,7 @@ namespace Web.Tests
                 Assert.Equal("attachment " + id, (await r.Get("App/OA/News/File.ashx?id=" + nid + "&fid=0")).body);
 
                 // Another user of the same department is refused: not listed, not found, not read, no attachment.
-                var o = new Site();
-                await o.SignIn(other, "secret1");
+                var o = await SignIn(other, "secret1");
                 Assert.DoesNotContain(subject, (await o.Get("App/OA/News/List.aspx?Kind=" + kind)).body);
                 found = await Find(o, subject);
                 Assert.Contains("共找到0条信息。", found);

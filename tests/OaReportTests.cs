@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -11,37 +12,6 @@ namespace Web.Tests
     // The trial allows 5 users in all: each test adds at most two and deletes them.
     public class OaReportTests
     {
-        static string Id() => Guid.NewGuid().ToString("N").Substring(0, 8);
-        static string Row(string page, string field) => Regex.Match(page, "name=\"(GridView1\\$ctl\\d+)\\$" + Regex.Escape(field) + "\"").Groups[1].Value;
-
-        static async Task<Site> SignIn(string user, string password)
-        {
-            var site = new Site();
-            await site.SignIn(user, password);
-            return site;
-        }
-
-        static async Task AddUser(Site admin, string user)
-        {
-            var page = (await admin.Get("App/Sys/User.aspx")).body;
-            string f = Row(page, "tbx_TrueName");
-            page = (await admin.PostForm("App/Sys/User.aspx", page, new Dictionary<string, string> {
-                { f + "$tbx_TrueName", "测试" + user }, { f + "$tbx_UserName", user }, { f + "$tbx_Password", "secret1" },
-                { f + "$tbx_UserNo", "T1" }, { f + "$ddl_Kind", "0001" }, { f + "$cbx_Censor", "on" }, { f + "$cbx_IsApproved", "on" },
-                { f + "$tbx_MailSpace", "10" }, { f + "$tbx_FileSpace", "10" }, { f + "$tbx_FileSize", "1" }, { f + "$tbx_MsgAmount", "1" },
-                { f + "$btn_Save", "添加" } })).body;
-            Assert.Contains("用户“测试" + user + "”添加成功！", page);
-        }
-
-        static async Task DeleteUsers(Site admin, string keyword)
-        {
-            var page = (await admin.PostForm("App/Sys/User.aspx", (await admin.Get("App/Sys/User.aspx")).body,
-                new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "btnSearch", "查询" } })).body;
-            var fields = new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "__EVENTTARGET", Row(page, "ddlPageSize") + "$lbtDeleteAll" } };
-            foreach (Match m in Regex.Matches(page, "name=\"(GridView1\\$ctl\\d+\\$cbxCheck)\"")) fields[m.Groups[1].Value] = "on";
-            await admin.PostForm("App/Sys/User.aspx", page, fields);
-        }
-
         // A form to the user (his name in Recipients) from the template (its code) or with its own body; answers its Id.
         static async Task<string> PostForm(Site admin, string subject, string user, string template, string body, string deadline)
         {

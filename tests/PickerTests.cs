@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -19,8 +20,7 @@ namespace Web.Tests
         [InlineData("SelectSingleUser")]
         public async Task ATickedUserIsAnsweredToTheFieldsOfTheCaller(string picker)
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             string url = "App/com/" + picker + ".aspx?frm=hdfRead,tbxRead";
             var page = await site.Get(url);
             string box = AdminBox(page.body);
@@ -32,8 +32,7 @@ namespace Web.Tests
         [Fact]
         public async Task KeywordSearchListsOnlyTheMatchingUsers()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             string url = "App/com/SelectUser.aspx?frm=a,b";
             var page = await site.Get(url);
             var found = await site.PostForm(url, page.body, new Dictionary<string, string> { { "tbx_Keyword", "系统管" }, { "btnSearch", "搜索" } });
@@ -46,8 +45,7 @@ namespace Web.Tests
         [Fact]
         public async Task ExpandLevelCollapsesAndExpandsTheTree()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             string url = "App/com/SelectUser.aspx?frm=a,b";
             var page = await site.Get(url);
             var shut = await site.PostForm(url, page.body, new Dictionary<string, string> { { "__EVENTTARGET", "ddl_Expand" }, { "ddl_Expand", "0" } });
@@ -59,8 +57,7 @@ namespace Web.Tests
         [Fact]
         public async Task ThePageMethodsAnswerUnitsUsersAndSearchAsJson()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             var kinds = await site.Call("App/com/SelectUser.aspx/getKind", "{}");
             Assert.Contains("\"本单位\"", kinds.d);
             var list = await site.Call("App/com/SelectUser.aspx/getList", "{\"kind\":\"0001\"}");
@@ -74,8 +71,7 @@ namespace Web.Tests
         [Fact]
         public async Task MyGroupsPickerShowsItsRootsAndAnswersNothingTicked()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             string url = "App/com/SelectMyUser.aspx?frm=x,y";
             var page = await site.Get(url);
             Assert.Contains(">组织机构</a>", page.body);

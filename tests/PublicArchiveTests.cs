@@ -5,6 +5,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -12,8 +13,6 @@ namespace Web.Tests
     // their widgets (*Js.ashx) showing items posted in the Archive admin, and the Img/File handlers.
     public class PublicArchiveTests
     {
-        static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-        static string Alert(string body) => Regex.Match(body, "alert\\('([^']*)'\\)").Groups[1].Value;
         static readonly byte[] Png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAQAAAAECAIAAAAmkwkpAAAAEElEQVR4nGP4z8AARwzEcQCukw/x0F8jngAAAABJRU5ErkJggg==");
         static readonly HttpClient Browser = new HttpClient { BaseAddress = new Uri(Site.Root) };
 
@@ -58,25 +57,10 @@ namespace Web.Tests
             return id;
         }
 
-        // Saves the layout of a seeded Archive Web_Sys kind (found by its subject in the Sys list) through the Sys Post page.
-        static async Task SaveLayout(Site site, string kind, string subject, string layout)
-        {
-            const string list = "App/Web/Sys/Adm/List.aspx";
-            var (_, body) = await site.Get(list);
-            (_, body) = await site.PostForm(list, body, new Dictionary<string, string> { { "ddl_Kind", "*" }, { "cbl_Limit$0", "%" }, { "tbx_Keyword", subject }, { "btnSearch", "搜索" } });
-            string id = Regex.Match(body, "Post.aspx\\?mode=read&id=(\\d+)'[^>]*>" + subject + "<").Groups[1].Value;
-            string edit = "App/Web/Sys/Adm/Post.aspx?mode=edit&id=" + id;
-            (_, body) = await site.Get(edit);
-            (_, body) = await site.PostForm(edit, body, new Dictionary<string, string> { { "FormView1$ddl_Kind", kind }, { "FormView1$ddl_Team", "" }, { "FormView1$tbx_Subject", subject },
-                { "FormView1$tbx_OrderNo", "999" }, { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", layout }, { "FormView1$UpdateButton", "保存" } });
-            Assert.Equal("成功：当前信息更新成功！", Alert(body));
-        }
-
         [Fact]
         public async Task AnItemPostedInTheAdminIsShownByTheLayoutWidgetsItsViewIsCountedAndItsPictureAndFileAnswer()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             string parentName = Unique("资料"), childName = Unique("子类"), subject = Unique("文章");
             var (parent, sel) = await AddKind(site, parentName);
             var (child, _) = await AddKind(site, childName, sel);
@@ -143,8 +127,7 @@ namespace Web.Tests
         [Fact]
         public async Task AnUnpublishedItemIsNotShownAndANonPictureIsNotServedAsAPicture()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             var (kind, _) = await AddKind(site, Unique("资料"));
             string draft = Unique("草稿"), shown = Unique("文章");
             string draftId = await PostItem(site, kind, draft, false, "a.txt", "text/plain", Encoding.UTF8.GetBytes("a"));

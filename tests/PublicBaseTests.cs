@@ -5,6 +5,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -12,19 +13,8 @@ namespace Web.Tests
     // fed by items posted in App/Web/Base. One class: its tests change the Base layouts in turn.
     public class PublicBaseTests
     {
-        static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-
         // A 1x1 PNG.
         static readonly byte[] Png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8z8DwHwAFBQIAX8jx0gAAAABJRU5ErkJggg==");
-
-        static async Task<Site> Admin()
-        {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
-            return site;
-        }
-
-        static string Value(string page, string name) => Regex.Match(page, "value=\"([^\"]*)\" name=\"" + Regex.Escape(name) + "\"").Groups[1].Value;
 
         // A top Base kind; answers its code.
         static async Task<string> AddKind(Site site, string name)
@@ -52,22 +42,9 @@ namespace Web.Tests
             return id;
         }
 
-        // Saves the body of the seeded layout of a Base Web_Sys kind (edited through Sys/Adm/Post.aspx).
-        static async Task SetLayout(Site site, string kind, string kindName, string layout)
-        {
-            const string list = "App/Web/Sys/Adm/List.aspx";
-            var (_, body) = await site.Get(list);
-            (_, body) = await site.PostForm(list, body, new Dictionary<string, string> {
-                { "Date1", Value(body, "Date1") }, { "Date2", Value(body, "Date2") }, { "ddl_Kind", "*" }, { "cbl_Limit$0", "%" }, { "tbx_Keyword", kindName }, { "btnSearch", "搜索" } });
-            string id = Regex.Match(body, "Post.aspx\\?mode=read&id=(\\d+)'[^>]*>" + kindName + "<").Groups[1].Value;
-            Assert.NotEqual("", id);
-            string post = "App/Web/Sys/Adm/Post.aspx?mode=edit&id=" + id;
-            (_, body) = await site.Get(post);
-            (_, body) = await site.PostForm(post, body, new Dictionary<string, string> {
-                { "FormView1$ddl_Kind", kind }, { "FormView1$ddl_Team", "" }, { "FormView1$tbx_Subject", kindName }, { "FormView1$tbx_OrderNo", "999" },
-                { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", layout }, { "FormView1$UpdateButton", "保存" } });
-            Assert.Contains(layout, (await site.Get("App/Web/Sys/Adm/Post.aspx?mode=read&id=" + id)).body);
-        }
+        // Saves the body of the seeded layout of a Base Web_Sys kind and reads it back.
+        static async Task SetLayout(Site site, string kind, string kindName, string layout) =>
+            Assert.Contains(layout, (await site.Get("App/Web/Sys/Adm/Post.aspx?mode=read&id=" + await SaveLayout(site, kind, kindName, layout))).body);
 
         // A widget as the browser loads it from a page: the page's URL as referrer.
         static async Task<string> Script(string src, string referrer)

@@ -4,6 +4,7 @@ using System.Net.Http;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -14,17 +15,6 @@ namespace Web.Tests
     // wrong-code refusal here.
     public class PublicForumTests
     {
-        static string Uniq(string name) => name + Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        static string Alert(string body) => Regex.Match(body, "alert\\('([^']*)'\\)").Groups[1].Value;
-
-        static async Task<Site> Admin()
-        {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
-            return site;
-        }
-
         // Adds a top Forum kind (Priority = posts need no approval); answers its code.
         static async Task<string> AddKind(Site site, string name, bool priority)
         {
@@ -73,7 +63,7 @@ namespace Web.Tests
         public async Task AVisitorPostWithoutOrWithAWrongCaptchaIsRefusedAndNotStored()
         {
             var admin = await Admin();
-            string kind = await AddKind(admin, Uniq("免审"), priority: true), subject = Uniq("留言");
+            string kind = await AddKind(admin, Unique("免审"), priority: true), subject = Unique("留言");
             var visitor = new Site();
             var page = await visitor.Get("Forum/List.aspx");
             Assert.Contains("src=\"../Sys/ImageVerify.ashx\"", page.body);
@@ -96,8 +86,8 @@ namespace Web.Tests
         public async Task AnApprovedPostAndTheAdminsReplyShowOnThePublicWidgetsAndViewPageAndAWaitingOneDoesNot()
         {
             var admin = await Admin();
-            string kindName = Uniq("论坛"), kind = await AddKind(admin, kindName, priority: false);
-            string shown = Uniq("公开"), waiting = Uniq("待审"), reply = Uniq("回复");
+            string kindName = Unique("论坛"), kind = await AddKind(admin, kindName, priority: false);
+            string shown = Unique("公开"), waiting = Unique("待审"), reply = Unique("回复");
             string id = await AdminPost(admin, kind, shown, censor: true), waitId = await AdminPost(admin, kind, waiting, censor: false);
             string read = "App/Web/Forum/Adm/Post.aspx?mode=read&id=" + id;
             var view = await admin.Get(read);
@@ -105,15 +95,7 @@ namespace Web.Tests
                 { "FormView1$tbxComment", reply }, { "FormView1$cbxCensor", "on" }, { "FormView1$btnSubmit", "回复" } });
 
             // The Forum's detail layout (Web_Sys kind 00100002) embeds ViewJs.
-            const string sysList = "App/Web/Sys/Adm/List.aspx", sysPost = "App/Web/Sys/Adm/Post.aspx";
-            var list = await admin.Get(sysList);
-            list = await admin.PostForm(sysList, list.body, new Dictionary<string, string> { { "ddl_Kind", "00100002" }, { "btnSearch", "搜索" } });
-            string layoutId = Regex.Match(list.body, "Post.aspx\\?mode=read&id=(\\d+)'[^>]*>论坛内容<").Groups[1].Value;
-            var edit = await admin.Get(sysPost + "?mode=edit&id=" + layoutId);
-            var saved = await admin.PostForm(sysPost + "?mode=edit&id=" + layoutId, edit.body, new Dictionary<string, string> {
-                { "FormView1$ddl_Kind", "00100002" }, { "FormView1$ddl_Team", "" }, { "FormView1$tbx_Subject", "论坛内容" }, { "FormView1$tbx_OrderNo", "999" },
-                { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", "<script src=\"/Forum/ViewJs.ashx\"></script>" }, { "FormView1$UpdateButton", "保存" } });
-            Assert.Contains("成功", Alert(saved.body));
+            await SaveLayout(admin, "00100002", "论坛内容", "<script src=\"/Forum/ViewJs.ashx\"></script>");
 
             // Without signing in.
             Assert.Contains("<a href=/Forum/View.aspx?kind=" + kind + " target=\"_self\" title = " + kindName + ">", await Script("Forum/KindJs.ashx?kind=" + kind, null));

@@ -7,25 +7,16 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
     // Public sections News, Info, Lore: shells whose body is a Web_Sys layout, and the *Js.ashx widgets the layouts embed.
     public class PublicNewsTests
     {
-        static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
         static readonly byte[] Png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAgAAAAECAIAAAA8r+mnAAAAEklEQVR4nGP4z8CAFWEXJUsCAFpeH+EeQoQoAAAAAElFTkSuQmCC");
-        static string Value(string page, string name) => Regex.Match(page, "value=\"([^\"]*)\" name=\"" + Regex.Escape(name) + "\"").Groups[1].Value;
         // What a widget writes, as the browser reads it (JavaScript string escapes and HTML entities undone).
         static string Text(string js) => WebUtility.HtmlDecode(Regex.Unescape(js));
-        static string Alert(string body) => Regex.Match(body, "alert\\('([^']*)'\\)").Groups[1].Value;
-
-        static async Task<Site> Admin()
-        {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
-            return site;
-        }
 
         // A top kind of section s and a sub-kind of it, through the admin's kind tree; answers both codes.
         static async Task<(string top, string sub)> AddKinds(Site site, string s)
@@ -59,23 +50,6 @@ namespace Web.Tests
             return id;
         }
 
-        // Writes a layout into the seeded Web_Sys row of a layout kind (the row the shell shows), by the Sys admin's list and Post page.
-        static async Task SaveLayout(Site site, string kindName, string layout)
-        {
-            const string list = "App/Web/Sys/Adm/List.aspx";
-            var (_, body) = await site.Get(list);
-            (_, body) = await site.PostForm(list, body, new Dictionary<string, string> {
-                { "Date1", Value(body, "Date1") }, { "Date2", Value(body, "Date2") }, { "ddl_Kind", "*" }, { "cbl_Limit$0", "%" }, { "tbx_Keyword", kindName }, { "btnSearch", "搜索" } });
-            string id = Regex.Match(body, "Post.aspx\\?mode=read&id=(\\d+)'[^>]*>" + kindName + "<").Groups[1].Value;
-            string edit = "App/Web/Sys/Adm/Post.aspx?mode=edit&id=" + id;
-            (_, body) = await site.Get(edit);
-            string kind = Regex.Match(body, "<option selected=\"selected\" value=\"(\\d+)\">").Groups[1].Value;
-            (_, body) = await site.PostForm(edit, body, new Dictionary<string, string> {
-                { "FormView1$ddl_Kind", kind }, { "FormView1$ddl_Team", "" }, { "FormView1$tbx_Subject", kindName }, { "FormView1$tbx_OrderNo", "999" },
-                { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", layout }, { "FormView1$UpdateButton", "保存" } });
-            Assert.Equal("成功：当前信息更新成功！", Alert(body));
-        }
-
         // Opens a public page without signing in and runs its widgets as a browser does (the page as referrer); answers what they write.
         static async Task<string> Open(string page)
         {
@@ -100,7 +74,7 @@ namespace Web.Tests
             string id = await AddItem(site, "News", sub, subject, "red.png", "image/png", Png);
 
             // Home: sections, roll, kinds, picture strip and slideshow of the top kind.
-            await SaveLayout(site, "新闻首页", $"<script src=\"/News/SectJs.ashx?kind={top}&width=1\"></script><script src=\"/News/RollJs.ashx?kind={top}\"></script>"
+            await SaveLayout(site, null, "新闻首页", $"<script src=\"/News/SectJs.ashx?kind={top}&width=1\"></script><script src=\"/News/RollJs.ashx?kind={top}\"></script>"
                 + $"<script src=\"/News/KindJs.ashx?kind={top}\"></script><script src=\"/News/ImgRollJs.ashx?kind={top}\"></script><script src=\"/News/SlideJs.ashx?kind={top}\"></script>");
             string home = await Open("News/News.aspx");
             string view = $"/News/View.aspx?kind={sub}&id={id}";
@@ -112,7 +86,7 @@ namespace Web.Tests
             Assert.DoesNotContain($"Img.ashx?id={oldId}&", home);
 
             // List: ListJs pages by the list page's kind and page (one item a page).
-            await SaveLayout(site, "新闻列表", "<script src=\"/News/ListJs.ashx?amount=1\"></script>");
+            await SaveLayout(site, null, "新闻列表", "<script src=\"/News/ListJs.ashx?amount=1\"></script>");
             string list = await Open("News/List.aspx?kind=" + sub + "&page=2");
             Assert.Contains("2条 第2页/共2页", list);
             Assert.Contains(">" + older + "</a>", list);
@@ -120,7 +94,7 @@ namespace Web.Tests
             Assert.Contains($"/News/List.aspx?kind={sub}&page=1\"", list);
 
             // View: ViewJs and ImgJs by the view page's id; ViewJs counts the view.
-            await SaveLayout(site, "新闻内容", "<script src=\"/News/ViewJs.ashx\"></script><script src=\"/News/ImgJs.ashx\"></script>");
+            await SaveLayout(site, null, "新闻内容", "<script src=\"/News/ViewJs.ashx\"></script><script src=\"/News/ImgJs.ashx\"></script>");
             string page = await Open(view.TrimStart('/'));
             Assert.Contains("<div class=subject>" + subject + "</div>", page);
             Assert.Contains("来源：本站", page);

@@ -5,6 +5,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -13,9 +14,6 @@ namespace Web.Tests
     // The layouts of these two sections are changed only here (one class: its tests run one after the other).
     public class PublicServeTests
     {
-        static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-        static string Alert(string body) => Regex.Match(body, "alert\\('([^']*)'\\)").Groups[1].Value;
-        static string Value(string page, string name) => Regex.Match(page, "value=\"([^\"]*)\" name=\"" + Regex.Escape(name) + "\"").Groups[1].Value;
         static readonly byte[] Png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNkYPhfDwAChwGA60e6kgAAAABJRU5ErkJggg==");
         static readonly HttpClient Anon = new HttpClient { BaseAddress = new Uri(Site.Root) };
 
@@ -25,22 +23,6 @@ namespace Web.Tests
             var req = new HttpRequestMessage(HttpMethod.Get, path);
             req.Headers.Referrer = new Uri(new Uri(Site.Root), page);
             return await (await Anon.SendAsync(req)).Content.ReadAsStringAsync();
-        }
-
-        // Rewrites the seeded layout of a Web_Sys kind through the Sys admin (list, then its edit form).
-        static async Task Layout(Site admin, string kind, string name, string body)
-        {
-            const string list = "App/Web/Sys/Adm/List.aspx", post = "App/Web/Sys/Adm/Post.aspx";
-            var (_, page) = await admin.Get(list);
-            (_, page) = await admin.PostForm(list, page, new Dictionary<string, string> {
-                { "Date1", Value(page, "Date1") }, { "Date2", Value(page, "Date2") }, { "ddl_Kind", "*" }, { "cbl_Limit$0", "%" }, { "tbx_Keyword", name }, { "btnSearch", "搜索" } });
-            string id = Regex.Match(page, "Post.aspx\\?mode=read&id=(\\d+)'[^>]*>" + name + "<").Groups[1].Value;
-            Assert.NotEqual("", id);
-            (_, page) = await admin.Get(post + "?mode=edit&id=" + id);
-            (_, page) = await admin.PostForm(post + "?mode=edit&id=" + id, page, new Dictionary<string, string> {
-                { "FormView1$ddl_Kind", kind }, { "FormView1$ddl_Team", "" }, { "FormView1$tbx_Subject", name }, { "FormView1$tbx_OrderNo", "999" },
-                { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", body }, { "FormView1$UpdateButton", "保存" } });
-            Assert.Equal("成功：当前信息更新成功！", Alert(page));
         }
 
         // A kind P with a sub-kind C, and in C an item with a picture (File0) and a text file (File1), posted in the
@@ -80,13 +62,12 @@ namespace Web.Tests
         [InlineData("Show", "00070001", "展示列表", "List.aspx", "00070002", "展示内容")]
         public async Task AnAdminItemIsShownByTheWidgetsOfALayoutAndItsViewPageCountsTheView(string s, string pageKind, string pageName, string shell, string viewKind, string viewName)
         {
-            var admin = new Site();
-            await admin.SignIn("admin", "admin123");
+            var admin = await Admin();
             string subject = Unique("项");
             var (parent, kind, id) = await Item(admin, s, subject, true);
             string[] widgets = { "ListJs", "SectJs", "RollJs", "SlideJs", "ImgRollJs" };
-            await Layout(admin, pageKind, pageName, $"<script src=\"/{s}/KindJs.ashx?kind={parent}\"></script>" + string.Concat(Array.ConvertAll(widgets, w => $"<script src=\"/{s}/{w}.ashx?kind={parent}\"></script>")));
-            await Layout(admin, viewKind, viewName, $"<div class=\"view\"><script src=\"/{s}/ViewJs.ashx\"></script></div>");
+            await SaveLayout(admin, pageKind, pageName, $"<script src=\"/{s}/KindJs.ashx?kind={parent}\"></script>" + string.Concat(Array.ConvertAll(widgets, w => $"<script src=\"/{s}/{w}.ashx?kind={parent}\"></script>")));
+            await SaveLayout(admin, viewKind, viewName, $"<div class=\"view\"><script src=\"/{s}/ViewJs.ashx\"></script></div>");
 
             // The shell carries the layout: its KindJs links the sub-kind's List page, the other widgets show the item and
             // link to its View page.
@@ -128,8 +109,7 @@ namespace Web.Tests
         [InlineData("Show")]
         public async Task AnItemNotPassedIsNotShownAndImgAnswersOnlyPictures(string s)
         {
-            var admin = new Site();
-            await admin.SignIn("admin", "admin123");
+            var admin = await Admin();
             string subject = Unique("项");
             var (parent, _, id) = await Item(admin, s, subject, false);
             Assert.DoesNotContain(subject, await Anon.GetStringAsync($"{s}/ListJs.ashx?kind={parent}"));

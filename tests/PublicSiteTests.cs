@@ -4,6 +4,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -11,19 +12,6 @@ namespace Web.Tests
     // captcha and the Sys handlers (ImageVerify, Img, ImgJs, File).
     public class PublicSiteTests
     {
-        static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        static string Alert(string body) => Regex.Match(body, "alert\\('([^']*)'\\)").Groups[1].Value;
-
-        static string Value(string page, string name) => Regex.Match(page, "value=\"([^\"]*)\" name=\"" + Regex.Escape(name) + "\"").Groups[1].Value;
-
-        static async Task<Site> Admin()
-        {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
-            return site;
-        }
-
         // A top kind of a section, added on its Kind page; answers its code.
         static async Task<string> AddKind(Site site, string section)
         {
@@ -47,30 +35,14 @@ namespace Web.Tests
             return kind;
         }
 
-        // Edits the (seeded) layout of a Web_Sys kind as the admin does: found in Adm/List by its kind, saved on Adm/Post.
-        static async Task SaveLayout(Site site, string kind, string subject, string layout)
-        {
-            const string list = "App/Web/Sys/Adm/List.aspx";
-            var (_, body) = await site.Get(list);
-            (_, body) = await site.PostForm(list, body, new Dictionary<string, string> {
-                { "Date1", Value(body, "Date1") }, { "Date2", Value(body, "Date2") }, { "ddl_Kind", kind }, { "tbx_Keyword", "" }, { "btnSearch", "搜索" } });
-            string id = Regex.Match(body, "Post.aspx\\?mode=read&id=(\\d+)'").Groups[1].Value;
-            Assert.NotEqual("", id);
-            string post = "App/Web/Sys/Adm/Post.aspx?mode=edit&id=" + id;
-            (_, body) = await site.PostForm(post, (await site.Get(post)).body, new Dictionary<string, string> {
-                { "FormView1$ddl_Kind", kind }, { "FormView1$ddl_Team", "A" }, { "FormView1$tbx_Subject", subject }, { "FormView1$tbx_OrderNo", "999" },
-                { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", layout }, { "FormView1$UpdateButton", "保存" } });
-            Assert.Equal("成功：当前信息更新成功！", Alert(body));
-        }
-
         [Fact]
         public async Task TheHomePageShowsItsLayoutWithANewsWidgetAndTheMobileLayoutWhenAsked()
         {
             var admin = await Admin();
             string subject = Unique("要闻"), kind = await PostNews(admin, subject);
             string desk = Unique("desk"), mobile = Unique("mobile"), mobileTitle = Unique("手机站");
-            await SaveLayout(admin, "0003", "首页", "<div id=\"" + desk + "\"><script src=\"/News/SectJs.ashx?kind=" + kind + "\"></script></div>");
-            await SaveLayout(admin, "00030001", "手机首页", "<div id=\"" + mobile + "\"></div>");
+            await SaveLayout(admin, "0003", "首页", "<div id=\"" + desk + "\"><script src=\"/News/SectJs.ashx?kind=" + kind + "\"></script></div>", "A", byKind: true);
+            await SaveLayout(admin, "00030001", "手机首页", "<div id=\"" + mobile + "\"></div>", "A", byKind: true);
 
             // Anyone opens the home page: header, layout, footer and counter of the master; the widget lists the item.
             var visitor = new Site();
@@ -83,7 +55,7 @@ namespace Web.Tests
             Assert.Contains(">" + subject + "</a>", js);
 
             // The mobile home is used once the mobile header has a title: ?m=1 picks it, ?m=0 goes back.
-            await SaveLayout(admin, "00010001", mobileTitle, "<div class=\"head\">手机页头</div>");
+            await SaveLayout(admin, "00010001", mobileTitle, "<div class=\"head\">手机页头</div>", "A", byKind: true);
             (_, body) = await visitor.Get("Index.aspx?m=1");
             Assert.Contains("<div id=\"" + mobile + "\"></div>", body);
             Assert.Contains(mobileTitle, body);

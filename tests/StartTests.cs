@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -33,8 +34,7 @@ namespace Web.Tests
         [Fact]
         public async Task SignOutEndsTheSession()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             Assert.Contains("\"error\":\"\"", (await site.Call("Login.aspx/log", "{\"way\":\"自动\"}")).d);
             var (status, d) = await site.Call("Login.aspx/logout", "{}");
             Assert.Contains("\"error\":\"\"", d);
@@ -55,8 +55,7 @@ namespace Web.Tests
         [Fact]
         public async Task APrecompiledPageIsServedAtItsPathAsTheUnregisteredTrial()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             var (res, body) = await site.Get("App/Sys/Upgrade.aspx");
             Assert.Equal(System.Net.HttpStatusCode.OK, res.StatusCode);
             Assert.Contains("name=\"ddlProductCode\"", body);

@@ -6,6 +6,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -16,17 +17,6 @@ namespace Web.Tests
         const string Upgrade = "App/Sys/Upgrade.aspx", Licenses = "App/Sys/Licenses.aspx";
         // A 4x4 PNG, as an SQL binary literal.
         const string Png = "0x89504E470D0A1A0A0000000D4948445200000004000000040802000000269309290000001049444154789C63F8CFC000470CC47100AE930FF1D05F239E0000000049454E44AE426082";
-
-        static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        static async Task<Site> Admin()
-        {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
-            return site;
-        }
-
-        static string Alert(string body) => Regex.Match(body, "alert\\('([^']*)'\\)").Groups[1].Value;
 
         static string Text(string body, string name)
         {

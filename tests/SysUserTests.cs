@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -10,29 +11,13 @@ namespace Web.Tests
     // The trial allows 5 users in all: these tests add two.
     public class SysUserTests
     {
-        static string Id() => Guid.NewGuid().ToString("N").Substring(0, 8);
-        static string Row(string page, string field) => Regex.Match(page, "name=\"(GridView1\\$ctl\\d+)\\$" + Regex.Escape(field) + "\"").Groups[1].Value;
         // A CheckBoxList item posts its value.
         static string Box(string page, string prefix, string value) => Regex.Match(page, "name=\"(" + Regex.Escape(prefix) + "\\$\\d+)\"[^>]*? value=\"" + Regex.Escape(value) + "\"").Groups[1].Value;
-
-        static async Task<string> AddUser(Site site, string user, string role)
-        {
-            var page = (await site.Get("App/Sys/User.aspx")).body;
-            string f = Row(page, "tbx_TrueName");
-            var fields = new Dictionary<string, string> {
-                { f + "$tbx_TrueName", "测试" + user }, { f + "$tbx_UserName", user }, { f + "$tbx_Password", "secret1" },
-                { f + "$tbx_UserNo", "T1" }, { f + "$ddl_Kind", "0001" }, { f + "$cbx_Censor", "on" }, { f + "$cbx_IsApproved", "on" },
-                { f + "$tbx_MailSpace", "10" }, { f + "$tbx_FileSpace", "10" }, { f + "$tbx_FileSize", "1" }, { f + "$tbx_MsgAmount", "1" },
-                { f + "$btn_Save", "添加" } };
-            if (role != null) fields[Box(page, f + "$cbl_Role", role)] = role;
-            return (await site.PostForm("App/Sys/User.aspx", page, fields)).body;
-        }
 
         [Fact]
         public async Task AUserGivenARoleSignsInAndItsShellListsOnlyTheApplicationsOfItsRoles()
         {
-            var admin = new Site();
-            await admin.SignIn("admin", "admin123");
+            var admin = await Admin();
             string id = Id(), role = "R" + id, app = "A" + id, user = "u" + id;
             var page = (await admin.Get("App/Sys/Application.aspx")).body;
             string f = Row(page, "tbx_Role");
@@ -45,7 +30,7 @@ namespace Web.Tests
                 { f + "$btn_Save", "添加" } })).body;
             Assert.Contains("程序“程序" + id + "［" + app + "］”添加成功！", page);
 
-            Assert.Contains("用户“测试" + user + "”添加成功！", await AddUser(admin, user, role));
+            Assert.Contains("用户“测试" + user + "”添加成功！", await PostUser(admin, user, role));
             var u = new Site();
             var (res, shell) = await u.SignIn(user, "secret1");
             Assert.EndsWith("/App/Default.aspx", res.RequestMessage.RequestUri.AbsolutePath);
@@ -63,10 +48,9 @@ namespace Web.Tests
         [Fact]
         public async Task ALockedUserIsRefusedAtSignInUntilTheAdministratorUnlocksIt()
         {
-            var admin = new Site();
-            await admin.SignIn("admin", "admin123");
+            var admin = await Admin();
             string user = "l" + Id();
-            Assert.Contains("添加成功！", await AddUser(admin, user, null));
+            Assert.Contains("添加成功！", await PostUser(admin, user, null));
             for (int i = 0; i < 5; i++) await new Site().SignIn(user, "wrong-password");
             var (res, _) = await new Site().SignIn(user, "secret1");
             Assert.EndsWith("/login.aspx", res.RequestMessage.RequestUri.AbsolutePath.ToLower());
@@ -86,8 +70,7 @@ namespace Web.Tests
         [Fact]
         public async Task ADepartmentIsAddedAndDeletedButOneWithUsersIsNot()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             string name = "部门" + Id();
             const string P = "App/Sys/Organization.aspx";
             var page = (await site.Get(P)).body;
@@ -108,8 +91,7 @@ namespace Web.Tests
         [Fact]
         public async Task AnApplicationAddedIsListedByTheShellWithItsIconAndGoneWhenDeleted()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             string app = "B" + Id();
             const string P = "App/Sys/Application.aspx";
             var page = (await site.Get(P)).body;

@@ -5,6 +5,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -12,15 +13,6 @@ namespace Web.Tests
     // (Admin/Kind.aspx), items (Adm/List.aspx, Adm/Post.aspx) and attachments (Adm/Upload.ashx).
     public class WebForumTests
     {
-        static string Uniq(string name) => name + Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        static async Task<Site> Admin()
-        {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
-            return site;
-        }
-
         // Adds a top-level kind on the Kind page; returns its code as the Post page's kind list shows it.
         static async Task<string> AddKind(Site site, string section, string name, bool priority = false)
         {
@@ -65,7 +57,7 @@ namespace Web.Tests
         public async Task ForumKindIsAddedWithPriorityAndEdited()
         {
             var site = await Admin();
-            string name = Uniq("留言类"), path = "App/Web/Forum/Admin/Kind.aspx";
+            string name = Unique("留言类"), path = "App/Web/Forum/Admin/Kind.aspx";
             await AddKind(site, "Forum", name, priority: true);
             var shown = await SelectKind(site, "Forum", name);
             Assert.Contains("免审：1", shown.body);
@@ -82,7 +74,7 @@ namespace Web.Tests
         public async Task ForumItemWithAttachmentIsRepliedFoundMovedAndDeletedAndItsKindIsKeptMeanwhile()
         {
             var site = await Admin();
-            string kindName = Uniq("论坛"), otherName = Uniq("论坛"), subject = Uniq("留言");
+            string kindName = Unique("论坛"), otherName = Unique("论坛"), subject = Unique("留言");
             string kind = await AddKind(site, "Forum", kindName, priority: true), other = await AddKind(site, "Forum", otherName);
 
             // An attachment sent before the first save makes the draft row; the insert fills it in.
@@ -128,8 +120,8 @@ namespace Web.Tests
         public async Task ServeItemWithAttachmentIsListedByKindMovedAndDeleted()
         {
             var site = await Admin();
-            string kindName = Uniq("服务"), subject = Uniq("案例");
-            string kind = await AddKind(site, "Serve", kindName), other = await AddKind(site, "Serve", Uniq("服务"));
+            string kindName = Unique("服务"), subject = Unique("案例");
+            string kind = await AddKind(site, "Serve", kindName), other = await AddKind(site, "Serve", Unique("服务"));
             string id = await Upload(site, "Serve", "", kind, "c.txt");
             string post = "App/Web/Serve/Adm/Post.aspx";
             var form = await site.Get(post);

@@ -4,6 +4,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -11,8 +12,6 @@ namespace Web.Tests
     // an item with attachments (Adm/Post, Adm/Upload.ashx).
     public class WebSectionTests
     {
-        static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-
         // The tree node of a kind: its code and the argument that selects it.
         static (string code, string sel) Node(string page, string name)
         {
@@ -29,8 +28,7 @@ namespace Web.Tests
         [InlineData("Archive")]
         public async Task AKindGetsAnItemWithAnAttachmentThatIsListedFoundMovedAndDeleted(string s)
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             string kindUrl = $"App/Web/{s}/Admin/Kind.aspx", listUrl = $"App/Web/{s}/Adm/List.aspx", postUrl = $"App/Web/{s}/Adm/Post.aspx";
 
             // A top-level kind, typed into the tree page's empty form.
@@ -93,8 +91,7 @@ namespace Web.Tests
         [Fact]
         public async Task AnItemSavedWithoutAttachmentIsListed()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             string subject = Unique("知识");
             var post = await site.Get("App/Web/Lore/Adm/Post.aspx?kind=0001");
             post = await site.PostForm("App/Web/Lore/Adm/Post.aspx?kind=0001", post.body, new Dictionary<string, string> {

@@ -4,23 +4,13 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
+using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
     // Site administration (App/Web): News kinds, items and attachments; Sys layouts; traffic statistics (Sys/Flux).
     public class WebSysNewsTests
     {
-        static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        static async Task<Site> Admin()
-        {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
-            return site;
-        }
-
-        static string Alert(string body) => Regex.Match(body, "alert\\('([^']*)'\\)").Groups[1].Value;
-
         // Adds a top kind on a Kind page; answers the page and the kind's tree node (code in its title, postback path).
         static async Task<(string body, string code, string node)> AddKind(Site site, string page, string name)
         {
@@ -32,8 +22,6 @@ namespace Web.Tests
             var m = Regex.Match(body, "title=\"(\\d+)\" href=\"javascript:__doPostBack\\(&#39;TreeView1&#39;,&#39;([^&]+)&#39;\\)\">" + name + "<");
             return (body, m.Groups[1].Value, m.Groups[2].Value);
         }
-
-        static string Value(string page, string name) => Regex.Match(page, "value=\"([^\"]*)\" name=\"" + Regex.Escape(name) + "\"").Groups[1].Value;
 
         [Fact]
         public async Task ANewsItemWithAnAttachmentIsPostedListedFoundMovedAndDeletedAndItsKindIsKeptWhileItHoldsIt()

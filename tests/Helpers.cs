@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Web.Tests
+{
+    // What the test classes share (each takes it in with `using static Web.Tests.Helpers;`).
+    public static class Helpers
+    {
+        public static string Id() => Guid.NewGuid().ToString("N").Substring(0, 8);
+        public static string Unique(string prefix) => prefix + Id();
+        // The naming container of the grid row (GridView1) that holds the field.
+        public static string Row(string page, string field) => Regex.Match(page, "name=\"(GridView1\\$ctl\\d+)\\$" + Regex.Escape(field) + "\"").Groups[1].Value;
+        public static string Alert(string body) => Regex.Match(body, "alert\\('([^']*)'\\)").Groups[1].Value;
+        // The value of a text box as the page shows it.
+        public static string Value(string page, string name) => Regex.Match(page, "value=\"([^\"]*)\" name=\"" + Regex.Escape(name) + "\"").Groups[1].Value;
+
+        public static async Task<Site> SignIn(string user, string password)
+        {
+            var site = new Site();
+            await site.SignIn(user, password);
+            return site;
+        }
+
+        public static Task<Site> Admin() => SignIn("admin", "admin123");
+
+        // Adds a user (password secret1, true name 测试+user) on App/Sys/User.aspx, with a role where given; answers the page.
+        public static async Task<string> PostUser(Site admin, string user, string role = null)
+        {
+            var page = (await admin.Get("App/Sys/User.aspx")).body;
+            string f = Row(page, "tbx_TrueName");
+            var fields = new Dictionary<string, string> {
+                { f + "$tbx_TrueName", "测试" + user }, { f + "$tbx_UserName", user }, { f + "$tbx_Password", "secret1" },
+                { f + "$tbx_UserNo", "T1" }, { f + "$ddl_Kind", "0001" }, { f + "$cbx_Censor", "on" }, { f + "$cbx_IsApproved", "on" },
+                { f + "$tbx_MailSpace", "10" }, { f + "$tbx_FileSpace", "10" }, { f + "$tbx_FileSize", "1" }, { f + "$tbx_MsgAmount", "1" },
+                { f + "$btn_Save", "添加" } };
+            // A CheckBoxList item posts its value.
+            if (role != null) fields[Regex.Match(page, "name=\"(" + Regex.Escape(f + "$cbl_Role") + "\\$\\d+)\"[^>]*? value=\"" + Regex.Escape(role) + "\"").Groups[1].Value] = role;
+            return (await admin.PostForm("App/Sys/User.aspx", page, fields)).body;
+        }
+
+        public static async Task AddUser(Site admin, string user) => Assert.Contains("用户“测试" + user + "”添加成功！", await PostUser(admin, user));
+
+        // Deletes every user the keyword finds on App/Sys/User.aspx.
+        public static async Task DeleteUsers(Site admin, string keyword)
+        {
+            var page = (await admin.PostForm("App/Sys/User.aspx", (await admin.Get("App/Sys/User.aspx")).body,
+                new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "btnSearch", "查询" } })).body;
+            var fields = new Dictionary<string, string> { { "tbx_Keyword", keyword }, { "__EVENTTARGET", Row(page, "ddlPageSize") + "$lbtDeleteAll" } };
+            foreach (Match m in Regex.Matches(page, "name=\"(GridView1\\$ctl\\d+\\$cbxCheck)\"")) fields[m.Groups[1].Value] = "on";
+            await admin.PostForm("App/Sys/User.aspx", page, fields);
+        }
+
+        // Rewrites the (seeded) layout of a Web_Sys kind through the Sys admin: found in Adm/List by its subject (byKind: the
+        // first row of the kind), saved on Adm/Post (kind null: the kind it has); answers its id.
+        public static async Task<string> SaveLayout(Site site, string kind, string subject, string layout, string team = "", bool byKind = false)
+        {
+            const string list = "App/Web/Sys/Adm/List.aspx";
+            var (_, body) = await site.Get(list);
+            var filter = new Dictionary<string, string> { { "Date1", Value(body, "Date1") }, { "Date2", Value(body, "Date2") }, { "btnSearch", "搜索" } };
+            if (byKind) { filter["ddl_Kind"] = kind; filter["tbx_Keyword"] = ""; }
+            else { filter["ddl_Kind"] = "*"; filter["cbl_Limit$0"] = "%"; filter["tbx_Keyword"] = subject; }
+            (_, body) = await site.PostForm(list, body, filter);
+            string id = Regex.Match(body, "Post.aspx\\?mode=read&id=(\\d+)'" + (byKind ? "" : "[^>]*>" + subject + "<")).Groups[1].Value;
+            Assert.NotEqual("", id);
+            string edit = "App/Web/Sys/Adm/Post.aspx?mode=edit&id=" + id;
+            (_, body) = await site.Get(edit);
+            kind ??= Regex.Match(body, "<option selected=\"selected\" value=\"(\\d+)\">").Groups[1].Value;
+            (_, body) = await site.PostForm(edit, body, new Dictionary<string, string> {
+                { "FormView1$ddl_Kind", kind }, { "FormView1$ddl_Team", team }, { "FormView1$tbx_Subject", subject }, { "FormView1$tbx_OrderNo", "999" },
+                { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", layout }, { "FormView1$UpdateButton", "保存" } });
+            Assert.Equal("成功：当前信息更新成功！", Alert(body));
+            return id;
+        }
+    }
+}
