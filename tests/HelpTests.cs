@@ -1,10 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // Help documents: kinds (App/Sys/Help/Kind), documents with attachments (Post, Upload, List) and the public ~/Help/Help.aspx.

@@ -1,8 +1,12 @@
-using System;
-using System.Collections.Generic;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
+global using System;
+global using System.Collections.Generic;
+global using System.Net;
+global using System.Net.Http;
+global using System.Text;
+global using System.Text.RegularExpressions;
+global using System.Threading.Tasks;
+global using Xunit;
+global using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -73,6 +77,36 @@ namespace Web.Tests
                 { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", layout }, { "FormView1$UpdateButton", "保存" } });
             Assert.Equal("成功：当前信息更新成功！", Alert(body));
             return id;
+        }
+
+        // Adds a kind on App/Web/<section>/Admin/Kind.aspx: at the top, or under the tree node sel (more: other fields of
+        // the form); answers the page and the kind's code and tree node.
+        public static async Task<(string body, string code, string sel)> WebKind(Site site, string section, string name, string sel = null, string order = "1", Dictionary<string, string> more = null)
+        {
+            string page = $"App/Web/{section}/Admin/Kind.aspx";
+            var (_, body) = await site.Get(page);
+            if (sel != null)
+            {
+                (_, body) = await site.PostForm(page, body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", sel } });
+                (_, body) = await site.PostForm(page, body, new Dictionary<string, string> { { "FormView1$NewButton", "增加下级" } });
+            }
+            var fields = new Dictionary<string, string> { { "FormView1$tbxName", name }, { "FormView1$tbxOrderNo", order }, { "FormView1$cbxCensor", "on" },
+                { "FormView1$InsertButton", sel == null ? "增加" : "增加下级分类" } };
+            foreach (var f in more ?? new Dictionary<string, string>()) fields[f.Key] = f.Value;
+            (_, body) = await site.PostForm(page, body, fields);
+            Assert.Equal("成功：当前分类增加成功！", Alert(body));
+            var m = Regex.Match(body, "title=\"(\\d+)\" href=\"(?:javascript:__doPostBack\\(&#39;TreeView1&#39;,&#39;([^&]+)&#39;\\))?[^\"]*\">" + Regex.Escape(name) + "<");
+            Assert.True(m.Success, "no tree node " + name);
+            return (body, m.Groups[1].Value, m.Groups[2].Value);
+        }
+
+        // Adds a top kind of Forum or Serve (priority: posts need no approval); answers its code as the Post page's kind list shows it.
+        public static async Task<string> ForumKind(Site site, string section, string name, bool priority = false)
+        {
+            var more = new Dictionary<string, string> { { "FormView1$tbxUrl", "" }, { "FormView1$ddlTarget", "" }, { "FormView1$tbxTotal", "10" } };
+            if (priority) more["FormView1$cbx_Priority"] = "on";
+            await WebKind(site, section, name, order: "999", more: more);
+            return Regex.Match((await site.Get($"App/Web/{section}/Adm/Post.aspx")).body, "<option[^>]*value=\"(\\d+)\">" + name + "</option>").Groups[1].Value;
         }
     }
 }

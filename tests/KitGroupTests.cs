@@ -1,11 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Net;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // My groups (App/Kit/Partner.aspx), my shortcuts (App/Kit/Shortcut.aspx), the application picker (~/App/com/SelectApplication.aspx).

@@ -1,10 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // The income/expense ledger (~/App/Kit/Money.aspx), the postcode lookup (~/App/Kit/Postcode.aspx)

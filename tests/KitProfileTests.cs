@@ -1,9 +1,4 @@
-using System;
-using System.Collections.Generic;
 using System.Linq;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {

@@ -1,10 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // Office automation, affairs (App/OA/Affair): a flow and its nodes (Admin/Kind.aspx), an affair started

@@ -1,12 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Net;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // Office automation, knowledge base (App/OA/Lore): kinds (Admin/Kind.aspx, Adm/Kind.aspx), posting with attachments

@@ -1,11 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // Office automation, mail (App/OA/Mail): writing (Post.aspx, Upload.ashx), the inbox (Receive.aspx), reading

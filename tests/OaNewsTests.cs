@@ -1,12 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Net;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // Office automation, notices (App/OA/News): kinds (Admin/Kind.aspx), posting with attachments (Adm/Post.aspx,

@@ -1,10 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // Office automation, reports (App/OA/Report): templates (Admin/Kind.aspx), forms posted to users (Post.aspx, List.aspx),

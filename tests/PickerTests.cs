@@ -1,10 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // The user pickers at ~/App/com/ (SelectUser, SelectSingleUser, SelectMyUser): each answers parent.parent.popup([frm, values, texts]).

@@ -1,12 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Net.Http;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // Public Archive pages (~/Archive: Main, List, View shells of ~/Help.Master) with layouts saved in the Sys admin,
@@ -27,19 +18,8 @@ namespace Web.Tests
         // Adds an Archive kind (under the node selected by sel, or at the top); answers its code and node.
         static async Task<(string code, string sel)> AddKind(Site site, string name, string sel = null)
         {
-            const string page = "App/Web/Archive/Admin/Kind.aspx";
-            var (_, body) = await site.Get(page);
-            var fields = new Dictionary<string, string> { { "FormView1$tbxName", name }, { "FormView1$tbxOrderNo", "1" }, { "FormView1$cbxCensor", "on" }, { "FormView1$InsertButton", "增加" } };
-            if (sel != null)
-            {
-                (_, body) = await site.PostForm(page, body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", sel } });
-                (_, body) = await site.PostForm(page, body, new Dictionary<string, string> { { "FormView1$NewButton", "增加下级" } });
-                fields["FormView1$InsertButton"] = "增加下级分类";
-            }
-            (_, body) = await site.PostForm(page, body, fields);
-            Assert.Equal("成功：当前分类增加成功！", Alert(body));
-            var m = Regex.Match(body, "title=\"(\\d+)\" href=\"javascript:__doPostBack\\(&#39;TreeView1&#39;,&#39;([^&]+)&#39;\\)\">" + name + "<");
-            return (m.Groups[1].Value, m.Groups[2].Value);
+            var (_, code, node) = await WebKind(site, "Archive", name, sel);
+            return (code, node);
         }
 
         // Posts an item with one attachment (the upload makes the draft row, the Post form fills it); answers its id.

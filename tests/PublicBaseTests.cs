@@ -1,12 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Net.Http;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // Public pages of Base (~/Base/*.aspx, shells of Web_Sys layouts 0004...) and their widgets (*Js.ashx),
@@ -17,14 +8,7 @@ namespace Web.Tests
         static readonly byte[] Png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8z8DwHwAFBQIAX8jx0gAAAABJRU5ErkJggg==");
 
         // A top Base kind; answers its code.
-        static async Task<string> AddKind(Site site, string name)
-        {
-            const string page = "App/Web/Base/Admin/Kind.aspx";
-            var (_, body) = await site.Get(page);
-            (_, body) = await site.PostForm(page, body, new Dictionary<string, string> {
-                { "FormView1$tbxName", name }, { "FormView1$tbxOrderNo", "1" }, { "FormView1$cbxCensor", "on" }, { "FormView1$InsertButton", "增加" } });
-            return Regex.Match(body, "title=\"(\\d+)\" href=\"javascript:__doPostBack\\(&#39;TreeView1&#39;,&#39;[^&]+&#39;\\)\">" + name + "<").Groups[1].Value;
-        }
+        static async Task<string> AddKind(Site site, string name) => (await WebKind(site, "Base", name)).code;
 
         // An item of the kind with a picture as its first attachment; answers its id.
         static async Task<string> AddItem(Site site, string kind, string subject, string body, bool censor)

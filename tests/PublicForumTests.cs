@@ -1,11 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Net.Http;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // The public Forum (guestbook): ~/Forum/List.aspx (messages and the post form with the captcha ~/Sys/ImageVerify.ashx),
@@ -15,20 +7,6 @@ namespace Web.Tests
     // wrong-code refusal here.
     public class PublicForumTests
     {
-        // Adds a top Forum kind (Priority = posts need no approval); answers its code.
-        static async Task<string> AddKind(Site site, string name, bool priority)
-        {
-            const string path = "App/Web/Forum/Admin/Kind.aspx";
-            var page = await site.Get(path);
-            var fields = new Dictionary<string, string> {
-                { "FormView1$tbxName", name }, { "FormView1$tbxOrderNo", "999" }, { "FormView1$tbxUrl", "" }, { "FormView1$ddlTarget", "" },
-                { "FormView1$tbxTotal", "10" }, { "FormView1$cbxCensor", "on" }, { "FormView1$InsertButton", "增加" } };
-            if (priority) fields["FormView1$cbx_Priority"] = "on";
-            Assert.Equal("成功：当前分类增加成功！", Alert((await site.PostForm(path, page.body, fields)).body));
-            var post = await site.Get("App/Web/Forum/Adm/Post.aspx");
-            return Regex.Match(post.body, "<option[^>]*value=\"(\\d+)\">" + name + "</option>").Groups[1].Value;
-        }
-
         // Posts an item in the admin (approved or not); answers its id from the admin list ("" when not there).
         static async Task<string> AdminPost(Site site, string kind, string subject, bool censor)
         {
@@ -63,7 +41,7 @@ namespace Web.Tests
         public async Task AVisitorPostWithoutOrWithAWrongCaptchaIsRefusedAndNotStored()
         {
             var admin = await Admin();
-            string kind = await AddKind(admin, Unique("免审"), priority: true), subject = Unique("留言");
+            string kind = await ForumKind(admin, "Forum", Unique("免审"), priority: true), subject = Unique("留言");
             var visitor = new Site();
             var page = await visitor.Get("Forum/List.aspx");
             Assert.Contains("src=\"../Sys/ImageVerify.ashx\"", page.body);
@@ -86,7 +64,7 @@ namespace Web.Tests
         public async Task AnApprovedPostAndTheAdminsReplyShowOnThePublicWidgetsAndViewPageAndAWaitingOneDoesNot()
         {
             var admin = await Admin();
-            string kindName = Unique("论坛"), kind = await AddKind(admin, kindName, priority: false);
+            string kindName = Unique("论坛"), kind = await ForumKind(admin, "Forum", kindName, priority: false);
             string shown = Unique("公开"), waiting = Unique("待审"), reply = Unique("回复");
             string id = await AdminPost(admin, kind, shown, censor: true), waitId = await AdminPost(admin, kind, waiting, censor: false);
             string read = "App/Web/Forum/Adm/Post.aspx?mode=read&id=" + id;

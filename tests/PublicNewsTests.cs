@@ -1,13 +1,4 @@
-using System;
-using System.Collections.Generic;
 using System.Linq;
-using System.Net;
-using System.Net.Http;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
 
 namespace Web.Tests
 {
@@ -21,18 +12,10 @@ namespace Web.Tests
         // A top kind of section s and a sub-kind of it, through the admin's kind tree; answers both codes.
         static async Task<(string top, string sub)> AddKinds(Site site, string s)
         {
-            string url = $"App/Web/{s}/Admin/Kind.aspx", name = Unique("类"), subName = Unique("子");
-            var (_, body) = await site.Get(url);
-            (_, body) = await site.PostForm(url, body, new Dictionary<string, string> {
-                { "FormView1$tbxName", name }, { "FormView1$tbxOrderNo", "1" }, { "FormView1$cbxCensor", "on" }, { "FormView1$InsertButton", "增加" } });
-            var m = Regex.Match(body, "title=\"(\\d+)\" href=\"javascript:__doPostBack\\(&#39;TreeView1&#39;,&#39;([^&]+)&#39;\\)\">" + name + "<");
-            (_, body) = await site.PostForm(url, body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", m.Groups[2].Value } });
-            (_, body) = await site.PostForm(url, body, new Dictionary<string, string> { { "FormView1$NewButton", "增加下级" } });
-            (_, body) = await site.PostForm(url, body, new Dictionary<string, string> {
-                { "FormView1$tbxName", subName }, { "FormView1$tbxOrderNo", "1" }, { "FormView1$cbxCensor", "on" }, { "FormView1$InsertButton", "增加下级分类" } });
-            string sub = Regex.Match(body, "title=\"(\\d+)\" href=\"[^\"]*\">" + subName + "<").Groups[1].Value;
-            Assert.StartsWith(m.Groups[1].Value, sub);
-            return (m.Groups[1].Value, sub);
+            var (_, top, sel) = await WebKind(site, s, Unique("类"));
+            string sub = (await WebKind(site, s, Unique("子"), sel)).code;
+            Assert.StartsWith(top, sub);
+            return (top, sub);
         }
 
         // An item of section s with one attachment (uploaded first: the draft row), saved through the admin's Post page.

@@ -1,12 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Net.Http;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // Public site, sections Serve and Show: shells (home, List, View, Imgs) whose body is a Web_Sys layout, the *Js.ashx
@@ -29,16 +20,10 @@ namespace Web.Tests
         // section's admin; answers P, C and the item's id.
         static async Task<(string parent, string kind, string id)> Item(Site admin, string s, string subject, bool censor)
         {
-            string kindPage = $"App/Web/{s}/Admin/Kind.aspx", parentName = Unique("类"), name = Unique("类");
-            var add = new Dictionary<string, string> { { "FormView1$tbxOrderNo", "1" }, { "FormView1$cbxCensor", "on" }, { "FormView1$InsertButton", "增加" } };
-            var (_, body) = await admin.Get(kindPage);
-            (_, body) = await admin.PostForm(kindPage, body, new Dictionary<string, string>(add) { { "FormView1$tbxName", parentName } });
-            var node = Regex.Match(body, "title=\"(\\d+)\" href=\"javascript:__doPostBack\\(&#39;TreeView1&#39;,&#39;([^&]+)&#39;\\)\">" + parentName + "<");
-            (_, body) = await admin.PostForm(kindPage, body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", node.Groups[2].Value } });
-            (_, body) = await admin.PostForm(kindPage, body, new Dictionary<string, string> { { "FormView1$NewButton", "增加下级" } });
-            (_, body) = await admin.PostForm(kindPage, body, new Dictionary<string, string>(add) { { "FormView1$tbxName", name } });
-            string parent = node.Groups[1].Value, kind = Regex.Match(body, "title=\"(" + parent + "\\d+)\" href=\"[^\"]+\">" + name + "<").Groups[1].Value;
+            var (_, parent, sel) = await WebKind(admin, s, Unique("类"));
+            string kind = (await WebKind(admin, s, Unique("类"), sel)).code;
             Assert.NotEqual("", kind);
+            Assert.StartsWith(parent, kind);
             string upload = $"App/Web/{s}/Adm/Upload.ashx";
             var (_, json) = await admin.PostMultipart(upload, "", new Dictionary<string, string> { { "id", "" }, { "kind", kind } }, "file", "p.png", "image/png", Png);
             string id = Regex.Match(json, "\"id\":\"(\\d+)\",\"fid\":\"0\"").Groups[1].Value;
@@ -46,7 +31,7 @@ namespace Web.Tests
             (_, json) = await admin.PostMultipart(upload, "", new Dictionary<string, string> { { "id", id }, { "kind", kind } }, "file", "note.txt", "text/plain", Encoding.UTF8.GetBytes("attached"));
             Assert.Matches("\"fid\":\"?1\"?,\"fileName\":\"note.txt\"", json);
             string post = $"App/Web/{s}/Adm/Post.aspx?kind=" + kind;
-            (_, body) = await admin.Get(post);
+            var (_, body) = await admin.Get(post);
             var fields = new Dictionary<string, string> {
                 { "hdfId", id }, { "FormView1$ddl_Kind", kind }, { "FormView1$ddl_Team", "" }, { "FormView1$tbx_Subject", subject },
                 { "FormView1$tbx_Title", "" }, { "FormView1$tbx_Url", "" }, { "FormView1$tbx_Source", "本站" }, { "FormView1$tbx_Author", "张三" },

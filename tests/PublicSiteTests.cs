@@ -1,11 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // Public site, part 1: master page and home page (~/Index.aspx), visit counter, site search (~/Sys/List.aspx),
@@ -13,15 +5,7 @@ namespace Web.Tests
     public class PublicSiteTests
     {
         // A top kind of a section, added on its Kind page; answers its code.
-        static async Task<string> AddKind(Site site, string section)
-        {
-            string page = "App/Web/" + section + "/Admin/Kind.aspx", name = Unique("类");
-            var (_, body) = await site.Get(page);
-            (_, body) = await site.PostForm(page, body, new Dictionary<string, string> {
-                { "FormView1$tbxName", name }, { "FormView1$tbxOrderNo", "5" }, { "FormView1$cbxCensor", "on" }, { "FormView1$InsertButton", "增加" } });
-            Assert.Equal("成功：当前分类增加成功！", Alert(body));
-            return Regex.Match(body, "title=\"(\\d+)\" href=\"javascript:__doPostBack\\(&#39;TreeView1&#39;,&#39;[^&]+&#39;\\)\">" + name + "<").Groups[1].Value;
-        }
+        static async Task<string> AddKind(Site site, string section) => (await WebKind(site, section, Unique("类"), order: "5")).code;
 
         // A published News item in a new kind; answers the kind.
         static async Task<string> PostNews(Site site, string subject)

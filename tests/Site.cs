@@ -1,11 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Net;
-using System.Net.Http;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-
 // The tests share one database and the one administrator (whose unsaved upload drafts a Post page takes up):
 // they run one at a time.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]

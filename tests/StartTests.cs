@@ -1,7 +1,3 @@
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // The start: sign-in (Login.aspx), the desktop shell (~/App/Default.aspx) and sign-out.

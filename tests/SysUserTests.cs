@@ -1,10 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // System administration: users and roles (App/Sys/User.aspx), applications (Application.aspx), departments (Organization.aspx).

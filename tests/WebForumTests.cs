@@ -1,33 +1,9 @@
-using System;
-using System.Collections.Generic;
-using System.Net.Http;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // Site administration of the Forum, Serve and Show sections (~/App/Web/<S>/): category tree
     // (Admin/Kind.aspx), items (Adm/List.aspx, Adm/Post.aspx) and attachments (Adm/Upload.ashx).
     public class WebForumTests
     {
-        // Adds a top-level kind on the Kind page; returns its code as the Post page's kind list shows it.
-        static async Task<string> AddKind(Site site, string section, string name, bool priority = false)
-        {
-            string path = $"App/Web/{section}/Admin/Kind.aspx";
-            var page = await site.Get(path);
-            var fields = new Dictionary<string, string> {
-                { "FormView1$tbxName", name }, { "FormView1$tbxOrderNo", "999" }, { "FormView1$tbxUrl", "" }, { "FormView1$ddlTarget", "" },
-                { "FormView1$tbxTotal", "10" }, { "FormView1$cbxCensor", "on" }, { "FormView1$InsertButton", "增加" } };
-            if (priority) fields["FormView1$cbx_Priority"] = "on";
-            var added = await site.PostForm(path, page.body, fields);
-            Assert.Contains("成功：当前分类增加成功！", added.body);
-            var post = await site.Get($"App/Web/{section}/Adm/Post.aspx");
-            return Regex.Match(post.body, "<option[^>]*value=\"(\\d+)\">" + name + "</option>").Groups[1].Value;
-        }
-
         static async Task<(HttpResponseMessage res, string body)> SelectKind(Site site, string section, string name)
         {
             string path = $"App/Web/{section}/Admin/Kind.aspx";
@@ -39,11 +15,8 @@ namespace Web.Tests
         // Uploads one attachment; returns the item id the handler's JSON names.
         static async Task<string> Upload(Site site, string section, string id, string kind, string fileName)
         {
-            var http = new HttpClient(new HttpClientHandler { CookieContainer = site.Cookies }) { BaseAddress = new Uri(Site.Root) };
-            var file = new ByteArrayContent(Encoding.UTF8.GetBytes("attachment"));
-            file.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("text/plain");
-            var form = new MultipartFormDataContent { { new StringContent(id), "id" }, { new StringContent(kind), "kind" }, { file, "file0", fileName } };
-            string json = await (await http.PostAsync($"App/Web/{section}/Adm/Upload.ashx", form)).Content.ReadAsStringAsync();
+            var (_, json) = await site.PostMultipart($"App/Web/{section}/Adm/Upload.ashx", "", new Dictionary<string, string> { { "id", id }, { "kind", kind } },
+                "file0", fileName, "text/plain", Encoding.UTF8.GetBytes("attachment"));
             Assert.Contains("\"fileName\":\"" + fileName + "\"", json);
             return Regex.Match(json, "\"id\":\"(\\d+)\"").Groups[1].Value;
         }
@@ -58,7 +31,7 @@ namespace Web.Tests
         {
             var site = await Admin();
             string name = Unique("留言类"), path = "App/Web/Forum/Admin/Kind.aspx";
-            await AddKind(site, "Forum", name, priority: true);
+            await ForumKind(site, "Forum", name, priority: true);
             var shown = await SelectKind(site, "Forum", name);
             Assert.Contains("免审：1", shown.body);
             var edit = await site.PostForm(path, shown.body, new Dictionary<string, string> { { "FormView1$EditButton", "修改" } });
@@ -75,7 +48,7 @@ namespace Web.Tests
         {
             var site = await Admin();
             string kindName = Unique("论坛"), otherName = Unique("论坛"), subject = Unique("留言");
-            string kind = await AddKind(site, "Forum", kindName, priority: true), other = await AddKind(site, "Forum", otherName);
+            string kind = await ForumKind(site, "Forum", kindName, priority: true), other = await ForumKind(site, "Forum", otherName);
 
             // An attachment sent before the first save makes the draft row; the insert fills it in.
             string id = await Upload(site, "Forum", "", kind, "a.txt");
@@ -121,7 +94,7 @@ namespace Web.Tests
         {
             var site = await Admin();
             string kindName = Unique("服务"), subject = Unique("案例");
-            string kind = await AddKind(site, "Serve", kindName), other = await AddKind(site, "Serve", Unique("服务"));
+            string kind = await ForumKind(site, "Serve", kindName), other = await ForumKind(site, "Serve", Unique("服务"));
             string id = await Upload(site, "Serve", "", kind, "c.txt");
             string post = "App/Web/Serve/Adm/Post.aspx";
             var form = await site.Get(post);

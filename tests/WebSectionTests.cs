@@ -1,11 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // Site sections Info, Lore, Archive, Base (~/App/Web/<S>/): category tree (Admin/Kind), items (Adm/List),
@@ -33,11 +25,7 @@ namespace Web.Tests
 
             // A top-level kind, typed into the tree page's empty form.
             string kindName = Unique("类");
-            var kind = await site.Get(kindUrl);
-            kind = await site.PostForm(kindUrl, kind.body, new Dictionary<string, string> {
-                { "FormView1$tbxName", kindName }, { "FormView1$tbxOrderNo", "1" }, { "FormView1$cbxCensor", "on" }, { "FormView1$InsertButton", "增加" } });
-            Assert.Contains("当前分类增加成功", kind.body);
-            var (code, sel) = Node(kind.body, kindName);
+            var (_, code, sel) = await WebKind(site, s, kindName);
 
             // An attachment sent before the first save makes the draft row; the Post page picks it up.
             var up = await site.PostMultipart($"App/Web/{s}/Adm/Upload.ashx", "", new Dictionary<string, string> { { "id", "" }, { "kind", code } },
@@ -56,7 +44,7 @@ namespace Web.Tests
             Assert.Contains("类别：" + kindName, read.body);
 
             // While the kind holds the item its delete is refused.
-            kind = await site.Get(kindUrl);
+            var kind = await site.Get(kindUrl);
             kind = await site.PostForm(kindUrl, kind.body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", sel } });
             var refused = await site.PostForm(kindUrl, kind.body, new Dictionary<string, string> { { "FormView1$DeleteButton", "删除" } });
             Assert.Contains("当前分类下有记录", refused.body);

@@ -1,36 +1,20 @@
-using System;
-using System.Collections.Generic;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-using static Web.Tests.Helpers;
-
 namespace Web.Tests
 {
     // Site administration (App/Web): News kinds, items and attachments; Sys layouts; traffic statistics (Sys/Flux).
     public class WebSysNewsTests
     {
         // Adds a top kind on a Kind page; answers the page and the kind's tree node (code in its title, postback path).
-        static async Task<(string body, string code, string node)> AddKind(Site site, string page, string name)
-        {
-            var (_, body) = await site.Get(page);
-            (_, body) = await site.PostForm(page, body, new Dictionary<string, string> {
-                { "FormView1$tbxName", name }, { "FormView1$tbxOrderNo", "5" }, { "FormView1$tbxTotal", "" }, { "FormView1$tbxUrl", "" },
-                { "FormView1$ddlTarget", "" }, { "FormView1$cbxCensor", "on" }, { "FormView1$InsertButton", "增加" } });
-            Assert.Equal("成功：当前分类增加成功！", Alert(body));
-            var m = Regex.Match(body, "title=\"(\\d+)\" href=\"javascript:__doPostBack\\(&#39;TreeView1&#39;,&#39;([^&]+)&#39;\\)\">" + name + "<");
-            return (body, m.Groups[1].Value, m.Groups[2].Value);
-        }
+        static Task<(string body, string code, string sel)> AddKind(Site site, string section, string name) => WebKind(site, section, name, order: "5",
+            more: new Dictionary<string, string> { { "FormView1$tbxTotal", "" }, { "FormView1$tbxUrl", "" }, { "FormView1$ddlTarget", "" } });
 
         [Fact]
         public async Task ANewsItemWithAnAttachmentIsPostedListedFoundMovedAndDeletedAndItsKindIsKeptWhileItHoldsIt()
         {
             var site = await Admin();
             const string kindPage = "App/Web/News/Admin/Kind.aspx", list = "App/Web/News/Adm/List.aspx";
-            var (_, kindA, _) = await AddKind(site, kindPage, Unique("甲"));
+            var (_, kindA, _) = await AddKind(site, "News", Unique("甲"));
             string nameB = Unique("乙");
-            var (_, kindB, nodeB) = await AddKind(site, kindPage, nameB);
+            var (_, kindB, nodeB) = await AddKind(site, "News", nameB);
 
             // The upload before the first save makes the draft row; saving the form fills that row.
             var (_, json) = await site.PostMultipart("App/Web/News/Adm/Upload.ashx", "", new Dictionary<string, string> { { "id", "" }, { "kind", kindA } },
@@ -86,7 +70,7 @@ namespace Web.Tests
         public async Task ASysLayoutIsSavedAndReadBack()
         {
             var site = await Admin();
-            var (_, kind, _) = await AddKind(site, "App/Web/Sys/Admin/Kind.aspx", Unique("版式"));
+            var (_, kind, _) = await AddKind(site, "Sys", Unique("版式"));
             string subject = Unique("页面"), layout = "<div class=\"" + subject + "\"><script src=\"/News/ListJs.ashx?kind=0001\"></script></div>";
             const string post = "App/Web/Sys/Adm/Post.aspx";
             var (_, body) = await site.Get(post + "?kind=" + kind);
