@@ -108,5 +108,25 @@ namespace Web.Tests
             await WebKind(site, section, name, order: "999", more: more);
             return Regex.Match((await site.Get($"App/Web/{section}/Adm/Post.aspx")).body, "<option[^>]*value=\"(\\d+)\">" + name + "</option>").Groups[1].Value;
         }
+
+        // Posts an item in a kind of an OA module (News, Lore) on its Adm/Post.aspx; answers the page.
+        public static async Task<string> OaPost(Site site, string module, string kind, string subject, string body)
+        {
+            string p = $"App/OA/{module}/Adm/Post.aspx";
+            return (await site.PostForm(p, (await site.Get(p)).body, new Dictionary<string, string> {
+                { "FormView1$tbx_Subject", subject }, { "FormView1$ddl_Kind", kind }, { "FormView1$tbx_OrderNo", "999" },
+                { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", body }, { "FormView1$btnSave", "保存" } })).body;
+        }
+
+        // The search of an OA module as a browser posts it from the page that opens it (from): the dates shown, every kind
+        // with its sub-kinds, the keyword (more: other fields of the form).
+        public static async Task<string> OaFind(Site site, string module, string from, string keyword, Dictionary<string, string> more = null)
+        {
+            var page = (await site.Get($"App/OA/{module}/{from}")).body;
+            var fields = new Dictionary<string, string> { { "Date1", Value(page, "Date1") }, { "Date2", Value(page, "Date2") },
+                { "ddl_Kind", "*" }, { "cbl_Limit$0", "%" }, { "tbx_Keyword", keyword }, { "btnSearch", "搜索" } };
+            foreach (var f in more ?? new Dictionary<string, string>()) fields[f.Key] = f.Value;
+            return (await site.PostForm($"App/OA/{module}/Find.aspx", page, fields)).body;
+        }
     }
 }

@@ -17,21 +17,8 @@ namespace Web.Tests
             return Regex.Match((await admin.Get("App/OA/Lore/Adm/Post.aspx")).body, "<option value=\"(\\d+)\">" + name + "<").Groups[1].Value;
         }
 
-        static async Task<string> PostItem(Site site, string kind, string subject, string body)
-        {
-            const string P = "App/OA/Lore/Adm/Post.aspx";
-            return (await site.PostForm(P, (await site.Get(P)).body, new Dictionary<string, string> {
-                { "FormView1$tbx_Subject", subject }, { "FormView1$ddl_Kind", kind }, { "FormView1$tbx_OrderNo", "999" },
-                { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", body }, { "FormView1$btnSave", "保存" } })).body;
-        }
-
-        static async Task<string> Find(Site site, string keyword)
-        {
-            var page = (await site.Get("App/OA/Lore/Lore.aspx")).body; // the module entry opens the search
-            Func<string, string> text = name => Regex.Match(page, "value=\"([^\"]*)\" name=\"" + name + "\"").Groups[1].Value;
-            return (await site.PostForm("App/OA/Lore/Find.aspx", page, new Dictionary<string, string> { { "Date1", text("Date1") }, { "Date2", text("Date2") },
-                { "ddl_Kind", "*" }, { "cbl_Limit$0", "%" }, { "tbx_Keyword", keyword }, { "btnSearch", "搜索" } })).body;
-        }
+        // The search as the module entry (Lore.aspx) opens it.
+        static Task<string> Find(Site site, string keyword) => OaFind(site, "Lore", "Lore.aspx", keyword);
 
         [Fact]
         public async Task AnItemWithAnAttachmentIsPostedListedFoundAndReadByTheReadersOfItsKindOnly()
@@ -48,7 +35,7 @@ namespace Web.Tests
                 var (up, files) = await admin.PostMultipart("App/OA/Lore/Adm/Upload.ashx", "", new Dictionary<string, string> { { "id", "" }, { "kind", kind } },
                     "file0", "a" + id + ".txt", "text/plain", Encoding.UTF8.GetBytes("attachment " + id));
                 Assert.Contains("a" + id + ".txt", files);
-                Assert.Contains("成功：当前信息发布成功！", await PostItem(admin, kind, subject, "<p>正文" + id + "</p>"));
+                Assert.Contains("成功：当前信息发布成功！", await OaPost(admin, "Lore", kind, subject, "<p>正文" + id + "</p>"));
 
                 var list = (await admin.Get("App/OA/Lore/List.aspx?Kind=" + kind)).body;
                 string nid = Regex.Match(list, "List.aspx\\?id=(\\d+)&amp;Kind=" + kind).Groups[1].Value;
@@ -94,7 +81,7 @@ namespace Web.Tests
             Assert.Contains("data-url=\"OA/Lore/Admin/Kind.aspx\"", (await admin.Get("App/Default.aspx")).body);
             string id = Id(), name = "类别" + id;
             string kind = await AddKind(admin, name, "");
-            Assert.Contains("成功：当前信息发布成功！", await PostItem(admin, kind, "知识" + id, "x"));
+            Assert.Contains("成功：当前信息发布成功！", await OaPost(admin, "Lore", kind, "知识" + id, "x"));
 
             string p = "App/OA/Lore/Admin/Kind.aspx?Code=&Key=" + kind + "&ParentId=0";
             var page = (await admin.Get(p)).body;

@@ -18,23 +18,8 @@ namespace Web.Tests
             return Regex.Match((await admin.Get("App/OA/News/Adm/List.aspx")).body, "<option value=\"(\\d+)\">" + name + "<").Groups[1].Value;
         }
 
-        static async Task<string> PostNotice(Site site, string kind, string subject, string body)
-        {
-            const string P = "App/OA/News/Adm/Post.aspx";
-            return (await site.PostForm(P, (await site.Get(P)).body, new Dictionary<string, string> {
-                { "FormView1$tbx_Subject", subject }, { "FormView1$ddl_Kind", kind }, { "FormView1$tbx_OrderNo", "999" },
-                { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", body }, { "FormView1$btnSave", "保存" } })).body;
-        }
-
-        // The search form as a browser posts it: the dates shown, every kind with its sub-kinds, the keyword.
-        static async Task<string> Find(Site site, string keyword)
-        {
-            const string F = "App/OA/News/Find.aspx";
-            var page = (await site.Get(F)).body;
-            Func<string, string> text = name => Regex.Match(page, "value=\"([^\"]*)\" name=\"" + name + "\"").Groups[1].Value;
-            return (await site.PostForm(F, page, new Dictionary<string, string> { { "Date1", text("Date1") }, { "Date2", text("Date2") },
-                { "ddl_Kind", "*" }, { "cbl_Limit$0", "%" }, { "ddlStatus", "" }, { "tbx_Keyword", keyword }, { "btnSearch", "搜索" } })).body;
-        }
+        // The search form as a browser posts it, with every status.
+        static Task<string> Find(Site site, string keyword) => OaFind(site, "News", "Find.aspx", keyword, new Dictionary<string, string> { { "ddlStatus", "" } });
 
         [Fact]
         public async Task ANoticeWithAnAttachmentIsPostedListedFoundAndReadByTheReadersOfItsKindOnly()
@@ -52,7 +37,7 @@ namespace Web.Tests
                 var (up, files) = await admin.PostMultipart("App/OA/News/Adm/Upload.ashx", "", new Dictionary<string, string> { { "id", "" }, { "kind", kind } },
                     "file0", "a" + id + ".txt", "text/plain", Encoding.UTF8.GetBytes("attachment " + id));
                 Assert.Contains("a" + id + ".txt", files);
-                Assert.Contains("成功：当前信息发布成功！", await PostNotice(admin, kind, subject, "<p>正文" + id + "</p>"));
+                Assert.Contains("成功：当前信息发布成功！", await OaPost(admin, "News", kind, subject, "<p>正文" + id + "</p>"));
 
                 var list = (await admin.Get("App/OA/News/List.aspx?Kind=" + kind)).body;
                 Assert.Contains(subject, list);
@@ -98,7 +83,7 @@ namespace Web.Tests
             Assert.Contains("data-url=\"OA/News/Admin/Kind.aspx\"", (await admin.Get("App/Default.aspx")).body);
             string id = Id(), name = "类别" + id;
             string kind = await AddKind(admin, name, "", "");
-            Assert.Contains("成功：当前信息发布成功！", await PostNotice(admin, kind, "公告" + id, "x"));
+            Assert.Contains("成功：当前信息发布成功！", await OaPost(admin, "News", kind, "公告" + id, "x"));
 
             const string P = "App/OA/News/Admin/Kind.aspx";
             var page = (await admin.Get(P)).body;
