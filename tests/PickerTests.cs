@@ -1,9 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-
 namespace Web.Tests
 {
     // The user pickers at ~/App/com/ (SelectUser, SelectSingleUser, SelectMyUser): each answers parent.parent.popup([frm, values, texts]).
@@ -19,8 +13,7 @@ namespace Web.Tests
         [InlineData("SelectSingleUser")]
         public async Task ATickedUserIsAnsweredToTheFieldsOfTheCaller(string picker)
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             string url = "App/com/" + picker + ".aspx?frm=hdfRead,tbxRead";
             var page = await site.Get(url);
             string box = AdminBox(page.body);
@@ -32,8 +25,7 @@ namespace Web.Tests
         [Fact]
         public async Task KeywordSearchListsOnlyTheMatchingUsers()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             string url = "App/com/SelectUser.aspx?frm=a,b";
             var page = await site.Get(url);
             var found = await site.PostForm(url, page.body, new Dictionary<string, string> { { "tbx_Keyword", "系统管" }, { "btnSearch", "搜索" } });
@@ -46,8 +38,7 @@ namespace Web.Tests
         [Fact]
         public async Task ExpandLevelCollapsesAndExpandsTheTree()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             string url = "App/com/SelectUser.aspx?frm=a,b";
             var page = await site.Get(url);
             var shut = await site.PostForm(url, page.body, new Dictionary<string, string> { { "__EVENTTARGET", "ddl_Expand" }, { "ddl_Expand", "0" } });
@@ -59,8 +50,7 @@ namespace Web.Tests
         [Fact]
         public async Task ThePageMethodsAnswerUnitsUsersAndSearchAsJson()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             var kinds = await site.Call("App/com/SelectUser.aspx/getKind", "{}");
             Assert.Contains("\"本单位\"", kinds.d);
             var list = await site.Call("App/com/SelectUser.aspx/getList", "{\"kind\":\"0001\"}");
@@ -74,8 +64,7 @@ namespace Web.Tests
         [Fact]
         public async Task MyGroupsPickerShowsItsRootsAndAnswersNothingTicked()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             string url = "App/com/SelectMyUser.aspx?frm=x,y";
             var page = await site.Get(url);
             Assert.Contains(">组织机构</a>", page.body);

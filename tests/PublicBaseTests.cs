@@ -1,40 +1,14 @@
-using System;
-using System.Collections.Generic;
-using System.Net.Http;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-
 namespace Web.Tests
 {
     // Public pages of Base (~/Base/*.aspx, shells of Web_Sys layouts 0004...) and their widgets (*Js.ashx),
     // fed by items posted in App/Web/Base. One class: its tests change the Base layouts in turn.
     public class PublicBaseTests
     {
-        static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-
         // A 1x1 PNG.
         static readonly byte[] Png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8z8DwHwAFBQIAX8jx0gAAAABJRU5ErkJggg==");
 
-        static async Task<Site> Admin()
-        {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
-            return site;
-        }
-
-        static string Value(string page, string name) => Regex.Match(page, "value=\"([^\"]*)\" name=\"" + Regex.Escape(name) + "\"").Groups[1].Value;
-
         // A top Base kind; answers its code.
-        static async Task<string> AddKind(Site site, string name)
-        {
-            const string page = "App/Web/Base/Admin/Kind.aspx";
-            var (_, body) = await site.Get(page);
-            (_, body) = await site.PostForm(page, body, new Dictionary<string, string> {
-                { "FormView1$tbxName", name }, { "FormView1$tbxOrderNo", "1" }, { "FormView1$cbxCensor", "on" }, { "FormView1$InsertButton", "增加" } });
-            return Regex.Match(body, "title=\"(\\d+)\" href=\"javascript:__doPostBack\\(&#39;TreeView1&#39;,&#39;[^&]+&#39;\\)\">" + name + "<").Groups[1].Value;
-        }
+        static async Task<string> AddKind(Site site, string name) => (await WebKind(site, "Base", name)).code;
 
         // An item of the kind with a picture as its first attachment; answers its id.
         static async Task<string> AddItem(Site site, string kind, string subject, string body, bool censor)
@@ -52,22 +26,9 @@ namespace Web.Tests
             return id;
         }
 
-        // Saves the body of the seeded layout of a Base Web_Sys kind (edited through Sys/Adm/Post.aspx).
-        static async Task SetLayout(Site site, string kind, string kindName, string layout)
-        {
-            const string list = "App/Web/Sys/Adm/List.aspx";
-            var (_, body) = await site.Get(list);
-            (_, body) = await site.PostForm(list, body, new Dictionary<string, string> {
-                { "Date1", Value(body, "Date1") }, { "Date2", Value(body, "Date2") }, { "ddl_Kind", "*" }, { "cbl_Limit$0", "%" }, { "tbx_Keyword", kindName }, { "btnSearch", "搜索" } });
-            string id = Regex.Match(body, "Post.aspx\\?mode=read&id=(\\d+)'[^>]*>" + kindName + "<").Groups[1].Value;
-            Assert.NotEqual("", id);
-            string post = "App/Web/Sys/Adm/Post.aspx?mode=edit&id=" + id;
-            (_, body) = await site.Get(post);
-            (_, body) = await site.PostForm(post, body, new Dictionary<string, string> {
-                { "FormView1$ddl_Kind", kind }, { "FormView1$ddl_Team", "" }, { "FormView1$tbx_Subject", kindName }, { "FormView1$tbx_OrderNo", "999" },
-                { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", layout }, { "FormView1$UpdateButton", "保存" } });
-            Assert.Contains(layout, (await site.Get("App/Web/Sys/Adm/Post.aspx?mode=read&id=" + id)).body);
-        }
+        // Saves the body of the seeded layout of a Base Web_Sys kind and reads it back.
+        static async Task SetLayout(Site site, string kind, string kindName, string layout) =>
+            Assert.Contains(layout, (await site.Get("App/Web/Sys/Adm/Post.aspx?mode=read&id=" + await SaveLayout(site, kind, kindName, layout))).body);
 
         // A widget as the browser loads it from a page: the page's URL as referrer.
         static async Task<string> Script(string src, string referrer)

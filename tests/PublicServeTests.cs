@@ -1,11 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Net.Http;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-
 namespace Web.Tests
 {
     // Public site, sections Serve and Show: shells (home, List, View, Imgs) whose body is a Web_Sys layout, the *Js.ashx
@@ -13,9 +5,6 @@ namespace Web.Tests
     // The layouts of these two sections are changed only here (one class: its tests run one after the other).
     public class PublicServeTests
     {
-        static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-        static string Alert(string body) => Regex.Match(body, "alert\\('([^']*)'\\)").Groups[1].Value;
-        static string Value(string page, string name) => Regex.Match(page, "value=\"([^\"]*)\" name=\"" + Regex.Escape(name) + "\"").Groups[1].Value;
         static readonly byte[] Png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNkYPhfDwAChwGA60e6kgAAAABJRU5ErkJggg==");
         static readonly HttpClient Anon = new HttpClient { BaseAddress = new Uri(Site.Root) };
 
@@ -27,36 +16,14 @@ namespace Web.Tests
             return await (await Anon.SendAsync(req)).Content.ReadAsStringAsync();
         }
 
-        // Rewrites the seeded layout of a Web_Sys kind through the Sys admin (list, then its edit form).
-        static async Task Layout(Site admin, string kind, string name, string body)
-        {
-            const string list = "App/Web/Sys/Adm/List.aspx", post = "App/Web/Sys/Adm/Post.aspx";
-            var (_, page) = await admin.Get(list);
-            (_, page) = await admin.PostForm(list, page, new Dictionary<string, string> {
-                { "Date1", Value(page, "Date1") }, { "Date2", Value(page, "Date2") }, { "ddl_Kind", "*" }, { "cbl_Limit$0", "%" }, { "tbx_Keyword", name }, { "btnSearch", "搜索" } });
-            string id = Regex.Match(page, "Post.aspx\\?mode=read&id=(\\d+)'[^>]*>" + name + "<").Groups[1].Value;
-            Assert.NotEqual("", id);
-            (_, page) = await admin.Get(post + "?mode=edit&id=" + id);
-            (_, page) = await admin.PostForm(post + "?mode=edit&id=" + id, page, new Dictionary<string, string> {
-                { "FormView1$ddl_Kind", kind }, { "FormView1$ddl_Team", "" }, { "FormView1$tbx_Subject", name }, { "FormView1$tbx_OrderNo", "999" },
-                { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", body }, { "FormView1$UpdateButton", "保存" } });
-            Assert.Equal("成功：当前信息更新成功！", Alert(page));
-        }
-
         // A kind P with a sub-kind C, and in C an item with a picture (File0) and a text file (File1), posted in the
         // section's admin; answers P, C and the item's id.
         static async Task<(string parent, string kind, string id)> Item(Site admin, string s, string subject, bool censor)
         {
-            string kindPage = $"App/Web/{s}/Admin/Kind.aspx", parentName = Unique("类"), name = Unique("类");
-            var add = new Dictionary<string, string> { { "FormView1$tbxOrderNo", "1" }, { "FormView1$cbxCensor", "on" }, { "FormView1$InsertButton", "增加" } };
-            var (_, body) = await admin.Get(kindPage);
-            (_, body) = await admin.PostForm(kindPage, body, new Dictionary<string, string>(add) { { "FormView1$tbxName", parentName } });
-            var node = Regex.Match(body, "title=\"(\\d+)\" href=\"javascript:__doPostBack\\(&#39;TreeView1&#39;,&#39;([^&]+)&#39;\\)\">" + parentName + "<");
-            (_, body) = await admin.PostForm(kindPage, body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", node.Groups[2].Value } });
-            (_, body) = await admin.PostForm(kindPage, body, new Dictionary<string, string> { { "FormView1$NewButton", "增加下级" } });
-            (_, body) = await admin.PostForm(kindPage, body, new Dictionary<string, string>(add) { { "FormView1$tbxName", name } });
-            string parent = node.Groups[1].Value, kind = Regex.Match(body, "title=\"(" + parent + "\\d+)\" href=\"[^\"]+\">" + name + "<").Groups[1].Value;
+            var (_, parent, sel) = await WebKind(admin, s, Unique("类"));
+            string kind = (await WebKind(admin, s, Unique("类"), sel)).code;
             Assert.NotEqual("", kind);
+            Assert.StartsWith(parent, kind);
             string upload = $"App/Web/{s}/Adm/Upload.ashx";
             var (_, json) = await admin.PostMultipart(upload, "", new Dictionary<string, string> { { "id", "" }, { "kind", kind } }, "file", "p.png", "image/png", Png);
             string id = Regex.Match(json, "\"id\":\"(\\d+)\",\"fid\":\"0\"").Groups[1].Value;
@@ -64,7 +31,7 @@ namespace Web.Tests
             (_, json) = await admin.PostMultipart(upload, "", new Dictionary<string, string> { { "id", id }, { "kind", kind } }, "file", "note.txt", "text/plain", Encoding.UTF8.GetBytes("attached"));
             Assert.Matches("\"fid\":\"?1\"?,\"fileName\":\"note.txt\"", json);
             string post = $"App/Web/{s}/Adm/Post.aspx?kind=" + kind;
-            (_, body) = await admin.Get(post);
+            var (_, body) = await admin.Get(post);
             var fields = new Dictionary<string, string> {
                 { "hdfId", id }, { "FormView1$ddl_Kind", kind }, { "FormView1$ddl_Team", "" }, { "FormView1$tbx_Subject", subject },
                 { "FormView1$tbx_Title", "" }, { "FormView1$tbx_Url", "" }, { "FormView1$tbx_Source", "本站" }, { "FormView1$tbx_Author", "张三" },
@@ -80,13 +47,12 @@ namespace Web.Tests
         [InlineData("Show", "00070001", "展示列表", "List.aspx", "00070002", "展示内容")]
         public async Task AnAdminItemIsShownByTheWidgetsOfALayoutAndItsViewPageCountsTheView(string s, string pageKind, string pageName, string shell, string viewKind, string viewName)
         {
-            var admin = new Site();
-            await admin.SignIn("admin", "admin123");
+            var admin = await Admin();
             string subject = Unique("项");
             var (parent, kind, id) = await Item(admin, s, subject, true);
             string[] widgets = { "ListJs", "SectJs", "RollJs", "SlideJs", "ImgRollJs" };
-            await Layout(admin, pageKind, pageName, $"<script src=\"/{s}/KindJs.ashx?kind={parent}\"></script>" + string.Concat(Array.ConvertAll(widgets, w => $"<script src=\"/{s}/{w}.ashx?kind={parent}\"></script>")));
-            await Layout(admin, viewKind, viewName, $"<div class=\"view\"><script src=\"/{s}/ViewJs.ashx\"></script></div>");
+            await SaveLayout(admin, pageKind, pageName, $"<script src=\"/{s}/KindJs.ashx?kind={parent}\"></script>" + string.Concat(Array.ConvertAll(widgets, w => $"<script src=\"/{s}/{w}.ashx?kind={parent}\"></script>")));
+            await SaveLayout(admin, viewKind, viewName, $"<div class=\"view\"><script src=\"/{s}/ViewJs.ashx\"></script></div>");
 
             // The shell carries the layout: its KindJs links the sub-kind's List page, the other widgets show the item and
             // link to its View page.
@@ -128,8 +94,7 @@ namespace Web.Tests
         [InlineData("Show")]
         public async Task AnItemNotPassedIsNotShownAndImgAnswersOnlyPictures(string s)
         {
-            var admin = new Site();
-            await admin.SignIn("admin", "admin123");
+            var admin = await Admin();
             string subject = Unique("项");
             var (parent, _, id) = await Item(admin, s, subject, false);
             Assert.DoesNotContain(subject, await Anon.GetStringAsync($"{s}/ListJs.ashx?kind={parent}"));

@@ -1,6 +1,3 @@
-using System.Threading.Tasks;
-using Xunit;
-
 namespace Web.Tests
 {
     // The start: sign-in (Login.aspx), the desktop shell (~/App/Default.aspx) and sign-out.
@@ -33,8 +30,7 @@ namespace Web.Tests
         [Fact]
         public async Task SignOutEndsTheSession()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             Assert.Contains("\"error\":\"\"", (await site.Call("Login.aspx/log", "{\"way\":\"自动\"}")).d);
             var (status, d) = await site.Call("Login.aspx/logout", "{}");
             Assert.Contains("\"error\":\"\"", d);
@@ -55,8 +51,7 @@ namespace Web.Tests
         [Fact]
         public async Task APrecompiledPageIsServedAtItsPathAsTheUnregisteredTrial()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             var (res, body) = await site.Get("App/Sys/Upgrade.aspx");
             Assert.Equal(System.Net.HttpStatusCode.OK, res.StatusCode);
             Assert.Contains("name=\"ddlProductCode\"", body);

@@ -1,18 +1,9 @@
-using System;
-using System.Collections.Generic;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using Xunit;
-
 namespace Web.Tests
 {
     // Site sections Info, Lore, Archive, Base (~/App/Web/<S>/): category tree (Admin/Kind), items (Adm/List),
     // an item with attachments (Adm/Post, Adm/Upload.ashx).
     public class WebSectionTests
     {
-        static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-
         // The tree node of a kind: its code and the argument that selects it.
         static (string code, string sel) Node(string page, string name)
         {
@@ -29,17 +20,12 @@ namespace Web.Tests
         [InlineData("Archive")]
         public async Task AKindGetsAnItemWithAnAttachmentThatIsListedFoundMovedAndDeleted(string s)
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             string kindUrl = $"App/Web/{s}/Admin/Kind.aspx", listUrl = $"App/Web/{s}/Adm/List.aspx", postUrl = $"App/Web/{s}/Adm/Post.aspx";
 
             // A top-level kind, typed into the tree page's empty form.
             string kindName = Unique("类");
-            var kind = await site.Get(kindUrl);
-            kind = await site.PostForm(kindUrl, kind.body, new Dictionary<string, string> {
-                { "FormView1$tbxName", kindName }, { "FormView1$tbxOrderNo", "1" }, { "FormView1$cbxCensor", "on" }, { "FormView1$InsertButton", "增加" } });
-            Assert.Contains("当前分类增加成功", kind.body);
-            var (code, sel) = Node(kind.body, kindName);
+            var (_, code, sel) = await WebKind(site, s, kindName);
 
             // An attachment sent before the first save makes the draft row; the Post page picks it up.
             var up = await site.PostMultipart($"App/Web/{s}/Adm/Upload.ashx", "", new Dictionary<string, string> { { "id", "" }, { "kind", code } },
@@ -58,7 +44,7 @@ namespace Web.Tests
             Assert.Contains("类别：" + kindName, read.body);
 
             // While the kind holds the item its delete is refused.
-            kind = await site.Get(kindUrl);
+            var kind = await site.Get(kindUrl);
             kind = await site.PostForm(kindUrl, kind.body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", sel } });
             var refused = await site.PostForm(kindUrl, kind.body, new Dictionary<string, string> { { "FormView1$DeleteButton", "删除" } });
             Assert.Contains("当前分类下有记录", refused.body);
@@ -93,8 +79,7 @@ namespace Web.Tests
         [Fact]
         public async Task AnItemSavedWithoutAttachmentIsListed()
         {
-            var site = new Site();
-            await site.SignIn("admin", "admin123");
+            var site = await Admin();
             string subject = Unique("知识");
             var post = await site.Get("App/Web/Lore/Adm/Post.aspx?kind=0001");
             post = await site.PostForm("App/Web/Lore/Adm/Post.aspx?kind=0001", post.body, new Dictionary<string, string> {
