@@ -1,7 +1,7 @@
 namespace Web.Tests
 {
     // System administration: users and roles (App/Sys/User.aspx), applications (Application.aspx), departments (Organization.aspx).
-    // The trial allows 5 users in all: these tests add two.
+    // The trial allows 5 users in all: each test deletes the user it adds.
     public class SysUserTests
     {
         // A CheckBoxList item posts its value.
@@ -36,6 +36,7 @@ namespace Web.Tests
             f = Row(page, "tbx_Role");
             page = (await admin.PostForm("App/Sys/User.aspx", page, new Dictionary<string, string> { { Box(page, f + "$cbl_Role", role), role }, { "__EVENTTARGET", f + "$lbt_DelRole" } })).body;
             Assert.Contains("角色 " + role + " 被使用删除失败！", page);
+            await DeleteUsers(admin, user);
         }
 
         [Fact]
@@ -58,6 +59,7 @@ namespace Web.Tests
             await admin.PostForm("App/Sys/User.aspx", page, new Dictionary<string, string> { { "__EVENTTARGET", r + "$cbx_IsLock" }, { r + "$cbx_IsApproved", "on" } });
             (res, _) = await new Site().SignIn(user, "secret1");
             Assert.EndsWith("/App/Default.aspx", res.RequestMessage.RequestUri.AbsolutePath);
+            await DeleteUsers(admin, user);
         }
 
         [Fact]
