@@ -5,10 +5,10 @@
     <meta charset="utf-8" />
     <title></title>
     <style>
-        body { margin: 0; font: 13px sans-serif; display: flex; height: 100vh; }
+        body { margin: 0; display: flex; height: 100vh; }
         #menu { width: 200px; overflow: auto; border-right: 1px solid #ccc; }
         #main { flex: 1; display: flex; flex-direction: column; }
-        #tabs span { display: inline-block; padding: 2px 6px; border: 1px solid #ccc; cursor: pointer; }
+        #tabs span { display: inline-block; padding: 2px 6px; border: 1px solid #ccc; }
         #tabs span.active { background: #def; }
         #frames { flex: 1; position: relative; }
         #frames iframe, #popup iframe { border: 0; width: 100%; height: 100%; }

@@ -30,11 +30,11 @@
             OnItemInserting="FormView1_ItemInserting" OnItemInserted="FormView1_ItemInserted">
             <InsertItemTemplate>
                 <p>类别：<asp:DropDownList ID="ddlKind" runat="server" DataSourceID="SqlDataSource2" DataTextField="Name" DataValueField="Code" SelectedValue='<%# Bind("Kind") %>' /></p>
-                <p>主题：<asp:TextBox ID="tbxSubject" runat="server" Columns="60" Text='<%# Bind("Subject") %>' /></p>
-                <p>内容：<asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Rows="6" Columns="60" Text='<%# Bind("Body") %>' /></p>
+                <p>主题：<asp:TextBox ID="tbxSubject" runat="server" Text='<%# Bind("Subject") %>' /></p>
+                <p>内容：<asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Text='<%# Bind("Body") %>' /></p>
                 <p>称呼：<asp:TextBox ID="tbxAddresserText" runat="server" Text='<%# Bind("AddresserText") %>' /></p>
                 <asp:HiddenField ID="hdfAddresser" runat="server" Value='<%# Bind("Addresser") %>' OnInit="hdfAddresser_Init" />
-                <p>验证码：<asp:TextBox ID="tbxCheckCode" runat="server" Columns="6" /> <img src="../Sys/ImageVerify.ashx" alt="验证码" /></p>
+                <p>验证码：<asp:TextBox ID="tbxCheckCode" runat="server" /> <img src="../Sys/ImageVerify.ashx" alt="验证码" /></p>
                 <asp:Button ID="InsertButton" runat="server" CommandName="Insert" Text="提交" />
             </InsertItemTemplate>
         </asp:FormView>

@@ -13,9 +13,9 @@
             SelectCommand="SELECT TOP 1 Id, Subject, Title, Body, Source, Author, AddresserText, SendTime, ViewAmount, File0Name, File1Name, File2Name, File3Name, File4Name, File5Name, File6Name, File7Name, File8Name, File9Name FROM system_Help WHERE Kind = @Kind AND Censor = 1 ORDER BY Id DESC">
             <SelectParameters><asp:ControlParameter Name="Kind" ControlID="TreeView1" PropertyName="SelectedValue" /></SelectParameters>
         </asp:SqlDataSource>
-        <table><tr><td valign="top">
+        <table><tr><td>
             <asp:TreeView ID="TreeView1" runat="server" />
-        </td><td valign="top">
+        </td><td>
             <asp:FormView ID="FormView1" runat="server" DataSourceID="SqlDataSource1" DataKeyNames="Id" OnDataBound="FormView1_DataBound">
                 <ItemTemplate>
                     <h3><asp:Label ID="SubjectLabel" runat="server" Text='<%# Eval("Subject") %>' /></h3>

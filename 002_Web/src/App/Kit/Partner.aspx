@@ -19,16 +19,16 @@
         </asp:Panel>
         <table>
             <tr>
-                <td valign="top">
+                <td>
                     <asp:TreeView ID="TreeView1" runat="server" ShowCheckBoxes="All" OnTreeNodePopulate="TreeView1_TreeNodePopulate">
                         <Nodes><asp:TreeNode Text="组织机构" Value="*" SelectAction="Expand" /></Nodes>
                     </asp:TreeView>
                 </td>
-                <td valign="middle">
+                <td>
                     <asp:Button ID="btnAdd" runat="server" Text="添加 &gt;&gt;" Enabled="false" OnClick="btnAdd_Click" /><br />
                     <asp:Button ID="btnDel" runat="server" Text="&lt;&lt; 移除" Enabled="false" OnClick="btnDel_Click" />
                 </td>
-                <td valign="top">
+                <td>
                     <asp:TreeView ID="TreeView2" runat="server" ShowCheckBoxes="All" OnSelectedNodeChanged="TreeView2_SelectedNodeChanged">
                         <Nodes><asp:TreeNode Text="我的群组" Value="" SelectAction="Expand" /></Nodes>
                     </asp:TreeView>

@@ -18,16 +18,16 @@
         </asp:Panel>
         <table>
             <tr>
-                <td valign="top">
+                <td>
                     <asp:TreeView ID="TreeView1" runat="server" ShowCheckBoxes="None" OnTreeNodePopulate="TreeView1_TreeNodePopulate">
                         <Nodes><asp:TreeNode Text="全部应用" Value="*" SelectAction="Expand" /></Nodes>
                     </asp:TreeView>
                 </td>
-                <td valign="middle">
+                <td>
                     <asp:Button ID="btnAdd" runat="server" Text="添加 &gt;&gt;" OnClick="btnAdd_Click" /><br />
                     <asp:Button ID="btnDel" runat="server" Text="&lt;&lt; 移除" OnClick="btnDel_Click" />
                 </td>
-                <td valign="top">
+                <td>
                     <asp:Image ID="imgLamp" runat="server" AlternateText="" ToolTip="快捷方式显示在桌面" />
                     <asp:TreeView ID="TreeView2" runat="server" ShowCheckBoxes="None">
                         <Nodes><asp:TreeNode Text="我的快捷方式" Value="" SelectAction="Expand" ShowCheckBox="false" /></Nodes>

@@ -186,7 +186,7 @@
                 </asp:GridView>
             </asp:View>
             <asp:View ID="View1" runat="server">
-                <asp:Calendar ID="Calendar1" runat="server" SelectionMode="None" Width="100%" OnInit="Calendar1_Init" OnDayRender="Calendar1_DayRender" OnVisibleMonthChanged="Calendar1_VisibleMonthChanged" />
+                <asp:Calendar ID="Calendar1" runat="server" SelectionMode="None" OnInit="Calendar1_Init" OnDayRender="Calendar1_DayRender" OnVisibleMonthChanged="Calendar1_VisibleMonthChanged" />
             </asp:View>
             <asp:View ID="View2" runat="server">
                 <asp:SqlDataSource ID="SqlDataSource2" runat="server" ConnectionString="<%$ ConnectionStrings:ConnWeb %>" OnInit="SqlDataSource2_Init" CancelSelectOnNullParameter="false"
@@ -236,7 +236,7 @@
             </asp:View>
         </asp:MultiView>
         <asp:Panel ID="pnlDescription" runat="server">
-            说明：<asp:TextBox ID="setDescription" runat="server" TextMode="MultiLine" Rows="4" Columns="60" OnInit="setDescription_Init" />
+            说明：<asp:TextBox ID="setDescription" runat="server" TextMode="MultiLine" OnInit="setDescription_Init" />
         </asp:Panel>
     </form>
     <script src="../Page.js"></script>

@@ -50,35 +50,35 @@
                 </asp:TemplateField>
                 <asp:TemplateField HeaderText="代码/上级">
                     <ItemTemplate><%# Eval("Code") %> / <%# Eval("ParentCode") %></ItemTemplate>
-                    <EditItemTemplate><%# Eval("Code") %> / <asp:TextBox ID="tbxParentCode" runat="server" Columns="8" Text='<%# Bind("ParentCode") %>' /></EditItemTemplate>
-                    <FooterTemplate><asp:TextBox ID="tbx_Code" runat="server" Columns="8" OnInit="tbx_Code_Init" /> / <asp:HiddenField ID="hdf_ParentCode" runat="server" /><asp:TextBox ID="tbx_ParentCode" runat="server" Columns="8" onchange="this.previousSibling.value=this.value" /></FooterTemplate>
+                    <EditItemTemplate><%# Eval("Code") %> / <asp:TextBox ID="tbxParentCode" runat="server" Text='<%# Bind("ParentCode") %>' /></EditItemTemplate>
+                    <FooterTemplate><asp:TextBox ID="tbx_Code" runat="server" OnInit="tbx_Code_Init" /> / <asp:HiddenField ID="hdf_ParentCode" runat="server" /><asp:TextBox ID="tbx_ParentCode" runat="server" onchange="this.previousSibling.value=this.value" /></FooterTemplate>
                 </asp:TemplateField>
                 <asp:TemplateField HeaderText="名称">
                     <ItemTemplate><%# Eval("Name") %></ItemTemplate>
-                    <FooterTemplate><asp:TextBox ID="tbx_Name" runat="server" Columns="10" /></FooterTemplate>
+                    <FooterTemplate><asp:TextBox ID="tbx_Name" runat="server" /></FooterTemplate>
                 </asp:TemplateField>
                 <asp:TemplateField HeaderText="地址/目标">
                     <ItemTemplate><%# Eval("Url") %> <%# Eval("Target") %></ItemTemplate>
-                    <EditItemTemplate><asp:TextBox ID="tbxUrl" runat="server" Text='<%# Bind("Url") %>' /><asp:TextBox ID="tbxTarget" runat="server" Columns="6" Text='<%# Bind("Target") %>' /></EditItemTemplate>
+                    <EditItemTemplate><asp:TextBox ID="tbxUrl" runat="server" Text='<%# Bind("Url") %>' /><asp:TextBox ID="tbxTarget" runat="server" Text='<%# Bind("Target") %>' /></EditItemTemplate>
                     <FooterTemplate><asp:TextBox ID="tbx_Url" runat="server" />
                         <asp:DropDownList ID="ddl_Target" runat="server"><asp:ListItem Value="">标签页</asp:ListItem><asp:ListItem>_blank</asp:ListItem><asp:ListItem>self</asp:ListItem></asp:DropDownList></FooterTemplate>
                 </asp:TemplateField>
                 <asp:TemplateField HeaderText="展开/手机/启用">
                     <ItemTemplate><asp:CheckBox ID="cbxExpand" runat="server" Enabled="false" Checked='<%# Eval("Expand") is bool && (bool)Eval("Expand") %>' /><asp:CheckBox ID="cbxPhone" runat="server" Enabled="false" Checked='<%# Eval("Phone") is bool && (bool)Eval("Phone") %>' /><asp:CheckBox ID="cbxEnable" runat="server" Enabled="false" Checked='<%# Eval("Enable") is bool && (bool)Eval("Enable") %>' /></ItemTemplate>
-                    <EditItemTemplate><asp:CheckBox ID="cbxExpand" runat="server" Checked='<%# Bind("Expand") %>' /><asp:TextBox ID="tbxPhoneUrl" runat="server" Columns="10" Text='<%# Bind("PhoneUrl") %>' /><asp:CheckBox ID="cbxPhone" runat="server" Checked='<%# Bind("Phone") %>' /><asp:CheckBox ID="cbxEnable" runat="server" Text="启用" Checked='<%# Bind("Enable") %>' /></EditItemTemplate>
-                    <FooterTemplate><asp:CheckBox ID="cbx_Expand" runat="server" Text="展开" /><asp:TextBox ID="tbx_PhoneUrl" runat="server" Columns="10" /><asp:CheckBox ID="cbx_Phone" runat="server" Text="手机" /><asp:CheckBox ID="cbx_Enable" runat="server" Text="启用" Checked="true" /></FooterTemplate>
+                    <EditItemTemplate><asp:CheckBox ID="cbxExpand" runat="server" Checked='<%# Bind("Expand") %>' /><asp:TextBox ID="tbxPhoneUrl" runat="server" Text='<%# Bind("PhoneUrl") %>' /><asp:CheckBox ID="cbxPhone" runat="server" Checked='<%# Bind("Phone") %>' /><asp:CheckBox ID="cbxEnable" runat="server" Text="启用" Checked='<%# Bind("Enable") %>' /></EditItemTemplate>
+                    <FooterTemplate><asp:CheckBox ID="cbx_Expand" runat="server" Text="展开" /><asp:TextBox ID="tbx_PhoneUrl" runat="server" /><asp:CheckBox ID="cbx_Phone" runat="server" Text="手机" /><asp:CheckBox ID="cbx_Enable" runat="server" Text="启用" Checked="true" /></FooterTemplate>
                 </asp:TemplateField>
                 <asp:TemplateField HeaderText="序号/参数">
                     <ItemTemplate><%# Eval("Number") %> <%# Eval("Args") %></ItemTemplate>
-                    <EditItemTemplate><asp:TextBox ID="tbxNumber" runat="server" Columns="6" Text='<%# Bind("Number") %>' /><asp:TextBox ID="tbxArgs" runat="server" Columns="10" Text='<%# Bind("Args") %>' /></EditItemTemplate>
-                    <FooterTemplate><asp:TextBox ID="tbx_Number" runat="server" Columns="6" /><asp:TextBox ID="tbx_Args" runat="server" Columns="10" /></FooterTemplate>
+                    <EditItemTemplate><asp:TextBox ID="tbxNumber" runat="server" Text='<%# Bind("Number") %>' /><asp:TextBox ID="tbxArgs" runat="server" Text='<%# Bind("Args") %>' /></EditItemTemplate>
+                    <FooterTemplate><asp:TextBox ID="tbx_Number" runat="server" /><asp:TextBox ID="tbx_Args" runat="server" /></FooterTemplate>
                 </asp:TemplateField>
                 <asp:TemplateField HeaderText="角色">
                     <ItemTemplate><%# Eval("Roles") %></ItemTemplate>
                     <EditItemTemplate><asp:CheckBoxList ID="cbl_Roles" runat="server" DataSource='<%# System.Web.Security.Roles.GetAllRoles() %>' RepeatLayout="Flow" RepeatDirection="Horizontal" /></EditItemTemplate>
                     <FooterTemplate>
                         <asp:CheckBoxList ID="cbl_Roles" runat="server" DataSource='<%# System.Web.Security.Roles.GetAllRoles() %>' RepeatLayout="Flow" RepeatDirection="Horizontal" />
-                        <asp:TextBox ID="tbx_Role" runat="server" Columns="10" />
+                        <asp:TextBox ID="tbx_Role" runat="server" />
                         <asp:LinkButton ID="lbt_NewRole" runat="server" Text="新建角色" OnClick="lbt_NewRole_Click" />
                         <asp:LinkButton ID="lbt_DelRole" runat="server" Text="删除选中角色" OnClick="lbt_DelRole_Click" />
                     </FooterTemplate>

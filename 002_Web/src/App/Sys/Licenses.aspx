@@ -8,7 +8,7 @@
 <body>
     <form id="form1" runat="server">
         <p>密钥（RSA XML）：<br />
-            <asp:TextBox ID="tbxKey" runat="server" TextMode="MultiLine" Rows="6" Columns="100" />
+            <asp:TextBox ID="tbxKey" runat="server" TextMode="MultiLine" />
             <asp:HiddenField ID="hdfPublicKey" runat="server" OnInit="hdfPublicKey_Init" />
         </p>
         <p>
@@ -37,8 +37,8 @@
             <asp:TextBox ID="tbxLicenses" runat="server" />
             到期时间：<asp:TextBox ID="tbxExpiredDate" runat="server" />
         </p>
-        <p>注册单位：<asp:TextBox ID="tbxRegName" runat="server" Columns="60" /></p>
-        <p>注册代码：<br /><asp:TextBox ID="tbxRegCode" runat="server" TextMode="MultiLine" Rows="4" Columns="100" /></p>
+        <p>注册单位：<asp:TextBox ID="tbxRegName" runat="server" /></p>
+        <p>注册代码：<br /><asp:TextBox ID="tbxRegCode" runat="server" TextMode="MultiLine" /></p>
         <p>
             <asp:Button ID="btnCreateCode" runat="server" Text="生成注册码" OnClick="btnCreateCode_Click" />
             <asp:Button ID="btnVerifyCode" runat="server" Text="验证注册码" OnClick="btnVerifyCode_Click" />

@@ -26,11 +26,11 @@
             </DeleteParameters>
         </asp:SqlDataSource>
         <asp:HiddenField ID="hdf_SelectVal" runat="server" />
-        <table><tr><td valign="top">
+        <table><tr><td>
         <asp:TreeView ID="TreeView1" runat="server" OnTreeNodePopulate="TreeView1_TreeNodePopulate">
             <Nodes><asp:TreeNode Text="组织机构" Value="*" Target="0" Expanded="true" SelectAction="SelectExpand" /></Nodes>
         </asp:TreeView>
-        </td><td valign="top">
+        </td><td>
         <asp:FormView ID="FormView1" runat="server" ClientIDMode="AutoID" DataSourceID="SqlDataSource1" DataKeyNames="Code"
             OnItemInserting="FormView1_ItemInserting" OnItemInserted="FormView1_ItemInserted" OnItemUpdated="FormView1_ItemUpdated"
             OnItemDeleting="FormView1_ItemDeleting" OnItemDeleted="FormView1_ItemDeleted">

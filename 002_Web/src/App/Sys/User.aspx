@@ -84,12 +84,12 @@
                 <asp:TemplateField HeaderText="邮箱/文件空间(M)/单文件(M)/短信">
                     <ItemTemplate><%# Eval("MailSpace") %>/<%# Eval("FileSpace") %>/<%# Eval("FileSize") %>/<%# Eval("MsgAmount") %></ItemTemplate>
                     <EditItemTemplate>
-                        <asp:TextBox ID="tbxMailSpace" runat="server" Columns="4" Text='<%# Bind("MailSpace") %>' /><asp:TextBox ID="tbxFileSpace" runat="server" Columns="4" Text='<%# Bind("FileSpace") %>' />
-                        <asp:TextBox ID="tbxFileSize" runat="server" Columns="4" Text='<%# Bind("FileSize") %>' /><asp:TextBox ID="tbxMsgAmount" runat="server" Columns="4" Text='<%# Bind("MsgAmount") %>' />
+                        <asp:TextBox ID="tbxMailSpace" runat="server" Text='<%# Bind("MailSpace") %>' /><asp:TextBox ID="tbxFileSpace" runat="server" Text='<%# Bind("FileSpace") %>' />
+                        <asp:TextBox ID="tbxFileSize" runat="server" Text='<%# Bind("FileSize") %>' /><asp:TextBox ID="tbxMsgAmount" runat="server" Text='<%# Bind("MsgAmount") %>' />
                     </EditItemTemplate>
                     <FooterTemplate>
-                        <asp:TextBox ID="tbx_MailSpace" runat="server" Columns="4" Text="100" /><asp:TextBox ID="tbx_FileSpace" runat="server" Columns="4" Text="100" />
-                        <asp:TextBox ID="tbx_FileSize" runat="server" Columns="4" Text="10" /><asp:TextBox ID="tbx_MsgAmount" runat="server" Columns="4" Text="1" />
+                        <asp:TextBox ID="tbx_MailSpace" runat="server" Text="100" /><asp:TextBox ID="tbx_FileSpace" runat="server" Text="100" />
+                        <asp:TextBox ID="tbx_FileSize" runat="server" Text="10" /><asp:TextBox ID="tbx_MsgAmount" runat="server" Text="1" />
                     </FooterTemplate>
                 </asp:TemplateField>
                 <asp:TemplateField HeaderText="锁定/批准">
@@ -102,7 +102,7 @@
                     <EditItemTemplate><asp:CheckBoxList ID="cbl_Role" runat="server" DataSource='<%# System.Web.Security.Roles.GetAllRoles() %>' RepeatLayout="Flow" RepeatDirection="Horizontal" /></EditItemTemplate>
                     <FooterTemplate>
                         <asp:CheckBoxList ID="cbl_Role" runat="server" DataSource='<%# System.Web.Security.Roles.GetAllRoles() %>' RepeatLayout="Flow" RepeatDirection="Horizontal" />
-                        <asp:TextBox ID="tbx_Role" runat="server" Columns="10" />
+                        <asp:TextBox ID="tbx_Role" runat="server" />
                         <asp:LinkButton ID="lbt_NewRole" runat="server" Text="新建角色" OnClick="lbt_NewRole_Click" />
                         <asp:LinkButton ID="lbt_DelRole" runat="server" Text="删除选中角色" OnClick="lbt_DelRole_Click" />
                     </FooterTemplate>

@@ -7,8 +7,8 @@
 </head>
 <body>
     <form id="form1" runat="server">
-        <asp:Label ID="lblMsg" runat="server" ForeColor="Red"></asp:Label>
-        <asp:FormView ID="FormView1" runat="server" Width="100%">
+        <asp:Label ID="lblMsg" runat="server"></asp:Label>
+        <asp:FormView ID="FormView1" runat="server">
             <ItemTemplate>
                 <h3><%# HttpUtility.HtmlEncode(Eval("Subject")) %></h3>
                 <p>流程：<%# HttpUtility.HtmlEncode(Eval("Kind")) %>　状态：<%# HttpUtility.HtmlEncode(Eval("Title")) %>　待办人员：<%# HttpUtility.HtmlEncode(Eval("RecipientsText")) %></p>

@@ -27,7 +27,7 @@
             <p>创建人：<asp:Literal ID="ltlAddresser" runat="server" />　截止日期：<asp:Literal ID="ltlRevertTime" runat="server" /></p>
             <div><asp:Literal ID="ltlBody" runat="server" /></div>
             <p>填报内容：</p>
-            <asp:TextBox ID="tbxContent" runat="server" TextMode="MultiLine" Rows="12" Width="99%" />
+            <asp:TextBox ID="tbxContent" runat="server" TextMode="MultiLine" />
             <asp:Button ID="btnSave" runat="server" Text="提交" OnClick="btnSave_Click" />
         </asp:Panel>
     </form>

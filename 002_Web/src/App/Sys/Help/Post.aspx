@@ -47,7 +47,7 @@
                 <p>副标题：<asp:TextBox ID="tbx_Title" runat="server" Text='<%# Bind("Title") %>' /></p>
                 <p>排序：<asp:TextBox ID="tbx_OrderNo" runat="server" Text='<%# Bind("OrderNo") %>' />
                    <asp:CheckBox ID="cbx_Censor" runat="server" ClientIDMode="Static" Text="发布" Checked='<%# Bind("Censor") %>' /></p>
-                <p>内容：<asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Rows="10" Columns="80" Text='<%# Bind("Body") %>' /></p>
+                <p>内容：<asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Text='<%# Bind("Body") %>' /></p>
                 <p>链接：<asp:TextBox ID="tbx_Url" runat="server" Text='<%# Bind("Url") %>' />
                    来源：<asp:TextBox ID="tbx_Source" runat="server" Text='<%# Bind("Source") %>' />
                    作者：<asp:TextBox ID="tbx_Author" runat="server" Text='<%# Bind("Author") %>' /></p>
@@ -65,7 +65,7 @@
                 <p>副标题：<asp:TextBox ID="tbx_Title" runat="server" Text='<%# Bind("Title") %>' /></p>
                 <p>排序：<asp:TextBox ID="tbx_OrderNo" runat="server" Text='<%# Bind("OrderNo") %>' OnInit="tbx_OrderNo_Init" />
                    <asp:CheckBox ID="cbx_Censor" runat="server" ClientIDMode="Static" Text="发布" Checked='<%# Bind("Censor") %>' OnInit="cbx_Censor_Init" /></p>
-                <p>内容：<asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Rows="10" Columns="80" Text='<%# Bind("Body") %>' /></p>
+                <p>内容：<asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Text='<%# Bind("Body") %>' /></p>
                 <p>链接：<asp:TextBox ID="tbx_Url" runat="server" Text='<%# Bind("Url") %>' />
                    来源：<asp:TextBox ID="tbx_Source" runat="server" Text='<%# Bind("Source") %>' />
                    作者：<asp:TextBox ID="tbx_Author" runat="server" Text='<%# Bind("Author") %>' /></p>

@@ -26,14 +26,14 @@
         <asp:HiddenField ID="Addresser" runat="server" OnInit="Addresser_Init" />
         <p>
             <asp:Label ID="lbl_Total" runat="server"></asp:Label>
-            从<asp:TextBox ID="Date1" runat="server" Width="80px"></asp:TextBox>
-            到<asp:TextBox ID="Date2" runat="server" Width="80px"></asp:TextBox>
+            从<asp:TextBox ID="Date1" runat="server"></asp:TextBox>
+            到<asp:TextBox ID="Date2" runat="server"></asp:TextBox>
             <asp:Label ID="Label13" runat="server" Text="邮件主题或发件人："></asp:Label>
-            <asp:TextBox ID="tbx_Keyword" runat="server" Width="100px"></asp:TextBox>
+            <asp:TextBox ID="tbx_Keyword" runat="server"></asp:TextBox>
             <asp:Button ID="btnSearch" runat="server" Text="搜索" />
             <asp:LinkButton ID="lbtDeleteAll" runat="server" OnClientClick="return confirm('您确定要批量删除选择的邮件吗？');" OnClick="lbtDeleteAll_Click">批量删除</asp:LinkButton>
         </p>
-        <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" DataKeyNames="Id" DataSourceID="SqlDataSource1" Width="100%">
+        <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" DataKeyNames="Id" DataSourceID="SqlDataSource1">
             <Columns>
                 <asp:BoundField DataField="SaveTime" HeaderText="归档时间" />
                 <asp:BoundField DataField="Subject" HeaderText="邮件主题" />

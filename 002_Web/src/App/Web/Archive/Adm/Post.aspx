@@ -42,7 +42,7 @@
                     排序：<asp:TextBox ID="tbx_OrderNo" runat="server" Text='<%# Bind("OrderNo") %>' />　<asp:CheckBox ID="cbx_Censor" runat="server" ClientIDMode="Static" Text="审核" Checked='<%# Bind("Censor") %>' /></p>
                 <p>标题：<asp:TextBox ID="tbx_Subject" runat="server" Text='<%# Bind("Subject") %>' OnInit="tbx_Subject_Init" />　副标题：<asp:TextBox ID="tbx_Title" runat="server" Text='<%# Bind("Title") %>' /></p>
                 <p>来源：<asp:TextBox ID="tbx_Source" runat="server" Text='<%# Bind("Source") %>' />　作者：<asp:TextBox ID="tbx_Author" runat="server" Text='<%# Bind("Author") %>' />　链接：<asp:TextBox ID="tbx_Url" runat="server" Text='<%# Bind("Url") %>' /></p>
-                <p><asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Rows="12" Columns="80" Text='<%# Bind("Body") %>' /></p>
+                <p><asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Text='<%# Bind("Body") %>' /></p>
                 <asp:HiddenField ID="hdf_Addresser" runat="server" Value='<%# Bind("Addresser") %>' OnInit="Addresser_Init" />
                 <asp:HiddenField ID="hdf_AddresserText" runat="server" Value='<%# Bind("AddresserText") %>' OnInit="AddresserText_Init" />
                 <p>附件：<span id="Files"></span> <input type="file" multiple="multiple" onchange="upload(this, 'Upload.ashx', 'hdfId', 'ddl_Kind', '/Archive/File.ashx')" /></p>
@@ -55,7 +55,7 @@
                     排序：<asp:TextBox ID="tbx_OrderNo" runat="server" Text='<%# Bind("OrderNo") %>' OnInit="tbx_OrderNo_Init" />　<asp:CheckBox ID="cbx_Censor" runat="server" ClientIDMode="Static" Text="审核" Checked='<%# Bind("Censor") %>' OnInit="cbx_Censor_Init" /></p>
                 <p>标题：<asp:TextBox ID="tbx_Subject" runat="server" Text='<%# Bind("Subject") %>' OnInit="tbx_Subject_Init" />　副标题：<asp:TextBox ID="tbx_Title" runat="server" Text='<%# Bind("Title") %>' /></p>
                 <p>来源：<asp:TextBox ID="tbx_Source" runat="server" Text='<%# Bind("Source") %>' />　作者：<asp:TextBox ID="tbx_Author" runat="server" Text='<%# Bind("Author") %>' />　链接：<asp:TextBox ID="tbx_Url" runat="server" Text='<%# Bind("Url") %>' /></p>
-                <p><asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Rows="12" Columns="80" Text='<%# Bind("Body") %>' /></p>
+                <p><asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Text='<%# Bind("Body") %>' /></p>
                 <asp:HiddenField ID="hdf_Addresser" runat="server" Value='<%# Bind("Addresser") %>' OnInit="Addresser_Init" />
                 <asp:HiddenField ID="hdf_AddresserText" runat="server" Value='<%# Bind("AddresserText") %>' OnInit="AddresserText_Init" />
                 <p>附件：<span id="Files"></span> <input type="file" multiple="multiple" onchange="upload(this, 'Upload.ashx', 'hdfId', 'ddl_Kind', '/Archive/File.ashx')" /></p>

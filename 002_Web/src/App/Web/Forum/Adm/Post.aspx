@@ -33,7 +33,7 @@
                 <div><%# Eval("Body") %></div>
                 <div id="Files"></div>
                 <div><%# Eval("Comment") %></div>
-                <p>回复：<asp:TextBox ID="tbxComment" runat="server" TextMode="MultiLine" Rows="4" Columns="60" /></p>
+                <p>回复：<asp:TextBox ID="tbxComment" runat="server" TextMode="MultiLine" /></p>
                 <p><asp:CheckBox ID="cbxCensor" runat="server" Text="审核通过" Checked='<%# Eval("Censor") is bool && (bool)Eval("Censor") %>' />
                     <asp:Button ID="btnSubmit" runat="server" Text="回复" OnClick="btnSubmit_Click" />
                     <asp:Button ID="EditButton" runat="server" CommandName="Edit" Text="修改" /></p>
@@ -42,8 +42,8 @@
                 <p>类别：<asp:DropDownList ID="ddl_Kind" runat="server" DataSourceID="SqlDataSource2" DataTextField="Name" DataValueField="Code" SelectedValue='<%# Bind("Kind") %>' />
                     排序：<asp:TextBox ID="tbx_OrderNo" runat="server" Text='<%# Bind("OrderNo") %>' />
                     <asp:CheckBox ID="cbx_Censor" runat="server" Text="审核通过" Checked='<%# Bind("Censor") %>' /></p>
-                <p>主题：<asp:TextBox ID="tbx_Subject" runat="server" Columns="60" Text='<%# Bind("Subject") %>' /></p>
-                <p><asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Rows="10" Columns="80" Text='<%# Bind("Body") %>' /></p>
+                <p>主题：<asp:TextBox ID="tbx_Subject" runat="server" Text='<%# Bind("Subject") %>' /></p>
+                <p><asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Text='<%# Bind("Body") %>' /></p>
                 <asp:HiddenField ID="hdf_Addresser" runat="server" Value='<%# Bind("Addresser") %>' /><asp:HiddenField ID="hdf_AddresserText" runat="server" Value='<%# Bind("AddresserText") %>' />
                 <p><span id="Files"></span> <input type="file" id="upFiles" multiple="multiple" onchange="upload(this, 'Upload.ashx', 'hdfId', 'FormView1_ddl_Kind', '/Forum/File.ashx')" /></p>
                 <asp:Button ID="UpdateButton" runat="server" CommandName="Update" Text="保存" />
@@ -53,8 +53,8 @@
                 <p>类别：<asp:DropDownList ID="ddl_Kind" runat="server" DataSourceID="SqlDataSource2" DataTextField="Name" DataValueField="Code" SelectedValue='<%# Bind("Kind") %>' OnInit="ddl_Kind_Init" />
                     排序：<asp:TextBox ID="tbx_OrderNo" runat="server" Text='<%# Bind("OrderNo") %>' OnInit="tbx_OrderNo_Init" />
                     <asp:CheckBox ID="cbx_Censor" runat="server" Text="审核通过" Checked='<%# Bind("Censor") %>' OnInit="cbx_Censor_Init" /></p>
-                <p>主题：<asp:TextBox ID="tbx_Subject" runat="server" Columns="60" Text='<%# Bind("Subject") %>' OnInit="tbx_Subject_Init" /></p>
-                <p><asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Rows="10" Columns="80" Text='<%# Bind("Body") %>' /></p>
+                <p>主题：<asp:TextBox ID="tbx_Subject" runat="server" Text='<%# Bind("Subject") %>' OnInit="tbx_Subject_Init" /></p>
+                <p><asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Text='<%# Bind("Body") %>' /></p>
                 <asp:HiddenField ID="hdf_Addresser" runat="server" Value='<%# Bind("Addresser") %>' OnInit="Addresser_Init" /><asp:HiddenField ID="hdf_AddresserText" runat="server" Value='<%# Bind("AddresserText") %>' OnInit="AddresserText_Init" />
                 <p><span id="Files"></span> <input type="file" id="upFiles" multiple="multiple" onchange="upload(this, 'Upload.ashx', 'hdfId', 'FormView1_ddl_Kind', '/Forum/File.ashx')" /></p>
                 <asp:Button ID="InsertButton" runat="server" CommandName="Insert" Text="发布" />

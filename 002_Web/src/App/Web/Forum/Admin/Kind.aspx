@@ -27,9 +27,9 @@
             </UpdateParameters>
             <DeleteParameters><asp:Parameter Name="original_Code" /></DeleteParameters>
         </asp:SqlDataSource>
-        <table><tr><td valign="top">
+        <table><tr><td>
             <asp:TreeView ID="TreeView1" runat="server" />
-        </td><td valign="top">
+        </td><td>
             <asp:FormView ID="FormView1" runat="server" DataSourceID="SqlDataSource1" DataKeyNames="Code"
                 OnItemInserting="FormView1_ItemInserting" OnItemInserted="FormView1_ItemInserted" OnItemUpdating="FormView1_ItemUpdating" OnItemUpdated="FormView1_ItemUpdated"
                 OnItemDeleting="FormView1_ItemDeleting" OnItemDeleted="FormView1_ItemDeleted">

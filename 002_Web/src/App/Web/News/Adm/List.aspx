@@ -57,10 +57,6 @@
                     <asp:ListItem Value="10" /><asp:ListItem Value="20" /><asp:ListItem Value="50" /><asp:ListItem Value="100" />
                 </asp:DropDownList>条
                 <asp:DropDownList ID="ddlPageIndex" runat="server" AutoPostBack="true" OnInit="ddlPageIndex_Init" OnSelectedIndexChanged="ddlPageIndex_SelectedIndexChanged" />
-                <asp:LinkButton ID="btnFirst" runat="server" CommandName="Page" CommandArgument="First" Text="首页" />
-                <asp:LinkButton ID="btnPrev" runat="server" CommandName="Page" CommandArgument="Prev" Text="上一页" />
-                <asp:LinkButton ID="btnNext" runat="server" CommandName="Page" CommandArgument="Next" Text="下一页" />
-                <asp:LinkButton ID="btnLast" runat="server" CommandName="Page" CommandArgument="Last" Text="尾页" />
                 移动选中到<asp:DropDownList ID="ddlMove" runat="server" AutoPostBack="true" DataTextField="Name" DataValueField="Code" AppendDataBoundItems="true"
                     DataSource='<%# Web.Lib.MyCode("Web_NewsKind", "") %>' OnSelectedIndexChanged="ddlMove_SelectedIndexChanged">
                     <asp:ListItem Value="">选择分类</asp:ListItem>

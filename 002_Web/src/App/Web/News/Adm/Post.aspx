@@ -36,7 +36,7 @@
                     <p>副标题：<asp:TextBox ID="tbx_Title" runat="server" Text='<%# Bind("Title") %>' />　链接：<asp:TextBox ID="tbx_Url" runat="server" Text='<%# Bind("Url") %>' /></p>
                     <p>来源：<asp:TextBox ID="tbx_Source" runat="server" Text='<%# Bind("Source") %>' />　作者：<asp:TextBox ID="tbx_Author" runat="server" Text='<%# Bind("Author") %>' /></p>
                     <p>排序：<asp:TextBox ID="tbx_OrderNo" runat="server" Text='<%# Bind("OrderNo") %>' />　<asp:CheckBox ID="cbx_Censor" runat="server" ClientIDMode="Static" Text="发布" Checked='<%# Bind("Censor") %>' /></p>
-                    <p>内容：<br /><asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Rows="15" Columns="80" Text='<%# Bind("Body") %>' /></p>
+                    <p>内容：<br /><asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Text='<%# Bind("Body") %>' /></p>
                     <p>附件：<span id="Files"></span> <input type="file" id="upFile" multiple="multiple" onchange="upload(this, 'Upload.ashx', 'hdfId', 'ddl_Kind', '/News/File.ashx')" /></p>
                     <asp:HiddenField ID="hdf_Addresser" runat="server" Value='<%# Bind("Addresser") %>' OnInit="Addresser_Init" /><asp:HiddenField ID="hdf_AddresserText" runat="server" Value='<%# Bind("AddresserText") %>' OnInit="AddresserText_Init" />
                     <asp:Button ID="UpdateButton" runat="server" CommandName="Update" Text="保存" /> <asp:Button ID="UpdateCancelButton" runat="server" CommandName="Cancel" Text="取消" CausesValidation="false" OnClick="UpdateCancelButton_Click" />
@@ -47,7 +47,7 @@
                     <p>副标题：<asp:TextBox ID="tbx_Title" runat="server" Text='<%# Bind("Title") %>' />　链接：<asp:TextBox ID="tbx_Url" runat="server" Text='<%# Bind("Url") %>' /></p>
                     <p>来源：<asp:TextBox ID="tbx_Source" runat="server" Text='<%# Bind("Source") %>' />　作者：<asp:TextBox ID="tbx_Author" runat="server" Text='<%# Bind("Author") %>' /></p>
                     <p>排序：<asp:TextBox ID="tbx_OrderNo" runat="server" Text='<%# Bind("OrderNo") %>' OnInit="tbx_OrderNo_Init" />　<asp:CheckBox ID="cbx_Censor" runat="server" ClientIDMode="Static" Text="发布" Checked='<%# Bind("Censor") %>' OnInit="cbx_Censor_Init" /></p>
-                    <p>内容：<br /><asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Rows="15" Columns="80" Text='<%# Bind("Body") %>' /></p>
+                    <p>内容：<br /><asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Text='<%# Bind("Body") %>' /></p>
                     <p>附件：<span id="Files"></span> <input type="file" id="upFile" multiple="multiple" onchange="upload(this, 'Upload.ashx', 'hdfId', 'ddl_Kind', '/News/File.ashx')" /></p>
                     <asp:HiddenField ID="hdf_Addresser" runat="server" Value='<%# Bind("Addresser") %>' OnInit="Addresser_Init" /><asp:HiddenField ID="hdf_AddresserText" runat="server" Value='<%# Bind("AddresserText") %>' OnInit="AddresserText_Init" />
                     <asp:Button ID="InsertButton" runat="server" CommandName="Insert" Text="保存" />

@@ -44,10 +44,10 @@
                     页面：<asp:DropDownList ID="ddl_Team" runat="server" SelectedValue='<%# Bind("Team") %>'><asp:ListItem Value="" Text="默认" /><asp:ListItem Value="View.aspx" Text="View.aspx" /></asp:DropDownList>
                     排序：<asp:TextBox ID="tbx_OrderNo" runat="server" Text='<%# Bind("OrderNo") %>' />
                     <asp:CheckBox ID="cbx_Censor" runat="server" Text="审核通过" Checked='<%# Bind("Censor") %>' /></p>
-                <p>主题：<asp:TextBox ID="tbx_Subject" runat="server" Columns="60" Text='<%# Bind("Subject") %>' /></p>
-                <p>副题：<asp:TextBox ID="tbx_Title" runat="server" Columns="60" Text='<%# Bind("Title") %>' /></p>
+                <p>主题：<asp:TextBox ID="tbx_Subject" runat="server" Text='<%# Bind("Subject") %>' /></p>
+                <p>副题：<asp:TextBox ID="tbx_Title" runat="server" Text='<%# Bind("Title") %>' /></p>
                 <p>链接：<asp:TextBox ID="tbx_Url" runat="server" Text='<%# Bind("Url") %>' />　来源：<asp:TextBox ID="tbx_Source" runat="server" Text='<%# Bind("Source") %>' />　作者：<asp:TextBox ID="tbx_Author" runat="server" Text='<%# Bind("Author") %>' /></p>
-                <p><asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Rows="10" Columns="80" Text='<%# Bind("Body") %>' /></p>
+                <p><asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Text='<%# Bind("Body") %>' /></p>
                 <asp:HiddenField ID="hdf_Addresser" runat="server" Value='<%# Bind("Addresser") %>' /><asp:HiddenField ID="hdf_AddresserText" runat="server" Value='<%# Bind("AddresserText") %>' />
                 <p><span id="Files"></span> <input type="file" id="upFiles" multiple="multiple" onchange="upload(this, 'Upload.ashx', 'hdfId', 'FormView1_ddl_Kind', '/Show/File.ashx')" /></p>
                 <asp:Button ID="UpdateButton" runat="server" CommandName="Update" Text="保存" />
@@ -58,10 +58,10 @@
                     页面：<asp:DropDownList ID="ddl_Team" runat="server" SelectedValue='<%# Bind("Team") %>'><asp:ListItem Value="" Text="默认" /><asp:ListItem Value="View.aspx" Text="View.aspx" /></asp:DropDownList>
                     排序：<asp:TextBox ID="tbx_OrderNo" runat="server" Text='<%# Bind("OrderNo") %>' OnInit="tbx_OrderNo_Init" />
                     <asp:CheckBox ID="cbx_Censor" runat="server" Text="审核通过" Checked='<%# Bind("Censor") %>' OnInit="cbx_Censor_Init" /></p>
-                <p>主题：<asp:TextBox ID="tbx_Subject" runat="server" Columns="60" Text='<%# Bind("Subject") %>' OnInit="tbx_Subject_Init" /></p>
-                <p>副题：<asp:TextBox ID="tbx_Title" runat="server" Columns="60" Text='<%# Bind("Title") %>' /></p>
+                <p>主题：<asp:TextBox ID="tbx_Subject" runat="server" Text='<%# Bind("Subject") %>' OnInit="tbx_Subject_Init" /></p>
+                <p>副题：<asp:TextBox ID="tbx_Title" runat="server" Text='<%# Bind("Title") %>' /></p>
                 <p>链接：<asp:TextBox ID="tbx_Url" runat="server" Text='<%# Bind("Url") %>' />　来源：<asp:TextBox ID="tbx_Source" runat="server" Text='<%# Bind("Source") %>' />　作者：<asp:TextBox ID="tbx_Author" runat="server" Text='<%# Bind("Author") %>' /></p>
-                <p><asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Rows="10" Columns="80" Text='<%# Bind("Body") %>' /></p>
+                <p><asp:TextBox ID="tbxBody" runat="server" TextMode="MultiLine" Text='<%# Bind("Body") %>' /></p>
                 <asp:HiddenField ID="hdf_Addresser" runat="server" Value='<%# Bind("Addresser") %>' OnInit="Addresser_Init" /><asp:HiddenField ID="hdf_AddresserText" runat="server" Value='<%# Bind("AddresserText") %>' OnInit="AddresserText_Init" />
                 <p><span id="Files"></span> <input type="file" id="upFiles" multiple="multiple" onchange="upload(this, 'Upload.ashx', 'hdfId', 'FormView1_ddl_Kind', '/Show/File.ashx')" /></p>
                 <asp:Button ID="InsertButton" runat="server" CommandName="Insert" Text="发布" />

@@ -20,7 +20,7 @@
                 <asp:Parameter Name="Code" Type="String" />
             </InsertParameters>
         </asp:SqlDataSource>
-        <asp:TreeView ID="TreeView1" runat="server" ShowLines="True" OnDataBinding="TreeView1_DataBinding"></asp:TreeView>
+        <asp:TreeView ID="TreeView1" runat="server" OnDataBinding="TreeView1_DataBinding"></asp:TreeView>
         <asp:FormView ID="FormView1" runat="server" DataSourceID="SqlDataSource1" DataKeyNames="Code" DefaultMode="Edit"
             OnItemUpdated="FormView1_ItemUpdated" OnItemInserted="FormView1_ItemInserted" OnItemDeleting="FormView1_ItemDeleting" OnItemDeleted="FormView1_ItemDeleted">
             <EditItemTemplate>
