@@ -2,7 +2,7 @@ using System.Web.UI.WebControls;
 
 namespace WebOA
 {
-    /// <summary>Tree helpers (Lore/Admin/Kind).</summary>
+    /// <summary>Tree helpers (the kind trees).</summary>
     public static class MyFunc
     {
         /// <summary>
@@ -23,6 +23,13 @@ namespace WebOA
                 if (found != null) return found;
             }
             return null;
+        }
+
+        /// <summary>Adds the node (its value a kind's Code) under the node of its parent's code (the Code less its last 4 characters), at the top when there is none.</summary>
+        public static void AddByCode(TreeNodeCollection nodes, TreeNode node)
+        {
+            TreeNode parent = FindNodeByParam(nodes, new string[] { "CodeText" }, new string[] { node.Value.Substring(0, System.Math.Max(node.Value.Length - 4, 0)) });
+            (parent == null ? nodes : parent.ChildNodes).Add(node);
         }
     }
 }

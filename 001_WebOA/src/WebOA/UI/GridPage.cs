@@ -4,9 +4,37 @@ using System.Web.UI.WebControls;
 
 namespace WebOA.UI
 {
-    /// <summary>Base of the OA list pages: the pager handlers their GridView1's PagerTemplate wires.</summary>
+    /// <summary>Base of the OA list pages: the pager handlers their GridView1's PagerTemplate wires, and the search bar's.</summary>
     public class GridPage : System.Web.UI.Page
     {
+        /// <summary>Days from today that the search's dates (Date1, Date2) start at.</summary>
+        protected int Date1Days = -31, Date2Days = 31;
+
+        protected void Date1_Init(object sender, EventArgs e)
+        {
+            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.AddDays(Date1Days).ToString("yyyy-MM-dd");
+        }
+
+        protected void Date2_Init(object sender, EventArgs e)
+        {
+            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.AddDays(Date2Days).ToString("yyyy-MM-dd");
+        }
+
+        protected void UserName_Init(object sender, EventArgs e)
+        {
+            ((HiddenField)sender).Value = User.Identity.Name;
+        }
+
+        protected virtual void Addresser_Init(object sender, EventArgs e)
+        {
+            UserName_Init(sender, e);
+        }
+
+        protected void Readonly_Init(object sender, EventArgs e)
+        {
+            ((TextBox)sender).Attributes["readonly"] = "true";
+        }
+
         // The pager (page size and page lists) shows on one page too.
         protected void GridView1_DataBound(object sender, EventArgs e)
         {

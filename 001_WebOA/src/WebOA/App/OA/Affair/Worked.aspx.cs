@@ -33,15 +33,5 @@ namespace WebOA.App.OA.Affair
         {
             if (e.Exception == null) lbl_Total.Text = Web.Lib.RecordCountCN(e.AffectedRows);
         }
-
-        protected void Date1_Init(object sender, EventArgs e)
-        {
-            if (!IsPostBack) Date1.Text = DateTime.Today.AddDays(-31).ToString("yyyy-MM-dd");
-        }
-
-        protected void Date2_Init(object sender, EventArgs e)
-        {
-            if (!IsPostBack) Date2.Text = DateTime.Today.AddDays(31).ToString("yyyy-MM-dd");
-        }
     }
 }

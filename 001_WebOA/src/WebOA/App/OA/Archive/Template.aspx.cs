@@ -32,22 +32,9 @@ namespace WebOA.App.OA.Archive
                 TreeNode node = new TreeNode(row["Name"].ToString(), row["Code"].ToString());
                 node.Target = row["Id"].ToString();
                 node.Selected = node.Value == selected;
-                TreeNode parent = Find(TreeView1.Nodes, node.Value.Substring(0, Math.Max(node.Value.Length - 4, 0)));
-                (parent == null ? TreeView1.Nodes : parent.ChildNodes).Add(node);
+                MyFunc.AddByCode(TreeView1.Nodes, node);
             }
             TreeView1.ExpandAll();
-        }
-
-        private static TreeNode Find(TreeNodeCollection nodes, string code)
-        {
-            if (code == "") return null;
-            foreach (TreeNode node in nodes)
-            {
-                if (node.Value == code) return node;
-                TreeNode found = Find(node.ChildNodes, code);
-                if (found != null) return found;
-            }
-            return null;
         }
 
         protected void TreeView1_SelectedNodeChanged(object sender, EventArgs e)

@@ -35,21 +35,6 @@ namespace WebOA.App.OA.Lore
             if (e.Exception == null) lbl_Total.Text = "共找到" + e.AffectedRows + "条信息。";
         }
 
-        protected void Addresser_Init(object sender, EventArgs e)
-        {
-            ((HiddenField)sender).Value = User.Identity.Name;
-        }
-
-        protected void Date1_Init(object sender, EventArgs e)
-        {
-            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.AddDays(-31).ToString("yyyy-MM-dd");
-        }
-
-        protected void Date2_Init(object sender, EventArgs e)
-        {
-            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.AddDays(31).ToString("yyyy-MM-dd");
-        }
-
         protected void CleanKeyword(object sender, EventArgs e)
         {
             tbx_Keyword.Text = "";

@@ -25,26 +25,12 @@ namespace WebOA.App.OA.Mail
         protected List(string noun)
         {
             this.noun = noun;
+            Date1Days = -30; Date2Days = 0;
         }
 
         protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
         {
             if (e.Exception == null) lbl_Total.Text = "共有" + e.AffectedRows + "封" + noun;
-        }
-
-        protected void Addresser_Init(object sender, EventArgs e)
-        {
-            ((HiddenField)sender).Value = User.Identity.Name;
-        }
-
-        protected void Date1_Init(object sender, EventArgs e)
-        {
-            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.AddDays(-30).ToString("yyyy-MM-dd");
-        }
-
-        protected void Date2_Init(object sender, EventArgs e)
-        {
-            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.ToString("yyyy-MM-dd");
         }
 
         protected void lbtSaveAll_Click(object sender, EventArgs e)

@@ -29,6 +29,11 @@ namespace WebOA.App.OA.Mail
 
         MimeMessage received;
 
+        public OutMail()
+        {
+            Date1Days = -30; Date2Days = 0;
+        }
+
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!IsPostBack) Fetch();
@@ -208,16 +213,6 @@ namespace WebOA.App.OA.Mail
             }
             ltlTip.Text = "成功：邮件已从服务器删除！";
             Bind();
-        }
-
-        protected void Date1_Init(object sender, EventArgs e)
-        {
-            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.AddDays(-30).ToString("yyyy-MM-dd");
-        }
-
-        protected void Date2_Init(object sender, EventArgs e)
-        {
-            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.ToString("yyyy-MM-dd");
         }
 
         protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)

@@ -35,21 +35,6 @@ namespace WebOA.App.OA.News
             sds.Selected += delegate (object s, SqlDataSourceStatusEventArgs a) { if (a.Exception == null) lblTotal.Text = "共找到" + a.AffectedRows + "条信息。"; };
         }
 
-        protected void Addresser_Init(object sender, EventArgs e)
-        {
-            ((HiddenField)sender).Value = User.Identity.Name;
-        }
-
-        protected void Date1_Init(object sender, EventArgs e)
-        {
-            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.AddDays(-31).ToString("yyyy-MM-dd");
-        }
-
-        protected void Date2_Init(object sender, EventArgs e)
-        {
-            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.AddDays(31).ToString("yyyy-MM-dd");
-        }
-
         protected void CleanKeyword(object sender, EventArgs e)
         {
             tbx_Keyword.Text = "";
@@ -67,11 +52,7 @@ namespace WebOA.App.OA.News
 
         protected void lbtReadAll_Click(object sender, EventArgs e)
         {
-            foreach (GridViewRow row in GridView1.Rows)
-            {
-                CheckBox cbx = row.FindControl("cbxCheck") as CheckBox;
-                if (cbx != null && cbx.Checked) Web.Lib.MyView("WebOA_News", Convert.ToInt32(GridView1.DataKeys[row.RowIndex].Value), User.Identity.Name);
-            }
+            foreach (string id in Checked(GridView1)) Web.Lib.MyView("WebOA_News", Convert.ToInt32(id), User.Identity.Name);
             GridView1.DataBind();
         }
     }

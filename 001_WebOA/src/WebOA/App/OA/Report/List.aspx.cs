@@ -18,6 +18,11 @@ namespace WebOA.App.OA.Report
         protected GridView GridView1;
         protected HtmlForm form1;
 
+        public List()
+        {
+            Date2Days = 1;
+        }
+
         // Mono leaves the grid's data-key fields out of a row's new values: the edited Subject (a key) is put back.
         protected override void OnInit(EventArgs e)
         {
@@ -31,26 +36,6 @@ namespace WebOA.App.OA.Report
         protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
         {
             if (e.Exception == null) lbl_Total.Text = "共有" + e.AffectedRows + "个表单";
-        }
-
-        protected void Addresser_Init(object sender, EventArgs e)
-        {
-            ((HiddenField)sender).Value = User.Identity.Name;
-        }
-
-        protected void Date1_Init(object sender, EventArgs e)
-        {
-            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.AddDays(-31).ToString("yyyy-MM-dd");
-        }
-
-        protected void Date2_Init(object sender, EventArgs e)
-        {
-            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.AddDays(1).ToString("yyyy-MM-dd");
-        }
-
-        protected void Readonly_Init(object sender, EventArgs e)
-        {
-            ((TextBox)sender).Attributes["readonly"] = "true";
         }
 
         protected void lbtDeleteAll_Click(object sender, EventArgs e)

@@ -36,32 +36,14 @@ namespace WebOA.App.OA.Archive.Adm
             {
                 TreeNode node = new TreeNode(row["Name"].ToString(), row["Code"].ToString());
                 node.Selected = node.Value == selected;
-                TreeNode parent = Find(TreeView1.Nodes, node.Value.Substring(0, Math.Max(node.Value.Length - 4, 0)));
-                (parent == null ? TreeView1.Nodes : parent.ChildNodes).Add(node);
+                MyFunc.AddByCode(TreeView1.Nodes, node);
             }
             TreeView1.ExpandAll();
-        }
-
-        private static TreeNode Find(TreeNodeCollection nodes, string code)
-        {
-            if (code == "") return null;
-            foreach (TreeNode node in nodes)
-            {
-                if (node.Value == code) return node;
-                TreeNode found = Find(node.ChildNodes, code);
-                if (found != null) return found;
-            }
-            return null;
         }
 
         private void Alert(string message)
         {
             ClientScript.RegisterStartupScript(GetType(), "alert", "alert('" + message + "');", true);
-        }
-
-        protected void UserName_Init(object sender, EventArgs e)
-        {
-            ((HiddenField)sender).Value = User.Identity.Name;
         }
 
         protected void TreeView1_SelectedNodeChanged(object sender, EventArgs e)
@@ -79,11 +61,7 @@ namespace WebOA.App.OA.Archive.Adm
         // Runs the command for each checked row: set the parameters (from the row's Id), then run.
         private void EachChecked(Action<string> run)
         {
-            foreach (GridViewRow row in GridView1.Rows)
-            {
-                CheckBox cbx = row.FindControl("cbxCheck") as CheckBox;
-                if (cbx != null && cbx.Checked) run(GridView1.DataKeys[row.RowIndex].Values["Id"].ToString());
-            }
+            foreach (string id in Checked(GridView1)) run(id);
             GridView1.DataBind();
         }
 
@@ -129,11 +107,6 @@ namespace WebOA.App.OA.Archive.Adm
                 SqlDataSource1.UpdateParameters["Original_Id"].DefaultValue = id;
                 SqlDataSource1.Update();
             });
-        }
-
-        protected void Readonly_Init(object sender, EventArgs e)
-        {
-            ((TextBox)sender).Attributes["readonly"] = "true";
         }
 
         protected void OrderNoTextBox_Init(object sender, EventArgs e)

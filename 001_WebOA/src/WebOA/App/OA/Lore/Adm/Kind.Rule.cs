@@ -51,8 +51,7 @@ namespace WebOA.App.OA.Lore.Adm
                 {
                     TreeNode node = new TreeNode(row["Name"].ToString(), row["Code"].ToString());
                     node.Target = row["Id"].ToString();
-                    TreeNode parent = MyFunc.FindNodeByParam(TreeView1.Nodes, new string[] { "CodeText" }, new string[] { node.Value.Substring(0, Math.Max(node.Value.Length - 4, 0)) });
-                    (parent == null ? TreeView1.Nodes : parent.ChildNodes).Add(node);
+                    MyFunc.AddByCode(TreeView1.Nodes, node);
                 }
                 TreeView1.ExpandAll();
             }

@@ -28,8 +28,7 @@ namespace WebOA.App.OA.Lore.Admin
                 System.Web.UI.WebControls.TreeNode node = new System.Web.UI.WebControls.TreeNode(row["Name"].ToString(), code);
                 node.Target = row["Id"].ToString();
                 node.NavigateUrl = "Kind.aspx?Code=" + HttpUtility.UrlEncode(parentCode) + "&Key=" + HttpUtility.UrlEncode(code) + "&ParentId=" + row["ParentId"];
-                System.Web.UI.WebControls.TreeNode parent = MyFunc.FindNodeByParam(TreeView1.Nodes, new string[] { "CodeText" }, new string[] { parentCode });
-                (parent == null ? TreeView1.Nodes : parent.ChildNodes).Add(node);
+                MyFunc.AddByCode(TreeView1.Nodes, node);
             }
             TreeView1.ExpandAll();
         }

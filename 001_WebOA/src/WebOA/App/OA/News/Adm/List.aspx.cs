@@ -33,19 +33,9 @@ namespace WebOA.App.OA.News.Adm
         }
 
         // "*" (every sender) for the notice administrators.
-        protected void Addresser_Init(object sender, EventArgs e)
+        protected override void Addresser_Init(object sender, EventArgs e)
         {
             ((HiddenField)sender).Value = Roles.IsUserInRole("OaNewsAdmin") || Roles.IsUserInRole("OaAdmin") ? "*" : User.Identity.Name;
-        }
-
-        protected void Date1_Init(object sender, EventArgs e)
-        {
-            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.AddDays(-31).ToString("yyyy-MM-dd");
-        }
-
-        protected void Date2_Init(object sender, EventArgs e)
-        {
-            if (!IsPostBack) ((TextBox)sender).Text = DateTime.Today.AddDays(31).ToString("yyyy-MM-dd");
         }
 
         protected void CleanKeyword(object sender, EventArgs e)
