@@ -533,12 +533,12 @@ namespace Web
             return (table ?? "").TrimStart().StartsWith("WebOA_", StringComparison.OrdinalIgnoreCase) ? ConnWebOA : ConnWeb;
         }
 
-        private static SqlParameter P(string name, object value)
+        public static SqlParameter P(string name, object value)
         {
             return new SqlParameter(name, value ?? DBNull.Value);
         }
 
-        private static object Scalar(string table, string sql, params SqlParameter[] ps)
+        public static object Scalar(string table, string sql, params SqlParameter[] ps)
         {
             using (SqlConnection conn = new SqlConnection(Conn(table)))
             using (SqlCommand cmd = new SqlCommand(sql, conn))
@@ -549,7 +549,7 @@ namespace Web
             }
         }
 
-        private static int Execute(string table, string sql, params SqlParameter[] ps)
+        public static int Execute(string table, string sql, params SqlParameter[] ps)
         {
             using (SqlConnection conn = new SqlConnection(Conn(table)))
             using (SqlCommand cmd = new SqlCommand(sql, conn))
@@ -560,7 +560,7 @@ namespace Web
             }
         }
 
-        private static DataTable Fill(string connection, string sql, params SqlParameter[] ps)
+        public static DataTable Fill(string connection, string sql, params SqlParameter[] ps)
         {
             using (SqlConnection conn = new SqlConnection(connection))
             using (SqlCommand cmd = new SqlCommand(sql, conn))

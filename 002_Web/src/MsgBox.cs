@@ -10,5 +10,12 @@ namespace Web
         {
             page.ClientScript.RegisterStartupScript(typeof(MsgBox), "alert", "alert('" + HttpUtility.JavaScriptStringEncode(message) + "');", true);
         }
+
+        /// <summary>Answers only an alert of the message, then goes to url.</summary>
+        public static void AlertGo(Page page, string message, string url)
+        {
+            page.Response.Write("<script>alert('" + HttpUtility.JavaScriptStringEncode(message) + "');location.href='" + url + "';</script>");
+            page.Response.End();
+        }
     }
 }

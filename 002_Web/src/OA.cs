@@ -41,21 +41,14 @@ namespace Web
         /// <summary>The page (of 20) of the inbox on which the mail stands, newest first.</summary>
         public static int GetMailPageIndex(int id)
         {
-            using (SqlConnection conn = new SqlConnection(Lib.ConnWebOA))
-            {
-                SqlCommand cmd = new SqlCommand("SELECT COUNT(*) FROM WebOA_Mail WHERE Censor = 1 AND Subject IS NOT NULL AND " + InboxWhere + " AND Id > @Id", conn);
-                cmd.Parameters.AddWithValue("@Recipient", User);
-                cmd.Parameters.AddWithValue("@Id", id);
-                conn.Open();
-                return Convert.ToInt32(cmd.ExecuteScalar()) / 20;
-            }
+            return Convert.ToInt32(Lib.Scalar("WebOA_Mail", "SELECT COUNT(*) FROM WebOA_Mail WHERE Censor = 1 AND Subject IS NOT NULL AND " + InboxWhere + " AND Id > @Id", Lib.P("@Recipient", User), Lib.P("@Id", id))) / 20;
         }
 
         /// <summary>Marks the mail read by its recipient, the user (RuleRead ",a,b,"), counting the view.</summary>
         public static void SetMailRead(string id)
         {
-            Execute("UPDATE WebOA_Mail SET ViewAmount = ISNULL(ViewAmount,0) + 1, ViewTime = GETDATE(), RuleRead = CASE WHEN ISNULL(RuleRead,'') LIKE '%,' + @User + ',%' THEN RuleRead ELSE ISNULL(NULLIF(RuleRead,''),',') + @User + ',' END, RuleReadText = CASE WHEN ISNULL(RuleRead,'') LIKE '%,' + @User + ',%' THEN RuleReadText ELSE ISNULL(RuleReadText + ',','') + @Name END WHERE Id = @Id AND " + InboxWhere,
-                id, "@Name", UserName());
+            Lib.Execute("WebOA_Mail", "UPDATE WebOA_Mail SET ViewAmount = ISNULL(ViewAmount,0) + 1, ViewTime = GETDATE(), RuleRead = CASE WHEN ISNULL(RuleRead,'') LIKE '%,' + @User + ',%' THEN RuleRead ELSE ISNULL(NULLIF(RuleRead,''),',') + @User + ',' END, RuleReadText = CASE WHEN ISNULL(RuleRead,'') LIKE '%,' + @User + ',%' THEN RuleReadText ELSE ISNULL(RuleReadText + ',','') + @Name END WHERE Id = @Id AND " + InboxWhere,
+                Lib.P("@Id", int.Parse(id)), Lib.P("@User", User), Lib.P("@Recipient", User), Lib.P("@Name", UserName()));
         }
 
         /// <summary>Takes the mail out of the user's inbox; the sender's own mail (not addressed to him) is deleted.</summary>
@@ -70,8 +63,8 @@ namespace Web
                 if (r.Trim() == User) mine = true;
                 else if (r.Trim() != "") rest.Add(r.Trim());
             }
-            if (mine) Execute("UPDATE WebOA_Mail SET Recipients = @Rest WHERE Id = @Id", id, "@Rest", string.Join(",", rest.ToArray()));
-            else if (Convert.ToString(row["Addresser"]) == User) Execute("DELETE FROM WebOA_Mail WHERE Id = @Id", id);
+            if (mine) Lib.Execute("WebOA_Mail", "UPDATE WebOA_Mail SET Recipients = @Rest WHERE Id = @Id", Lib.P("@Id", int.Parse(id)), Lib.P("@Rest", string.Join(",", rest.ToArray())));
+            else if (Convert.ToString(row["Addresser"]) == User) Lib.Execute("WebOA_Mail", "DELETE FROM WebOA_Mail WHERE Id = @Id", Lib.P("@Id", int.Parse(id)));
         }
 
         /// <summary>Archives the mail for the user (WebOA_MailSave, attachments in WebOA_FileIo), then deletes it from his box.</summary>
@@ -159,20 +152,6 @@ namespace Web
         {
             Dictionary<string, string> data = HttpContext.Current.Session == null ? null : HttpContext.Current.Session["userData"] as Dictionary<string, string>;
             return data == null ? User : data["name"];
-        }
-
-        static void Execute(string sql, string id, params object[] more)
-        {
-            using (SqlConnection conn = new SqlConnection(Lib.ConnWebOA))
-            {
-                SqlCommand cmd = new SqlCommand(sql, conn);
-                cmd.Parameters.AddWithValue("@Id", int.Parse(id));
-                cmd.Parameters.AddWithValue("@User", User);
-                cmd.Parameters.AddWithValue("@Recipient", User);
-                for (int i = 0; i + 1 < more.Length; i += 2) cmd.Parameters.AddWithValue((string)more[i], more[i + 1]);
-                conn.Open();
-                cmd.ExecuteNonQuery();
-            }
         }
     }
 }

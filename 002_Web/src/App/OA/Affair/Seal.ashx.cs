@@ -1,5 +1,5 @@
 using System;
-using System.Data.SqlClient;
+using System.Data;
 using System.Web;
 
 namespace Web.App.OA.Affair
@@ -14,19 +14,11 @@ namespace Web.App.OA.Affair
 
         public void ProcessRequest(HttpContext context)
         {
-            using (SqlConnection conn = new SqlConnection(Lib.ConnWebOA))
-            using (SqlCommand cmd = new SqlCommand("SELECT Image, ImageType FROM WebOA_AffairKind WHERE Code = @Code", conn))
-            {
-                cmd.Parameters.AddWithValue("@Code", context.Request.QueryString["code"] ?? "");
-                conn.Open();
-                using (SqlDataReader dr = cmd.ExecuteReader())
-                {
-                    if (!dr.Read() || dr.IsDBNull(0)) { context.Response.StatusCode = 404; return; }
-                    string type = Convert.ToString(dr[1]).TrimStart('.').ToLowerInvariant();
-                    context.Response.ContentType = "image/" + (type == "jpg" ? "jpeg" : type);
-                    context.Response.BinaryWrite((byte[])dr[0]);
-                }
-            }
+            DataTable dt = Lib.Fill(Lib.ConnWebOA, "SELECT Image, ImageType FROM WebOA_AffairKind WHERE Code = @Code", Lib.P("@Code", context.Request.QueryString["code"] ?? ""));
+            if (dt.Rows.Count == 0 || dt.Rows[0][0] == DBNull.Value) { context.Response.StatusCode = 404; return; }
+            string type = Convert.ToString(dt.Rows[0][1]).TrimStart('.').ToLowerInvariant();
+            context.Response.ContentType = "image/" + (type == "jpg" ? "jpeg" : type);
+            context.Response.BinaryWrite((byte[])dt.Rows[0][0]);
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -21,12 +20,7 @@ namespace Web.App.OA.Affair
         {
             int id;
             int.TryParse(Request.QueryString["Id"], out id);
-            DataTable dt = new DataTable();
-            using (SqlDataAdapter da = new SqlDataAdapter("SELECT Id, Kind, Subject, Title, RecipientsText, AddresserText, SendTime, Body, Comment FROM WebOA_Affair WHERE Id = @Id", Lib.ConnWebOA))
-            {
-                da.SelectCommand.Parameters.AddWithValue("@Id", id);
-                da.Fill(dt);
-            }
+            DataTable dt = Lib.GetTable("WebOA_Affair", "Id, Kind, Subject, Title, RecipientsText, AddresserText, SendTime, Body, Comment", "Id = " + id);
             if (dt.Rows.Count == 0) lblMsg.Text = "该事务不存在！";
             FormView1.DataSource = dt;
             FormView1.DataBind();

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
@@ -70,19 +69,19 @@ namespace Web.App.OA.Affair
         {
             if (refused || !IsValid) return;
             string user = User.Identity.Name;
-            string name = Convert.ToString(Scalar(Lib.ConnWeb, "SELECT TrueName FROM system_UserDetail WHERE UserName = @P", user));
+            string name = Convert.ToString(Lib.Scalar("system_UserDetail", "SELECT TrueName FROM system_UserDetail WHERE UserName = @P", Lib.P("@P", user)));
             if (name == "") name = user;
             DataTable nodes = Table("SELECT Code, Name, Target, RuleWrite, RuleWriteText FROM WebOA_AffairKind WHERE ParentId <> 0 AND Code LIKE @P + '%' ORDER BY OrderNo, Code", flow["Code"]);
             int at = -1;
-            string target = Convert.ToString(Scalar(Lib.ConnWebOA, "SELECT Target FROM WebOA_AffairKind WHERE Code = @P", flow["Code"]));
+            string target = Convert.ToString(Lib.Scalar("WebOA_AffairKind", "SELECT Target FROM WebOA_AffairKind WHERE Code = @P", Lib.P("@P", flow["Code"])));
             int id;
             string step;
             if (affair == null)
             {
                 step = Convert.ToString(flow["Name"]);
-                Execute("INSERT INTO WebOA_Affair (Kind, Subject, Body, BodySize, Priority, Censor, Addresser, AddresserText, SendTime, Team, Title, RuleWrite, Comment) VALUES (@Kind, @Subject, @Body, @BodySize, 0, 1, @User, @Name, @Now, @Kind, @Kind, @User, '')",
-                    P("@Kind", step), P("@Subject", tbxSubject.Text), P("@Body", tbxBody.Text), P("@BodySize", tbxBody.Text.Length), P("@User", user), P("@Name", name), P("@Now", DateTime.Now));
-                id = Convert.ToInt32(Scalar(Lib.ConnWebOA, "SELECT MAX(Id) FROM WebOA_Affair WHERE Addresser = @P", user));
+                Lib.Execute("WebOA_Affair", "INSERT INTO WebOA_Affair (Kind, Subject, Body, BodySize, Priority, Censor, Addresser, AddresserText, SendTime, Team, Title, RuleWrite, Comment) VALUES (@Kind, @Subject, @Body, @BodySize, 0, 1, @User, @Name, @Now, @Kind, @Kind, @User, '')",
+                    Lib.P("@Kind", step), Lib.P("@Subject", tbxSubject.Text), Lib.P("@Body", tbxBody.Text), Lib.P("@BodySize", tbxBody.Text.Length), Lib.P("@User", user), Lib.P("@Name", name), Lib.P("@Now", DateTime.Now));
+                id = Convert.ToInt32(Lib.Scalar("WebOA_Affair", "SELECT MAX(Id) FROM WebOA_Affair WHERE Addresser = @P", Lib.P("@P", user)));
             }
             else
             {
@@ -100,64 +99,31 @@ namespace Web.App.OA.Affair
             }
             else if (at + 1 < nodes.Rows.Count) next = nodes.Rows[at + 1];
             string log = step + " " + name + " " + DateTime.Now.ToString("yyyy-MM-dd HH:mm") + "：" + (tbxOpinion.Text.Trim() == "" ? (affair == null ? "申办" : "同意") : tbxOpinion.Text.Trim()) + "\n";
-            Execute("UPDATE WebOA_Affair SET Comment = ISNULL(Comment,'') + @Log, RuleWrite = CASE WHEN CHARINDEX(',' + @User + ',', ',' + ISNULL(RuleWrite,'') + ',') > 0 THEN RuleWrite WHEN ISNULL(RuleWrite,'') = '' THEN @User ELSE RuleWrite + ',' + @User END WHERE Id = @Id",
-                P("@Log", log), P("@User", user), P("@Id", id));
+            Lib.Execute("WebOA_Affair", "UPDATE WebOA_Affair SET Comment = ISNULL(Comment,'') + @Log, RuleWrite = CASE WHEN CHARINDEX(',' + @User + ',', ',' + ISNULL(RuleWrite,'') + ',') > 0 THEN RuleWrite WHEN ISNULL(RuleWrite,'') = '' THEN @User ELSE RuleWrite + ',' + @User END WHERE Id = @Id",
+                Lib.P("@Log", log), Lib.P("@User", user), Lib.P("@Id", id));
             if (next != null)
             {
-                Execute("UPDATE WebOA_Affair SET Team = @Node, Title = @Node, Recipients = @Recipients, RecipientsText = @RecipientsText WHERE Id = @Id",
-                    P("@Node", next["Name"]), P("@Recipients", next["RuleWrite"]), P("@RecipientsText", next["RuleWriteText"]), P("@Id", id));
+                Lib.Execute("WebOA_Affair", "UPDATE WebOA_Affair SET Team = @Node, Title = @Node, Recipients = @Recipients, RecipientsText = @RecipientsText WHERE Id = @Id",
+                    Lib.P("@Node", next["Name"]), Lib.P("@Recipients", next["RuleWrite"]), Lib.P("@RecipientsText", next["RuleWriteText"]), Lib.P("@Id", id));
                 lblMsg.Text = "已提交，转到“" + HttpUtility.HtmlEncode(next["Name"]) + "”办理。";
             }
             else
             {
-                Execute("UPDATE WebOA_Affair SET Censor = 0, Title = '已办结', Recipients = '', RecipientsText = '' WHERE Id = @Id", P("@Id", id));
+                Lib.Execute("WebOA_Affair", "UPDATE WebOA_Affair SET Censor = 0, Title = '已办结', Recipients = '', RecipientsText = '' WHERE Id = @Id", Lib.P("@Id", id));
                 lblMsg.Text = "已办结。";
             }
             pnlWork.Visible = false;
         }
 
-        static SqlParameter P(string name, object value)
-        {
-            return new SqlParameter(name, value ?? DBNull.Value);
-        }
-
         static DataTable Table(string sql, object value)
         {
-            using (SqlDataAdapter da = new SqlDataAdapter(sql, Lib.ConnWebOA))
-            {
-                da.SelectCommand.Parameters.Add(P("@P", value));
-                DataTable dt = new DataTable();
-                da.Fill(dt);
-                return dt;
-            }
+            return Lib.Fill(Lib.ConnWebOA, sql, Lib.P("@P", value));
         }
 
         static DataRow Row(string sql, object value)
         {
             DataTable dt = Table(sql, value);
             return dt.Rows.Count == 0 ? null : dt.Rows[0];
-        }
-
-        static object Scalar(string connection, string sql, object value)
-        {
-            using (SqlConnection conn = new SqlConnection(connection))
-            using (SqlCommand cmd = new SqlCommand(sql, conn))
-            {
-                cmd.Parameters.Add(P("@P", value));
-                conn.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        static void Execute(string sql, params SqlParameter[] ps)
-        {
-            using (SqlConnection conn = new SqlConnection(Lib.ConnWebOA))
-            using (SqlCommand cmd = new SqlCommand(sql, conn))
-            {
-                cmd.Parameters.AddRange(ps);
-                conn.Open();
-                cmd.ExecuteNonQuery();
-            }
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
@@ -39,15 +38,14 @@ namespace Web.App.OA.Archive
             DataRow rules = Lib.GetFields("WebOA_ArchiveKind", "RuleWrite, RuleManage", "Code = '" + kind.Replace("'", "''") + "'");
             if (rules == null || !Lib.InRule(rules["RuleWrite"].ToString(), user, 0) && !Lib.InRule(rules["RuleManage"].ToString(), user, 0))
             {
-                Alert("失败：您没有在该分类上传文档的权限！");
+                MsgBox.AjaxAlert(this, "失败：您没有在该分类上传文档的权限！");
                 return;
             }
             if (!fupFile.HasFile)
             {
-                Alert("失败：请选择要上传的文件！");
+                MsgBox.AjaxAlert(this, "失败：请选择要上传的文件！");
                 return;
             }
-            Dictionary<string, string> data = Session["userData"] as Dictionary<string, string>;
             string name = Path.GetFileName(fupFile.FileName);
             int id;
             using (SqlConnection conn = new SqlConnection(Lib.ConnWebOA))
@@ -56,7 +54,7 @@ namespace Web.App.OA.Archive
                 cmd.Parameters.AddWithValue("@Kind", kind);
                 cmd.Parameters.AddWithValue("@Subject", tbxSubject.Text.Trim() == "" ? name : tbxSubject.Text.Trim());
                 cmd.Parameters.AddWithValue("@User", user);
-                cmd.Parameters.AddWithValue("@UserText", data == null ? user : data["name"]);
+                cmd.Parameters.AddWithValue("@UserText", global::Web.OA.UserName());
                 cmd.Parameters.Add("@File", SqlDbType.VarBinary, -1).Value = fupFile.FileBytes;
                 cmd.Parameters.AddWithValue("@Name", name);
                 cmd.Parameters.AddWithValue("@Type", fupFile.PostedFile.ContentType ?? "");
@@ -64,13 +62,7 @@ namespace Web.App.OA.Archive
                 conn.Open();
                 id = Convert.ToInt32(cmd.ExecuteScalar());
             }
-            Response.Write("<script>alert('成功：文档上传成功！');location.href='Post.aspx?id=" + id + "';</script>");
-            Response.End();
-        }
-
-        private void Alert(string message)
-        {
-            ClientScript.RegisterStartupScript(GetType(), "alert", "alert('" + message + "');", true);
+            MsgBox.AlertGo(this, "成功：文档上传成功！", "Post.aspx?id=" + id);
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Web;
 
 namespace Web.App.OA.Mail
@@ -16,13 +15,8 @@ namespace Web.App.OA.Mail
                 context.Response.StatusCode = 404;
                 return;
             }
-            DataTable dt = new DataTable();
-            using (SqlDataAdapter da = new SqlDataAdapter("SELECT File" + fid + " AS Data, File" + fid + "Name AS Name, File" + fid + "Type AS Type FROM WebOA_Mail WHERE Id = @Id AND (Addresser = @Recipient OR " + global::Web.OA.InboxWhere + ")", Lib.ConnWebOA))
-            {
-                da.SelectCommand.Parameters.AddWithValue("@Id", id);
-                da.SelectCommand.Parameters.AddWithValue("@Recipient", context.User.Identity.Name);
-                da.Fill(dt);
-            }
+            DataTable dt = Lib.Fill(Lib.ConnWebOA, "SELECT File" + fid + " AS Data, File" + fid + "Name AS Name, File" + fid + "Type AS Type FROM WebOA_Mail WHERE Id = @Id AND (Addresser = @Recipient OR " + global::Web.OA.InboxWhere + ")",
+                Lib.P("@Id", id), Lib.P("@Recipient", context.User.Identity.Name));
             if (News.File.Refused(context, dt)) return;
             News.File.Write(context, dt);
         }

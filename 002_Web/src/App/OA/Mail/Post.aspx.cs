@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Specialized;
 using System.Data;
-using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -100,7 +99,7 @@ namespace Web.App.OA.Mail
         {
             if (Convert.ToString(values["Recipients"]).Trim() == "") values["Recipients"] = Convert.ToString(values["RecipientsText"]).Trim();
             if (Convert.ToString(values["Recipients"]) != "") return false;
-            ClientScript.RegisterStartupScript(GetType(), "alert", "alert('失败：请选择收件人！');", true);
+            MsgBox.AjaxAlert(this, "失败：请选择收件人！");
             return true;
         }
 
@@ -108,8 +107,7 @@ namespace Web.App.OA.Mail
         {
             string error = draft ? "" : global::Web.OA.SendOutMail(id);
             string message = draft ? "成功：邮件已保存到草稿箱！" : error == "" ? "成功：邮件发送成功！" : "邮件已发送到内部收件人，外部邮件发送失败：" + error;
-            Response.Write("<script>alert('" + HttpUtility.JavaScriptStringEncode(message) + "');location.href='Post.aspx';</script>");
-            Response.End();
+            MsgBox.AlertGo(this, message, "Post.aspx");
         }
 
         // The attachments: of the draft edited, or of the user's upload row; a reply's recipients.

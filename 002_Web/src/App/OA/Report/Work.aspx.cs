@@ -80,9 +80,8 @@ namespace Web.App.OA.Report
             string write = Convert.ToString(row["RuleWrite"]), writeText = Convert.ToString(row["RuleWriteText"]);
             if (!entries.ContainsKey(user))
             {
-                Dictionary<string, string> data = Session["userData"] as Dictionary<string, string>;
                 write += (write == "" ? "" : ",") + user;
-                writeText += (writeText == "" ? "" : ",") + (data == null ? user : data["name"]);
+                writeText += (writeText == "" ? "" : ",") + global::Web.OA.UserName();
             }
             entries[user] = tbxContent.Text;
             SqlDataSource1.UpdateParameters["Memo"].DefaultValue = new JavaScriptSerializer().Serialize(entries);

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data;
 using System.Web.UI;
@@ -72,8 +71,7 @@ namespace Web.App.OA.News.Adm
 
         protected void AddresserText_Init(object sender, EventArgs e)
         {
-            Dictionary<string, string> user = Session["userData"] as Dictionary<string, string>;
-            ((HiddenField)sender).Value = user == null ? User.Identity.Name : user["name"];
+            ((HiddenField)sender).Value = global::Web.OA.UserName();
         }
 
         // Only into a kind the user may write to; a draft with attachments is filled instead of a new row.
@@ -84,31 +82,25 @@ namespace Web.App.OA.News.Adm
                 || Lib.CountCode(table + "Kind", "Code = '" + kind.Replace("'", "''") + "'") == 0)
             {
                 e.Cancel = true;
-                ClientScript.RegisterStartupScript(GetType(), "alert", "alert('失败：您没有在该分类发布信息的权限！');", true);
+                MsgBox.AjaxAlert(this, "失败：您没有在该分类发布信息的权限！");
                 return;
             }
             if (hdfId.Value != "")
             {
                 ((IDataSource)SqlDataSource1).GetView("").Update(new OrderedDictionary { { "Id", hdfId.Value } }, e.Values, null, delegate { return true; });
                 e.Cancel = true;
-                Done("成功：当前信息发布成功！", "Post.aspx");
+                MsgBox.AlertGo(this, "成功：当前信息发布成功！", "Post.aspx");
             }
         }
 
         protected void FormView1_ItemInserted(object sender, FormViewInsertedEventArgs e)
         {
-            Done("成功：当前信息发布成功！", "Post.aspx");
+            MsgBox.AlertGo(this, "成功：当前信息发布成功！", "Post.aspx");
         }
 
         protected void FormView1_ItemUpdated(object sender, FormViewUpdatedEventArgs e)
         {
-            Done("成功：当前信息修改成功！", "Post.aspx?mode=read&id=" + hdfId.Value);
-        }
-
-        private void Done(string message, string url)
-        {
-            Response.Write("<script>alert('" + message + "');location.href='" + url + "';</script>");
-            Response.End();
+            MsgBox.AlertGo(this, "成功：当前信息修改成功！", "Post.aspx?mode=read&id=" + hdfId.Value);
         }
 
         // The attachments: of the notice shown, or of the user's draft when posting.

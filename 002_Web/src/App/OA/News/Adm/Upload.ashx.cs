@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
@@ -31,7 +30,6 @@ namespace Web.App.OA.News.Adm
         public void ProcessRequest(HttpContext context)
         {
             string user = context.User.Identity.Name;
-            Dictionary<string, string> userData = context.Session["userData"] as Dictionary<string, string>;
             string id = context.Request.Form["id"] ?? "";
             int nId = 0;
             if (id != "" && (!int.TryParse(id, out nId) || Lib.CountCode(table, "Id = " + nId + " AND Addresser = '" + user.Replace("'", "''") + "'") == 0))
@@ -52,7 +50,7 @@ namespace Web.App.OA.News.Adm
                     SqlCommand cmd = new SqlCommand("", conn);
                     if (kind) cmd.Parameters.AddWithValue("@Kind", context.Request.Form["kind"] ?? "");
                     cmd.Parameters.AddWithValue("@Addresser", user);
-                    cmd.Parameters.AddWithValue("@AddresserText", userData == null ? user : userData["name"]);
+                    cmd.Parameters.AddWithValue("@AddresserText", global::Web.OA.UserName());
                     cmd.Parameters.Add("@File", SqlDbType.VarBinary, -1).Value = blob;
                     cmd.Parameters.AddWithValue("@FileName", name);
                     cmd.Parameters.AddWithValue("@FileType", file.ContentType ?? "");

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -61,24 +60,17 @@ namespace Web.App.OA.Report.Adm
 
         protected void AddresserText_Init(object sender, EventArgs e)
         {
-            Dictionary<string, string> user = Session["userData"] as Dictionary<string, string>;
-            ((HiddenField)sender).Value = user == null ? User.Identity.Name : user["name"];
+            ((HiddenField)sender).Value = global::Web.OA.UserName();
         }
 
         protected void FormView1_ItemInserted(object sender, FormViewInsertedEventArgs e)
         {
-            Done("成功：当前表单创建成功！", "Post.aspx");
+            MsgBox.AlertGo(this, "成功：当前表单创建成功！", "Post.aspx");
         }
 
         protected void FormView1_ItemUpdated(object sender, FormViewUpdatedEventArgs e)
         {
-            Done("成功：当前表单修改成功！", "Post.aspx?mode=edit&id=" + _Id.Value);
-        }
-
-        private void Done(string message, string url)
-        {
-            Response.Write("<script>alert('" + message + "');location.href='" + url + "';</script>");
-            Response.End();
+            MsgBox.AlertGo(this, "成功：当前表单修改成功！", "Post.aspx?mode=edit&id=" + _Id.Value);
         }
     }
 }
