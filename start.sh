@@ -22,8 +22,8 @@ mkdir -p "$RUN/mail"; chown mail:mail "$RUN/mail"
 sed "s|@RUN@|$RUN|g; s|@CONF@|$ROOT/conf|g; s|@POP3@|$POP3|g" conf/dovecot.conf > "$RUN/dovecot.conf"
 dovecot -c "$RUN/dovecot.conf" > "$RUN/dovecot.out" 2>&1 || echo "dovecot did not start"
 sed "s|@RUN@|$RUN|g; s|@SMTP@|$SMTP|g" conf/smtpd.conf > "$RUN/smtpd.conf"
-smtpd -f "$RUN/smtpd.conf" > "$RUN/smtpd.log" 2>&1 || echo "smtpd did not start"
-pgrep -o -f "smtpd -f $RUN/smtpd.conf" > "$RUN/smtpd.pid" || true
+smtpd -d -f "$RUN/smtpd.conf" > "$RUN/smtpd.log" 2>&1 &
+echo $! > "$RUN/smtpd.pid"
 fastcgi-mono-server4 --applications=/:"$SITE" --socket=tcp:127.0.0.1:$FCGI --printlog=false > "$RUN/fastcgi.log" 2>&1 &
 echo $! > "$RUN/fastcgi.pid"
 sed "s|@RUN@|$RUN|g; s|@SITE@|$SITE|g; s|@WEB@|$WEB|g; s|@FCGI@|$FCGI|g" conf/nginx.conf > "$RUN/nginx.conf"

@@ -357,13 +357,9 @@ namespace SqlServerStandIn
                 case "CREATEVIEW": CreateView(s.Toks); return Normal;
                 case "ALTER" when s.Toks.Count > 1 && s.Toks[1].Is("DATABASE"): return Normal; // SET OFFLINE/ONLINE/RECOVERY: nothing to do here
                 case "CREATE": case "DROP": case "ALTER": Ddl(s.Toks); return Normal;
-                case "EXEC": case "EXECUTE":
-                    if (s.Toks.Count < 2 || !s.Toks[1].IsOp("(")) goto default;
-                    return Run(Parse(Lexer.Lex(Fn.ToText(Eval(s.Toks.Skip(1).ToList())))), sink); // EXEC('dynamic batch')
+                case "EXEC": case "EXECUTE": return Run(Parse(Lexer.Lex(Fn.ToText(Eval(s.Toks.Skip(1).ToList())))), sink); // EXEC('dynamic batch')
                 case "BACKUP": case "RESTORE": BackupRestore(s.Toks); return Normal;
-                case "DBCC":
-                    if (s.Toks.Count < 2 || !s.Toks[1].Is("SHRINKDATABASE")) goto default;
-                    Exec("VACUUM"); return Normal;
+                case "DBCC": Exec("VACUUM"); return Normal; // SHRINKDATABASE
                 case "SELECT": case "INSERT": case "UPDATE": case "DELETE": case "TRUNCATE": case "WITH":
                     Sql(s.Toks, sink); return Normal;
                 default:
@@ -376,9 +372,7 @@ namespace SqlServerStandIn
         // transaction, while other sessions stay connected.
         void BackupRestore(List<Tok> toks)
         {
-            int d = toks.FindIndex(t => t.Is("DISK"));
-            if (!toks[1].Is("DATABASE") || d < 0 || d + 2 >= toks.Count) throw new Exception("Statement not supported by the SQL Server stand-in: " + string.Join(" ", toks.Take(6)));
-            string file = Fn.ToText(Eval(toks.GetRange(d + 2, 1)));
+            string file = Fn.ToText(Eval(toks.GetRange(toks.FindIndex(t => t.Is("DISK")) + 2, 1)));
             if (toks[0].Is("BACKUP"))
             {
                 if (File.Exists(file)) File.Delete(file);
