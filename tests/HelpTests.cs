@@ -66,8 +66,7 @@ namespace Web.Tests
             Assert.Equal("成功：当前文档添加成功！", Alert(body));
 
             (_, body) = await site.Get("App/Sys/Help/Kind.aspx");
-            string node = Regex.Match(body, "__doPostBack\\(&#39;TreeView1&#39;,&#39;(sel\\|[^&]*)&#39;\\)\">" + kind + "<").Groups[1].Value;
-            (_, body) = await site.PostForm("App/Sys/Help/Kind.aspx", body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", node } });
+            (_, body) = await site.PostForm("App/Sys/Help/Kind.aspx", body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", Node(body, kind) } });
             (_, body) = await site.PostForm("App/Sys/Help/Kind.aspx", body, new Dictionary<string, string> { { "FormView1$DeleteButton", "删除" } });
             Assert.Equal("失败：当前分类下有记录，请删除记录后重试！", Alert(body));
 
@@ -80,14 +79,14 @@ namespace Web.Tests
 
             fields.Remove("btnSearch");
             fields["GridView1$ctl02$cbxCheck"] = "on";
-            string move = Regex.Match(body, "name=\"(GridView1\\$ctl\\d+\\$ddlMove)\"").Groups[1].Value;
+            string move = PagerControl(body, "ddlMove");
             fields[move] = "0001";
             fields["__EVENTTARGET"] = move;
             (_, body) = await site.PostForm(list, body, fields);
             Assert.Contains(">" + subject + "</a></td><td>使用帮助</td>", body);
 
             fields.Remove(move);
-            fields["__EVENTTARGET"] = Regex.Match(body, "__doPostBack\\(&#39;(GridView1\\$ctl\\d+\\$lbtDeleteAll)&#39;").Groups[1].Value;
+            fields["__EVENTTARGET"] = PagerControl(body, "lbtDeleteAll");
             (_, body) = await site.PostForm(list, body, fields);
             Assert.Contains("当前有0条信息", body);
         }

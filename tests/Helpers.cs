@@ -18,6 +18,12 @@ namespace Web.Tests
         // The naming container of the grid row (GridView1) that holds the field.
         public static string Row(string page, string field) => Regex.Match(page, "name=\"(GridView1\\$ctl\\d+)\\$" + Regex.Escape(field) + "\"").Groups[1].Value;
         public static string Alert(string body) => Regex.Match(body, "alert\\('([^']*)'\\)").Groups[1].Value;
+        // A CheckBoxList item posts its value: the name of the item of the list (prefix) with that value.
+        public static string Box(string page, string prefix, string value) => Regex.Match(page, "name=\"(" + Regex.Escape(prefix) + "\\$\\d+)\"[^>]*? value=\"" + Regex.Escape(value) + "\"").Groups[1].Value;
+        // A control of the grid's (GridView1) pager or row, by its id: its name or postback target.
+        public static string PagerControl(string list, string id) => Regex.Match(list, "(?:name=\"|__doPostBack\\(&#39;)(GridView1\\$[^\"&]*\\$" + id + ")[\"&]").Groups[1].Value;
+        // The postback argument that selects the node of TreeView1 showing the text.
+        public static string Node(string page, string text) => Regex.Match(page, "__doPostBack\\(&#39;TreeView1&#39;,&#39;([^&]+)&#39;\\)\"[^>]*>" + Regex.Escape(text) + "<").Groups[1].Value;
         // The value of a text box as the page shows it.
         public static string Value(string page, string name) => Regex.Match(page, "value=\"([^\"]*)\" name=\"" + Regex.Escape(name) + "\"").Groups[1].Value;
 
@@ -30,6 +36,28 @@ namespace Web.Tests
 
         public static Task<Site> Admin() => SignIn("admin", "admin123");
 
+        // Signs in as the administrator and opens the page (url under App/) from the shell's application row.
+        public static async Task<(Site site, string page)> Open(string url)
+        {
+            var site = new Site();
+            var shell = await site.SignIn("admin", "admin123");
+            Assert.Contains("data-url=\"" + url + "\"", shell.body);
+            var (res, page) = await site.Get("App/" + url);
+            Assert.Equal(HttpStatusCode.OK, res.StatusCode);
+            return (site, page);
+        }
+
+        // A public client without cookies, as a visitor's browser.
+        public static readonly HttpClient Anon = new HttpClient(new HttpClientHandler { UseCookies = false }) { BaseAddress = new Uri(Site.Root) };
+
+        // A widget script as the browser loads it from the page that embeds it (that page as referrer, where given).
+        public static async Task<string> Script(string src, string page)
+        {
+            var req = new HttpRequestMessage(HttpMethod.Get, src.TrimStart('/'));
+            if (page != null) req.Headers.Referrer = new Uri(new Uri(Site.Root), page);
+            return await (await Anon.SendAsync(req)).Content.ReadAsStringAsync();
+        }
+
         // Adds a user (password secret1, true name 测试+user) on App/Sys/User.aspx, with a role where given; answers the page.
         public static async Task<string> PostUser(Site admin, string user, string role = null)
         {
@@ -40,8 +68,7 @@ namespace Web.Tests
                 { f + "$tbx_UserNo", "T1" }, { f + "$ddl_Kind", "0001" }, { f + "$cbx_Censor", "on" }, { f + "$cbx_IsApproved", "on" },
                 { f + "$tbx_MailSpace", "10" }, { f + "$tbx_FileSpace", "10" }, { f + "$tbx_FileSize", "1" }, { f + "$tbx_MsgAmount", "1" },
                 { f + "$btn_Save", "添加" } };
-            // A CheckBoxList item posts its value.
-            if (role != null) fields[Regex.Match(page, "name=\"(" + Regex.Escape(f + "$cbl_Role") + "\\$\\d+)\"[^>]*? value=\"" + Regex.Escape(role) + "\"").Groups[1].Value] = role;
+            if (role != null) fields[Box(page, f + "$cbl_Role", role)] = role;
             return (await admin.PostForm("App/Sys/User.aspx", page, fields)).body;
         }
 

@@ -29,7 +29,7 @@ namespace Web.Tests
             Assert.Contains("当前有1个联系人", found.body);
             Assert.Contains(">" + name + "</a>", found.body);
 
-            string delete = Regex.Match(found.body, "__doPostBack\\(&#39;(GridView1\\$ctl\\d+\\$lbtDeleteAll)").Groups[1].Value;
+            string delete = PagerControl(found.body, "lbtDeleteAll");
             var gone = await site.PostForm("App/Kit/Address.aspx", found.body, new Dictionary<string, string> {
                 { "tbx_Keyword", name }, { "GridView1$ctl02$cbxCheck", "on" }, { "__EVENTTARGET", delete } });
             Assert.Contains("当前有0个联系人", gone.body);

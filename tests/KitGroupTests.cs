@@ -19,7 +19,7 @@ namespace Web.Tests
         public async Task AGroupIsCreatedAndAColleagueAddedAndRemoved()
         {
             var site = await Admin();
-            string name = "G" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string name = Unique("G");
             var page = (await site.Get(Partner)).body;
             page = (await site.PostForm(Partner, page, new() { { "FormView1$NewButton", "x" } })).body;
             page = (await site.PostForm(Partner, page, new() { { "FormView1$tbxName", name }, { "FormView1$InsertButton", "x" } })).body;

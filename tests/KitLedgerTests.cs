@@ -17,7 +17,7 @@ namespace Web.Tests
         // Types a row into the grid's insert row (footer, or the empty grid's row) and saves it; the keyword stays set.
         static async Task<string> AddRow(Site site, string page, string keyword, string name, string income, string payout)
         {
-            string row = Regex.Match(page, "name=\"(GridView1\\$ctl\\d+)\\$btnSave\"").Groups[1].Value;
+            string row = Row(page, "btnSave");
             var (res, body) = await site.PostForm(Money, page, new Dictionary<string, string> {
                 { "tbxKeyword", keyword }, { row + "$tbxName", name }, { row + "$tbxDescription", "test" },
                 { row + "$tbxIncome", income }, { row + "$tbxPayout", payout }, { row + "$btnSave", "添加" } });
@@ -62,7 +62,7 @@ namespace Web.Tests
             page = await AddRow(site, page, tag, "房租" + tag, "0", "1000");
             page = await AddRow(site, page, tag, "水电" + tag, "0", "80");
             var form = new Dictionary<string, string> { { "tbxKeyword", tag },
-                { "__EVENTTARGET", Regex.Match(page, "__doPostBack\\(&#39;(GridView1\\$ctl\\d+\\$lbtDeleteAll)").Groups[1].Value }, { "__EVENTARGUMENT", "" } };
+                { "__EVENTTARGET", PagerControl(page, "lbtDeleteAll") }, { "__EVENTARGUMENT", "" } };
             foreach (Match m in Regex.Matches(page, "name=\"(GridView1\\$ctl\\d+\\$cbxCheck)\"")) form[m.Groups[1].Value] = "on";
             var (_, body) = await site.PostForm(Money, page, form);
             Assert.Contains("收支项目“房租" + tag + "”删除成功", body);

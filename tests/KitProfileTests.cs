@@ -8,17 +8,6 @@ namespace Web.Tests
         const string Cp = "ChangePassword1$ChangePasswordContainerID$";
         static readonly byte[] Png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAASwAAADICAAAAAB3tIOJAAABH0lEQVR42u3QgQAAAAACoNFHX2GAQijlFgWyZMmSJUuWAlmyZMmSJUuBLFmyZMmSpUCWLFmyZMlSIEuWLFmyZCmQJUuWLFmyFMiSJUuWLFkKZMmSJUuWLAWyZMmSJUuWAlmyZMmSJUuBLFmyZMmSpUCWLFmyZMlSIEuWLFmyZCmQJUuWLFmyFMiSJUuWLFkKZMmSJUuWLAWyZMmSJUuWAlmyZMmSJUuBLFmyZMmSpUCWLFmyZMlSIEuWLFmyZCmQJUuWLFmyFMiSJUuWLFkKZMmSJUuWLAWyZMmSJUuWAlmyZMmSJUuBLFmyZMmSpUCWLFmyZMlSIEuWLFmyZCmQJUuWLFmyFMiSJUuWLFkKZMmSJUuWLAWyZMmSJUuWgt8AMtA23DCvocYAAAAASUVORK5CYII=");
 
-        // Signs in as the administrator and opens the page from the shell's application row.
-        static async Task<(Site site, string page)> Open(string url)
-        {
-            var site = new Site();
-            var shell = await site.SignIn("admin", "admin123");
-            Assert.Contains("data-url=\"" + url + "\"", shell.body);
-            var (res, page) = await site.Get("App/" + url);
-            Assert.Equal(System.Net.HttpStatusCode.OK, res.StatusCode);
-            return (site, page);
-        }
-
         [Fact]
         public async Task IChangeMyPassword()
         {

@@ -19,9 +19,9 @@ namespace Web.Tests
         public async Task AFooterRowInsertsATaskAndItsRowChangesItsStatus()
         {
             var site = await Admin();
-            string name = "任务" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string name = Unique("任务");
             var page = await site.Get(Page);
-            string row = Regex.Match(page.body, "name=\"(GridView1\\$ctl\\d+)\\$btnSave\"").Groups[1].Value;
+            string row = Row(page.body, "btnSave");
             var saved = await site.PostForm(Page, page.body, new Dictionary<string, string> {
                 { row + "$tbxName", name }, { row + "$ddlCycle", "0" }, { row + "$ddlOrderId", "未开始" }, { row + "$btnSave", "添加" } });
             Assert.Contains("·任务“" + name + "”添加成功！", saved.body);
@@ -40,7 +40,7 @@ namespace Web.Tests
         public async Task ATaskDueThisMonthIsShownInTheMonthCalendar()
         {
             var site = await Admin();
-            string name = "日历" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string name = Unique("日历");
             await SetData(site, new { id = "", name, cycle = "0", endDate = DateTime.Today.ToString("yyyy-MM-dd"), orderId = "未开始" });
             var page = await site.Get(Page);
             var calendar = await site.PostForm(Page, page.body, new Dictionary<string, string> { { "__EVENTTARGET", "Menu1" }, { "__EVENTARGUMENT", "1" } });
@@ -52,7 +52,7 @@ namespace Web.Tests
         public async Task ATaskWhoseReadersIncludeMeIsListedAsSharedWithMe()
         {
             var site = await Admin();
-            string name = "共享" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string name = Unique("共享");
             await SetData(site, new { id = "", name, cycle = "0", endDate = DateTime.Today.AddDays(5).ToString("yyyy-MM-dd"), orderId = "等他人", ruleRead = "admin" });
             var page = await site.Get(Page);
             var view2 = await site.PostForm(Page, page.body, new Dictionary<string, string> { { "__EVENTTARGET", "Menu1" }, { "__EVENTARGUMENT", "2" } });
@@ -65,7 +65,7 @@ namespace Web.Tests
         public async Task CompletingAMonthlyTaskRollsItOneCycleForward()
         {
             var site = await Admin();
-            string id = await SetData(site, new { id = "", name = "每月" + Guid.NewGuid().ToString("N").Substring(0, 8), cycle = "1", beginDate = "2030-01-20", endDate = "2030-02-20", orderId = "进行中" });
+            string id = await SetData(site, new { id = "", name = Unique("每月"), cycle = "1", beginDate = "2030-01-20", endDate = "2030-02-20", orderId = "进行中" });
             var (_, d) = await site.Call(Page + "/setStatus", JsonSerializer.Serialize(new { json = JsonSerializer.Serialize(new { id, orderId = "已完成" }) }));
             Assert.Contains("\"data\":\"数据保存成功！\"", d);
             var (_, data) = await site.Call(Page + "/getData", JsonSerializer.Serialize(new { id }));

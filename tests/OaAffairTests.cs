@@ -42,7 +42,7 @@ namespace Web.Tests
         [Fact]
         public async Task AnAffairStartedGoesThroughTheHandlersOfBothNodesAndIsListedAsWorked()
         {
-            var admin = await SignIn("admin", "admin123");
+            var admin = await Admin();
             Assert.Contains("data-url=\"OA/Affair/Admin/Kind.aspx\"", (await admin.Get("App/Default.aspx")).body);
             string id = Id(), starter = "s" + id, handler = "h" + id, flowName = "流程" + id, subject = "请假" + id;
             await AddUser(admin, starter);
@@ -81,7 +81,7 @@ namespace Web.Tests
         [Fact]
         public async Task AFlowNodeIsAddedEditedAndDeletedOnTheFlowPage()
         {
-            var admin = await SignIn("admin", "admin123");
+            var admin = await Admin();
             Assert.Contains("data-url=\"OA/Affair/Adm/_Flow.aspx\"", (await admin.Get("App/Default.aspx")).body);
             string id = Id(), name = "流程" + id;
             var kind = await Save(admin, (await admin.Get(K)).body, name, "admin", "1");
@@ -121,7 +121,7 @@ namespace Web.Tests
         [Fact]
         public async Task AUserOutsideTheFlowOrTheNodeIsRefused()
         {
-            var admin = await SignIn("admin", "admin123");
+            var admin = await Admin();
             string id = Id(), other = "o" + id, subject = "报销" + id;
             await AddUser(admin, other);
             try

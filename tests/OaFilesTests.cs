@@ -8,7 +8,6 @@ namespace Web.Tests
     public class OaFilesTests
     {
         const string L = "App/OA/Files/List.aspx", V = "App/OA/Files/View.aspx";
-        static string Node(string page, string name) => Regex.Match(page, "__doPostBack\\(&#39;TreeView1&#39;,&#39;([^&]+)&#39;\\)\">" + Regex.Escape(name) + "<").Groups[1].Value;
         static string Option(string page, string text) => Regex.Match(page, "<option value=\"(\\d+)\">" + Regex.Escape(text) + "<").Groups[1].Value;
         static string Link(string page, string text) => WebUtility.HtmlDecode(Regex.Match(page, "href=\"([^\"]*File.ashx[^\"]*)\">" + Regex.Escape(text) + "<").Groups[1].Value);
 
@@ -45,7 +44,7 @@ namespace Web.Tests
         [Fact]
         public async Task AFileUploadedIntoAFolderIsDownloadedSharedSeenByTheOtherUserAndCopied()
         {
-            var admin = await SignIn("admin", "admin123");
+            var admin = await Admin();
             string id = Id(), reader = "f" + id, folder = "夹" + id, file = "f" + id + ".txt";
             await AddUser(admin, reader);
             try
@@ -87,7 +86,7 @@ namespace Web.Tests
         [Fact]
         public async Task AnUploadPastFileSizeAndAnArchiveOutsideTheUsersKindsAreRefused()
         {
-            var admin = await SignIn("admin", "admin123");
+            var admin = await Admin();
             string id = Id(), user = "s" + id;
             await AddUser(admin, user);
             try
@@ -113,7 +112,7 @@ namespace Web.Tests
         [Fact]
         public async Task AnArchiveKindIsMadeAnArchiveUploadedFoundInViewAndCopiedToMyFiles()
         {
-            var admin = await SignIn("admin", "admin123");
+            var admin = await Admin();
             Assert.Contains("data-url=\"OA/Archive/Admin/Kind.aspx\"", (await admin.Get("App/Default.aspx")).body);
             string id = Id(), kind = "档" + id, subject = "档案" + id;
             const string A = "App/OA/Archive/Adm/List.aspx", W = "App/OA/Archive/View.aspx";
@@ -145,7 +144,7 @@ namespace Web.Tests
         [Fact]
         public async Task SelectFileAnswersTheChosenFile()
         {
-            var admin = await SignIn("admin", "admin123");
+            var admin = await Admin();
             string id = Id(), file = "p" + id + ".txt";
             var page = await AddFolder(admin, "选" + id);
             Assert.Equal("成功：文件上传成功！", Alert(await Upload(admin, page, file, Encoding.UTF8.GetBytes("pick " + id))));

@@ -28,7 +28,7 @@ namespace Web.Tests
         [Fact]
         public async Task AMailWithAnAttachmentIsSentReadRepliedArchivedAndDeleted()
         {
-            var admin = await SignIn("admin", "admin123");
+            var admin = await Admin();
             string user = "m" + Id(), subject = "邮件" + Id(), second = "再一封" + Id();
             await AddUser(admin, user);
             try
@@ -81,9 +81,8 @@ namespace Web.Tests
 
                 // The administrator sees all mail; Used shows each user's mailbox size.
                 var adm = (await admin.Get("App/OA/Mail/Admin/Admin.aspx")).body;
-                Func<string, string> text = name => Regex.Match(adm, "value=\"([^\"]*)\" name=\"" + name + "\"").Groups[1].Value;
                 var all = (await admin.PostForm("App/OA/Mail/Admin/Admin.aspx", adm, new Dictionary<string, string> {
-                    { "Date1", text("Date1") }, { "Date2", text("Date2") }, { "tbx_Keyword", second }, { "btnSearch", "搜索" } })).body;
+                    { "Date1", Value(adm, "Date1") }, { "Date2", Value(adm, "Date2") }, { "tbx_Keyword", second }, { "btnSearch", "搜索" } })).body;
                 Assert.Contains("<td>" + second + "</td>", all);
                 Assert.DoesNotContain("<td>" + subject + "</td>", all);
                 var used = (await admin.Get("App/OA/Mail/Admin/Used.aspx")).body;
@@ -99,7 +98,7 @@ namespace Web.Tests
         [Fact]
         public async Task ADraftIsSavedAndSentLaterAndAMailToNobodyIsRefused()
         {
-            var admin = await SignIn("admin", "admin123");
+            var admin = await Admin();
             string subject = "草稿" + Id();
             var page = (await admin.Get(P)).body;
             Assert.Contains("alert('失败：请选择收件人！')", await Send(admin, P, page, subject, "", false));
@@ -122,7 +121,7 @@ namespace Web.Tests
         [Fact]
         public async Task AnOutsideMailGoesOutOverSmtpAndComesInFromPop3()
         {
-            var admin = await SignIn("admin", "admin123");
+            var admin = await Admin();
             const string K = "App/Kit/MailSettings.aspx";
             var page = (await admin.Get(K)).body;
             string mode = page.Contains("FormView1$InsertButton") ? "InsertButton" : "UpdateButton";

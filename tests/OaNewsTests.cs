@@ -87,8 +87,7 @@ namespace Web.Tests
 
             const string P = "App/OA/News/Admin/Kind.aspx";
             var page = (await admin.Get(P)).body;
-            string node = Regex.Match(page, "__doPostBack\\(&#39;TreeView1&#39;,&#39;([^&]+)&#39;\\)\">" + name + "<").Groups[1].Value;
-            page = (await admin.PostForm(P, page, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", node } })).body;
+            page = (await admin.PostForm(P, page, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", Node(page, name) } })).body;
             Assert.Contains("value=\"" + name + "\"", page);
             page = (await admin.PostForm(P, page, new Dictionary<string, string> { { "__EVENTTARGET", "FormView1$DeleteButton" } })).body;
             Assert.Contains("失败：当前分类下有信息，请删除信息后重试！", page);

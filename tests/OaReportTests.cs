@@ -21,7 +21,7 @@ namespace Web.Tests
         [Fact]
         public async Task ATemplateIsMadeAFormFromItPostedToASecondUserWhoReceivesFillsItInAndFindsItWorked()
         {
-            var admin = await SignIn("admin", "admin123");
+            var admin = await Admin();
             Assert.Contains("data-url=\"OA/Report/Post.aspx\"", (await admin.Get("App/Default.aspx")).body);
             string id = Id(), user = "r" + id, subject = "周报" + id, name = "模板" + id;
             await AddUser(admin, user);
@@ -64,7 +64,7 @@ namespace Web.Tests
         [Fact]
         public async Task AUserTheFormIsNotSentToIsRefusedAndAFormPastItsDeadlineIsNotFilledIn()
         {
-            var admin = await SignIn("admin", "admin123");
+            var admin = await Admin();
             string id = Id(), user = "r" + id, other = "o" + id, subject = "月报" + id;
             await AddUser(admin, user);
             await AddUser(admin, other);
@@ -97,7 +97,7 @@ namespace Web.Tests
         [Fact]
         public async Task AFormIsRenamedInItsOwnersListAndDeletedInABatch()
         {
-            var admin = await SignIn("admin", "admin123");
+            var admin = await Admin();
             string id = Id(), subject = "季报" + id;
             string rid = await PostForm(admin, subject, "admin", "0000", "x", DateTime.Today.AddDays(7).ToString("yyyy-MM-dd"));
             const string L = "App/OA/Report/List.aspx";
@@ -114,7 +114,7 @@ namespace Web.Tests
             page = (await admin.Get(L)).body;
             row = "GridView1$" + Regex.Match(page, "GridView1_(ctl\\d+)_lbt_Subject_\\d+\" onclick=\"parent.addTab\\(&quot;ReportView" + rid + "&quot;").Groups[1].Value;
             page = (await admin.PostForm(L, page, new Dictionary<string, string>(dates) { { row + "$cbxCheck", "on" },
-                { "__EVENTTARGET", Regex.Match(page, "__doPostBack\\(&#39;([^&]+lbtDeleteAll)&#39;").Groups[1].Value } })).body;
+                { "__EVENTTARGET", PagerControl(page, "lbtDeleteAll") } })).body;
             Assert.DoesNotContain("改" + subject, page);
         }
     }

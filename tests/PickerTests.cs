@@ -31,7 +31,7 @@ namespace Web.Tests
             var found = await site.PostForm(url, page.body, new Dictionary<string, string> { { "tbx_Keyword", "系统管" }, { "btnSearch", "搜索" } });
             Assert.NotEqual("", AdminBox(found.body));
             Assert.DoesNotContain("本单位", found.body);
-            var none = await site.PostForm(url, page.body, new Dictionary<string, string> { { "tbx_Keyword", Guid.NewGuid().ToString("N") }, { "btnSearch", "搜索" } });
+            var none = await site.PostForm(url, page.body, new Dictionary<string, string> { { "tbx_Keyword", Unique("none") }, { "btnSearch", "搜索" } });
             Assert.Equal("", AdminBox(none.body));
         }
 

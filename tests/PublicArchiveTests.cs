@@ -5,15 +5,6 @@ namespace Web.Tests
     public class PublicArchiveTests
     {
         static readonly byte[] Png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAQAAAAECAIAAAAmkwkpAAAAEElEQVR4nGP4z8AARwzEcQCukw/x0F8jngAAAABJRU5ErkJggg==");
-        static readonly HttpClient Browser = new HttpClient { BaseAddress = new Uri(Site.Root) };
-
-        // A script the browser loads for a page: a public request carrying the page as referrer.
-        static async Task<string> Script(string src, string page)
-        {
-            var req = new HttpRequestMessage(HttpMethod.Get, src.TrimStart('/'));
-            req.Headers.Referrer = new Uri(new Uri(Site.Root), page);
-            return await (await Browser.SendAsync(req)).Content.ReadAsStringAsync();
-        }
 
         // Adds an Archive kind (under the node selected by sel, or at the top); answers its code and node.
         static async Task<(string code, string sel)> AddKind(Site site, string name, string sel = null)
@@ -90,18 +81,18 @@ namespace Web.Tests
             // The picture banner (id from the Imgs page) points at Img.ashx, which answers the picture whole or resized; File.ashx the attachment.
             string imgJs = await Script("Archive/ImgJs.ashx", $"Archive/Imgs.aspx?kind={child}&id={id}");
             Assert.Contains("<img src=\"/Archive/Img.ashx?id=" + id + "&fid=0&width=640\" title=\"" + subject + "\" alt=\"pic.png\"/>", imgJs);
-            var whole = await Browser.GetAsync($"Archive/Img.ashx?id={id}&fid=0");
+            var whole = await Anon.GetAsync($"Archive/Img.ashx?id={id}&fid=0");
             Assert.Equal("image/png", whole.Content.Headers.ContentType.MediaType);
             Assert.Equal(Png, await whole.Content.ReadAsByteArrayAsync());
-            var small = await Browser.GetByteArrayAsync($"Archive/Img.ashx?id={id}&fid=0&width=2&height=2");
+            var small = await Anon.GetByteArrayAsync($"Archive/Img.ashx?id={id}&fid=0&width=2&height=2");
             Assert.Equal(Png[..8], small[..8]);
             Assert.NotEqual(Png, small);
-            var file = await Browser.GetAsync($"Archive/File.ashx?id={id}&fid=1&down=1");
+            var file = await Anon.GetAsync($"Archive/File.ashx?id={id}&fid=1&down=1");
             Assert.Equal("application/octet-stream", file.Content.Headers.ContentType.MediaType.ToLowerInvariant());
             Assert.Equal("attachment", await file.Content.ReadAsStringAsync());
         }
 
-        static string Src(string src) => System.Net.WebUtility.HtmlDecode(src).TrimStart('/');
+        static string Src(string src) => WebUtility.HtmlDecode(src);
 
         // An unpublished item is in no widget and has no view; a file that is not a picture is not served as one.
         [Fact]
@@ -118,8 +109,8 @@ namespace Web.Tests
             Assert.DoesNotContain(draft, list);
             Assert.Equal("", await Script("Archive/ViewJs.ashx?id=" + draftId, "Archive/View.aspx"));
             Assert.Contains(shown, await Script("Archive/ViewJs.ashx?id=" + shownId, "Archive/View.aspx"));
-            Assert.Empty(await Browser.GetByteArrayAsync($"Archive/Img.ashx?id={shownId}&fid=0"));
-            Assert.Equal("b", await Browser.GetStringAsync($"Archive/File.ashx?id={shownId}&fid=0"));
+            Assert.Empty(await Anon.GetByteArrayAsync($"Archive/Img.ashx?id={shownId}&fid=0"));
+            Assert.Equal("b", await Anon.GetStringAsync($"Archive/File.ashx?id={shownId}&fid=0"));
         }
     }
 }

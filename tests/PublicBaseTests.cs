@@ -30,15 +30,6 @@ namespace Web.Tests
         static async Task SetLayout(Site site, string kind, string kindName, string layout) =>
             Assert.Contains(layout, (await site.Get("App/Web/Sys/Adm/Post.aspx?mode=read&id=" + await SaveLayout(site, kind, kindName, layout))).body);
 
-        // A widget as the browser loads it from a page: the page's URL as referrer.
-        static async Task<string> Script(string src, string referrer)
-        {
-            var http = new HttpClient { BaseAddress = new Uri(Site.Root) };
-            var req = new HttpRequestMessage(HttpMethod.Get, src);
-            req.Headers.Referrer = new Uri(new Uri(Site.Root), referrer);
-            return await (await http.SendAsync(req)).Content.ReadAsStringAsync();
-        }
-
         [Fact]
         public async Task AnItemPostedInTheAdminIsShownByTheHomeWidgetItsViewCountsAndItsFilesAnswer()
         {

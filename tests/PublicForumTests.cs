@@ -28,15 +28,6 @@ namespace Web.Tests
             return Regex.Match(found.body, "Post.aspx\\?mode=read&amp;id=(\\d+)\">" + subject + "<").Groups[1].Value;
         }
 
-        // A widget's script as the browser fetches it from the page that embeds it.
-        static async Task<string> Script(string path, string referer)
-        {
-            var http = new HttpClient { BaseAddress = new Uri(Site.Root) };
-            var req = new HttpRequestMessage(HttpMethod.Get, path);
-            if (referer != null) req.Headers.Referrer = new Uri(new Uri(Site.Root), referer);
-            return await (await http.SendAsync(req)).Content.ReadAsStringAsync();
-        }
-
         [Fact]
         public async Task AVisitorPostWithoutOrWithAWrongCaptchaIsRefusedAndNotStored()
         {

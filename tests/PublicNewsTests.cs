@@ -36,14 +36,9 @@ namespace Web.Tests
         // Opens a public page without signing in and runs its widgets as a browser does (the page as referrer); answers what they write.
         static async Task<string> Open(string page)
         {
-            using var http = new HttpClient { BaseAddress = new Uri(Site.Root) };
-            string html = await http.GetStringAsync(page), all = html;
+            string html = await Anon.GetStringAsync(page), all = html;
             foreach (Match m in Regex.Matches(html, "<script src=\"([^\"]+)\""))
-            {
-                var req = new HttpRequestMessage(HttpMethod.Get, WebUtility.HtmlDecode(m.Groups[1].Value).TrimStart('/'));
-                req.Headers.Referrer = new Uri(new Uri(Site.Root), page);
-                all += "\n" + Text(await (await http.SendAsync(req)).Content.ReadAsStringAsync());
-            }
+                all += "\n" + Text(await Script(WebUtility.HtmlDecode(m.Groups[1].Value), page));
             return all;
         }
 

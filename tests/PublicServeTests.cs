@@ -6,15 +6,6 @@ namespace Web.Tests
     public class PublicServeTests
     {
         static readonly byte[] Png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNkYPhfDwAChwGA60e6kgAAAABJRU5ErkJggg==");
-        static readonly HttpClient Anon = new HttpClient { BaseAddress = new Uri(Site.Root) };
-
-        // A widget as the browser loads it from the page that embeds it (no cookie, that page as referrer).
-        static async Task<string> Widget(string path, string page)
-        {
-            var req = new HttpRequestMessage(HttpMethod.Get, path);
-            req.Headers.Referrer = new Uri(new Uri(Site.Root), page);
-            return await (await Anon.SendAsync(req)).Content.ReadAsStringAsync();
-        }
 
         // A kind P with a sub-kind C, and in C an item with a picture (File0) and a text file (File1), posted in the
         // section's admin; answers P, C and the item's id.
@@ -60,26 +51,26 @@ namespace Web.Tests
             var (res, body) = await new Site().Get(page);
             var scripts = Regex.Matches(body, "<script src=\"/(" + s + "/\\w+\\.ashx\\?kind=" + parent + ")\"></script>");
             Assert.Equal(widgets.Length + 1, scripts.Count);
-            Assert.Contains($"/{s}/List.aspx?kind={kind}", Decode(await Widget(scripts[0].Groups[1].Value, page)));
+            Assert.Contains($"/{s}/List.aspx?kind={kind}", Decode(await Script(scripts[0].Groups[1].Value, page)));
             Assert.True((await new Site().Get($"{s}/List.aspx?kind={kind}")).res.IsSuccessStatusCode);
             string view = $"/{s}/View.aspx?kind={kind}&amp;id={id}";
             foreach (Match m in scripts)
             {
-                string js = await Widget(m.Groups[1].Value, page);
+                string js = await Script(m.Groups[1].Value, page);
                 Assert.True(m.Value.Contains("KindJs") || js.Contains(subject) && Decode(js).Contains(Decode(view)), m.Value + ": " + js);
             }
-            Assert.Contains($"/{s}/Img.ashx?id={id}&fid=0", await Widget($"{s}/SlideJs.ashx?kind={kind}", page));
+            Assert.Contains($"/{s}/Img.ashx?id={id}&fid=0", await Script($"{s}/SlideJs.ashx?kind={kind}", page));
 
             // The View page the widgets link to; its ViewJs shows the item and counts each view.
             (res, body) = await new Site().Get(Decode(view).TrimStart('/'));
             Assert.True(res.IsSuccessStatusCode);
             Assert.Contains($"<div class=\"view\"><script src=\"/{s}/ViewJs.ashx\"></script></div>", body);
-            string v = await Widget($"{s}/ViewJs.ashx", Decode(view));
+            string v = await Script($"{s}/ViewJs.ashx", Decode(view));
             Assert.Contains("<div class=subject>" + subject + "</div>", v);
             Assert.Contains("来源：本站", v);
             Assert.Contains("<p>正文" + subject + "</p>", v);
             Assert.Contains("浏览量：0", v);
-            Assert.Contains("浏览量：1", await Widget($"{s}/ViewJs.ashx", Decode(view)));
+            Assert.Contains("浏览量：1", await Script($"{s}/ViewJs.ashx", Decode(view)));
 
             // Picture and attachment answer without signing in.
             var img = await Anon.GetAsync($"{s}/Img.ashx?id={id}&fid=0");

@@ -39,7 +39,7 @@ namespace Web.Tests
 
             fields.Remove("btnSearch");
             fields["GridView1$ctl02$cbxCheck"] = "on";
-            fields["__EVENTTARGET"] = Regex.Match(body, "__doPostBack\\(&#39;(GridView1\\$ctl\\d+\\$lbtDeleteAll)&#39;").Groups[1].Value;
+            fields["__EVENTTARGET"] = PagerControl(body, "lbtDeleteAll");
             (_, body) = await site.PostForm("App/Sys/Log.aspx", body, fields);
             Assert.Equal("成功：当前选择的日志批量删除成功（共1条）", Alert(body));
 
@@ -65,8 +65,7 @@ namespace Web.Tests
             // 默认分类 holds the seeded shared contact, which the list shows.
             var list = await site.Get("App/Sys/AddressList.aspx");
             Assert.Contains("公共联系人", list.body);
-            string node = Regex.Match(body, "__doPostBack\\(&#39;TreeView1&#39;,&#39;(sel\\|[^&]*)&#39;\\)\">默认分类<").Groups[1].Value;
-            (_, body) = await site.PostForm(page, body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", node } });
+            (_, body) = await site.PostForm(page, body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", Node(body, "默认分类") } });
             (_, body) = await site.PostForm(page, body, new Dictionary<string, string> { { "FormView1$DeleteButton", "删除" } });
             Assert.Equal("失败：当前分类下有记录，请删除记录后重试！", Alert(body));
             Assert.Contains(">默认分类</a>", (await site.Get(page)).body);

@@ -12,16 +12,6 @@ namespace Web.Tests
     {
         const string Page = "App/Sys/Backup.aspx";
 
-        static async Task<(Site site, string page)> Open()
-        {
-            var site = new Site();
-            var shell = await site.SignIn("admin", "admin123");
-            Assert.Contains("data-url=\"Sys/Backup.aspx\"", shell.body);
-            var (res, page) = await site.Get(Page);
-            Assert.Equal(HttpStatusCode.OK, res.StatusCode);
-            return (site, page);
-        }
-
         static string Tip(string body) => Regex.Match(body, "<div class=\"tip\">([^<]*)</div>").Groups[1].Value;
 
         static Task<(HttpStatusCode, string)> SetNote(Site site, string note) =>
@@ -30,8 +20,8 @@ namespace Web.Tests
         [Fact]
         public async Task ABackupIsRestoredDownloadedAndDeleted()
         {
-            var (site, page) = await Open();
-            string before = "B" + Guid.NewGuid().ToString("N").Substring(0, 8), after = "A" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var (site, page) = await Open("Sys/Backup.aspx");
+            string before = Unique("B"), after = Unique("A");
             await SetNote(site, before);
 
             var (_, body) = await site.PostForm(Page, page, new Dictionary<string, string> {
@@ -65,7 +55,7 @@ namespace Web.Tests
         [Fact]
         public async Task TheDatabaseIsShrunk()
         {
-            var (site, page) = await Open();
+            var (site, page) = await Open("Sys/Backup.aspx");
             var (_, body) = await site.PostForm(Page, page, new Dictionary<string, string> { { "__EVENTTARGET", "FormView1$ZIP" } });
             Assert.Equal("源数据库 Web 压缩成功！", Tip(body));
             Assert.Matches("<span id=\"FormView1_lblSize\">\\d+M</span>", body);
@@ -74,7 +64,7 @@ namespace Web.Tests
         [Fact]
         public async Task BackupDownServesOnlyFilesOfTheBackupFolder()
         {
-            var (site, _) = await Open();
+            var (site, _) = await Open("Sys/Backup.aspx");
             var (res, body) = await site.Get("App/Sys/BackupDown.ashx?obj=../../web.config");
             Assert.Equal(HttpStatusCode.InternalServerError, res.StatusCode);
             Assert.DoesNotContain("connectionStrings", body);

@@ -4,9 +4,6 @@ namespace Web.Tests
     // The trial allows 5 users in all: each test deletes the user it adds.
     public class SysUserTests
     {
-        // A CheckBoxList item posts its value.
-        static string Box(string page, string prefix, string value) => Regex.Match(page, "name=\"(" + Regex.Escape(prefix) + "\\$\\d+)\"[^>]*? value=\"" + Regex.Escape(value) + "\"").Groups[1].Value;
-
         [Fact]
         public async Task AUserGivenARoleSignsInAndItsShellListsOnlyTheApplicationsOfItsRoles()
         {
@@ -73,7 +70,7 @@ namespace Web.Tests
                 { "FormView1$NameTextBox", name }, { "FormView1$OrderNoTextBox", "9" }, { "FormView1$cbx_Censor", "on" }, { "FormView1$btn_Save", "增加" } })).body;
             Assert.Contains("alert('当前机构增加成功！')", page);
             Func<string, string, Task<string>> select = async (p, text) => (await site.PostForm(P, p, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" },
-                { "__EVENTARGUMENT", Regex.Match(p, "__doPostBack\\(&#39;TreeView1&#39;,&#39;(sel\\|[0-9_]+)&#39;\\)[^>]*>" + Regex.Escape(text) + "<").Groups[1].Value } })).body;
+                { "__EVENTARGUMENT", Node(p, text) } })).body;
             Func<string, Task<string>> delete = async p => (await site.PostForm(P, p, new Dictionary<string, string> { { "__EVENTTARGET", "FormView1$DeleteButton" } })).body;
 
             page = await delete(await select(page, "本单位"));
@@ -91,18 +88,10 @@ namespace Web.Tests
             const string P = "App/Sys/Application.aspx";
             var page = (await site.Get(P)).body;
             string f = Row(page, "tbx_Code");
-            var form = new System.Net.Http.MultipartFormDataContent();
-            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
-                form.Add(new System.Net.Http.StringContent(System.Net.WebUtility.HtmlDecode(m.Groups[2].Value)), m.Groups[1].Value);
-            foreach (var kv in new Dictionary<string, string> { { f + "$tbx_Code", app }, { f + "$hdf_ParentCode", "Kit" }, { f + "$tbx_Name", "程序" + app },
-                { f + "$tbx_Url", "Kit/Money.aspx" }, { f + "$ddl_Target", "" }, { f + "$tbx_Number", "9000" }, { f + "$cbx_Enable", "on" }, { f + "$btn_Save", "添加" } })
-                form.Add(new System.Net.Http.StringContent(kv.Value), kv.Key);
             byte[] gif = Convert.FromBase64String("R0lGODlhAQABAIAAAP///wAAACH5BAEAAAAALAAAAAABAAEAAAICRAEAOw==");
-            var icon = new System.Net.Http.ByteArrayContent(gif);
-            icon.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("image/gif");
-            form.Add(icon, f + "$fupIcon", "icon.gif");
-            var http = new System.Net.Http.HttpClient(new System.Net.Http.HttpClientHandler { CookieContainer = site.Cookies }) { BaseAddress = new Uri(Site.Root) };
-            Assert.Contains("添加成功！", await (await http.PostAsync(P, form)).Content.ReadAsStringAsync());
+            Assert.Contains("添加成功！", (await site.PostMultipart(P, page, new Dictionary<string, string> { { f + "$tbx_Code", app }, { f + "$hdf_ParentCode", "Kit" },
+                { f + "$tbx_Name", "程序" + app }, { f + "$tbx_Url", "Kit/Money.aspx" }, { f + "$ddl_Target", "" }, { f + "$tbx_Number", "9000" }, { f + "$cbx_Enable", "on" },
+                { f + "$btn_Save", "添加" } }, f + "$fupIcon", "icon.gif", "image/gif", gif)).body);
 
             Assert.Contains("data-code=\"" + app + "\"", (await site.Get("App/Default.aspx")).body);
             var img = await site.Get("App/Icon.ashx?code=" + app);

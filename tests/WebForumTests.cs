@@ -8,8 +8,7 @@ namespace Web.Tests
         {
             string path = $"App/Web/{section}/Admin/Kind.aspx";
             var page = await site.Get(path);
-            string arg = Regex.Match(page.body, "__doPostBack\\(&#39;TreeView1&#39;,&#39;(sel\\|[^&]+)&#39;\\)\"[^>]*>" + name + "<").Groups[1].Value;
-            return await site.PostForm(path, page.body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", arg } });
+            return await site.PostForm(path, page.body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", Node(page.body, name) } });
         }
 
         // Uploads one attachment; returns the item id the handler's JSON names.
@@ -23,8 +22,6 @@ namespace Web.Tests
 
         static string RowCheckBox(string list, string subject) =>
             Regex.Match(list, "name=\"(GridView1\\$ctl\\d+\\$cbxCheck)\"(?:(?!</tr>).)*?" + subject, RegexOptions.Singleline).Groups[1].Value;
-
-        static string PagerControl(string list, string id) => Regex.Match(list, "(?:name=\"|__doPostBack\\(&#39;)(GridView1\\$[^\"&]*\\$" + id + ")[\"&]").Groups[1].Value;
 
         [Fact]
         public async Task ForumKindIsAddedWithPriorityAndEdited()

@@ -56,14 +56,14 @@ namespace Web.Tests
             Assert.Equal("1", Rows(list.body));
             Assert.Contains("<td>" + kindName + "</td>", list.body);
             string check = Regex.Match(list.body, "name=\"(GridView1\\$ctl\\d+\\$cbxCheck)\"").Groups[1].Value;
-            string move = Regex.Match(list.body, "name=\"(GridView1\\$ctl\\d+\\$ddlMove)\"").Groups[1].Value;
+            string move = PagerControl(list.body, "ddlMove");
             list = await site.PostForm(listUrl, list.body, new Dictionary<string, string> { { "tbx_Keyword", subject }, { check, "on" }, { "__EVENTTARGET", move }, { move, "0001" } });
             Assert.DoesNotContain("<td>" + kindName + "</td>", list.body);
             list = await site.PostForm(listUrl, list.body, new Dictionary<string, string> { { "tbx_Keyword", "" }, { "ddl_Kind", "0001" }, { "cbl_Limit$0", "on" }, { "__EVENTTARGET", "ddl_Kind" } });
             Assert.Contains(subject, list.body);
             list = await site.PostForm(listUrl, list.body, new Dictionary<string, string> { { "tbx_Keyword", subject }, { "ddl_Kind", "*" }, { "cbl_Limit$0", "on" }, { "btnSearch", "搜索" } });
             check = Regex.Match(list.body, "name=\"(GridView1\\$ctl\\d+\\$cbxCheck)\"").Groups[1].Value;
-            string delete = Regex.Match(list.body, "__doPostBack\\(&#39;(GridView1\\$ctl\\d+\\$lbtDeleteAll)&#39;").Groups[1].Value;
+            string delete = PagerControl(list.body, "lbtDeleteAll");
             list = await site.PostForm(listUrl, list.body, new Dictionary<string, string> { { "tbx_Keyword", subject }, { "ddl_Kind", "*" }, { "cbl_Limit$0", "on" }, { check, "on" }, { "__EVENTTARGET", delete } });
             Assert.Equal("0", Rows(list.body));
 

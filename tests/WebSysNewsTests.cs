@@ -41,9 +41,9 @@ namespace Web.Tests
             Assert.Contains(">" + subject + "</a>", body);
             (_, body) = await site.PostForm(list, body, new Dictionary<string, string>(filter) { { "btnSearch", "搜索" } });
             Assert.Contains("当前有1条信息", body);
-            string pager = Regex.Match(body, "name=\"(GridView1\\$ctl\\d+)\\$ddlMove\"").Groups[1].Value;
+            string move = PagerControl(body, "ddlMove");
             (_, body) = await site.PostForm(list, body, new Dictionary<string, string>(filter) {
-                { "GridView1$ctl02$cbxCheck", "on" }, { pager + "$ddlMove", kindB }, { "__EVENTTARGET", pager + "$ddlMove" } });
+                { "GridView1$ctl02$cbxCheck", "on" }, { move, kindB }, { "__EVENTTARGET", move } });
             Assert.Contains("<td>" + nameB + "</td>", body);
             (_, body) = await site.PostForm(list, body, new Dictionary<string, string>(filter) { ["ddl_Kind"] = kindA, ["btnSearch"] = "搜索" });
             Assert.Contains("当前有0条信息", body);
@@ -58,8 +58,7 @@ namespace Web.Tests
 
             // The item deleted from the list, the kind goes.
             (_, body) = await site.PostForm(list, (await site.Get(list)).body, new Dictionary<string, string>(filter) { { "btnSearch", "搜索" } });
-            pager = Regex.Match(body, "__doPostBack\\(&#39;(GridView1\\$ctl\\d+)\\$lbtDeleteAll").Groups[1].Value;
-            (_, body) = await site.PostForm(list, body, new Dictionary<string, string>(filter) { { "GridView1$ctl02$cbxCheck", "on" }, { "__EVENTTARGET", pager + "$lbtDeleteAll" } });
+            (_, body) = await site.PostForm(list, body, new Dictionary<string, string>(filter) { { "GridView1$ctl02$cbxCheck", "on" }, { "__EVENTTARGET", PagerControl(body, "lbtDeleteAll") } });
             Assert.Contains("当前有0条信息", body);
             (_, body) = await site.PostForm(kindPage, kindView, new Dictionary<string, string> { { "FormView1$DeleteButton", "删除" } });
             Assert.Equal("成功：当前分类删除成功！", Alert(body));
