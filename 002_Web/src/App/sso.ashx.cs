@@ -43,6 +43,7 @@ namespace Web.App
                 }
                 WebResponse httpRes = httpReq.GetResponse();
                 string myToken = new StreamReader(httpRes.GetResponseStream()).ReadToEnd();
+                httpRes.Close();
                 if (myToken.StartsWith("Error:"))
                 {
                     Lib.MyLog("应用日志", 0, "用户“" + strUser + "”隐身登录“" + strUrl + "”失败！（" + myToken + "）", "", context.Request.UserHostAddress, context.User.Identity.Name);
