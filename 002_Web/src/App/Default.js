@@ -50,6 +50,7 @@ function addTab(id, title, url, icon) {
 
 // popup(window, title, url, [valueFieldId, textFieldId]) opens a picker of ~/App/;
 // the picker answers popup([frm, values, names]), which fills the two fields and closes it.
+// popup(window) alone comes from a page's form as it posts back: a wait note shows until the page loads again.
 var popupTarget = null;
 function popup(win, title, url, fields) {
     if (Array.isArray(win)) { // the picker's array comes from another frame: instanceof would fail
@@ -61,6 +62,13 @@ function popup(win, title, url, fields) {
             }
         }
         return closePopup();
+    }
+    if (url === undefined) {
+        closePopup();
+        document.getElementById('popupTitle').textContent = '正在处理，请稍候…';
+        document.getElementById('popup').style.display = 'block';
+        win.frameElement.addEventListener('load', closePopup, { once: true });
+        return true;
     }
     popupTarget = { win: win, fields: fields };
     document.getElementById('popupTitle').textContent = title;
