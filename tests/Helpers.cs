@@ -26,6 +26,8 @@ namespace Web.Tests
         public static string Node(string page, string text) => Regex.Match(page, "__doPostBack\\(&#39;TreeView1&#39;,&#39;([^&]+)&#39;\\)\"[^>]*>" + Regex.Escape(text) + "<").Groups[1].Value;
         // The value of a text box as the page shows it.
         public static string Value(string page, string name) => Regex.Match(page, "value=\"([^\"]*)\" name=\"" + Regex.Escape(name) + "\"").Groups[1].Value;
+        // The text of a multi-line box as a browser takes it from the page: the line break after the tag is dropped.
+        public static string TextArea(string page, string name) => WebUtility.HtmlDecode(Regex.Match(page, "<textarea[^>]*name=\"" + Regex.Escape(name) + "\"[^>]*>\r?\n?(.*?)</textarea>", RegexOptions.Singleline).Groups[1].Value);
 
         public static async Task<Site> SignIn(string user, string password)
         {

@@ -71,7 +71,11 @@ namespace Web.Tests
             fields["FormView1$Note7TextBox"] = note;
             fields["FormView1$UpdateButton"] = "保存";
             await site.PostForm("App/Kit/Note.aspx", page, fields);
-            Assert.Contains(note + "</textarea>", (await site.Get("App/Kit/Note.aspx")).body);
+            // Saved again as the browser shows it, the note stays as typed.
+            page = (await site.Get("App/Kit/Note.aspx")).body;
+            foreach (var f in fields.Keys.Where(k => k.EndsWith("TextBox")).ToList()) fields[f] = TextArea(page, f);
+            await site.PostForm("App/Kit/Note.aspx", page, fields);
+            Assert.Equal(note, TextArea((await site.Get("App/Kit/Note.aspx")).body, "FormView1$Note7TextBox"));
             Assert.Contains("\"note7\":\"" + note + "\"", (await site.Call("App/Kit/Note.aspx/getData", "{}")).d);
             // The mobile client's setData writes the note columns only.
             var (_, d) = await site.Call("App/Kit/Note.aspx/setData", "{\"json\":\"{\\\"Signature\\\":\\\"x\\\"}\"}");
