@@ -34,7 +34,7 @@ namespace Web.Tests
             var (_, body) = await site.Get(page);
             (_, body) = await site.PostForm(page, body, new Dictionary<string, string> {
                 { "hdfId", id }, { "FormView1$ddl_Kind", code }, { "FormView1$ddl_Team", "" }, { "FormView1$tbx_Subject", subject },
-                { "FormView1$tbx_OrderNo", "1" }, { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", "正文" + subject }, { "FormView1$InsertButton", "保存" } });
+                { "FormView1$tbx_OrderNo", "1" }, { "FormView1$cbx_Censor", "on" }, { "FormView1$tbxBody", "<p>正文" + subject + "</p>" }, { "FormView1$InsertButton", "保存" } });
             Assert.Equal("成功：当前文档添加成功！", Alert(body));
 
             (_, body) = await site.Get("App/Sys/Help/Post.aspx?mode=read&id=" + id);
@@ -43,7 +43,7 @@ namespace Web.Tests
             var visitor = new Site();
             (_, body) = await visitor.Get("Help/Help.aspx?Kind=" + code);
             Assert.Contains("SubjectLabel\">" + subject + "<", body);
-            Assert.Contains("正文" + subject, body);
+            Assert.Contains("<p>正文" + subject + "</p>", body);
             Assert.Contains("<a href=\"File.ashx?id=" + id + "&amp;fid=0\">dot.png</a>", body);
             Assert.Contains("正文" + subject, (await visitor.Call("Help/Help.aspx/getData", "{\"kind\":\"" + code + "\"}")).d);
 
