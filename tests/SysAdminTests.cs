@@ -72,6 +72,16 @@ namespace Web.Tests
         }
 
         [Fact]
+        public async Task TheAddressListFindsAContactByKeyword()
+        {
+            var (site, page) = await Open("Sys/AddressList.aspx");
+            (_, page) = await site.PostForm("App/Sys/AddressList.aspx", page, new Dictionary<string, string> {
+                { "ddl_Kind", "" }, { "ddl_Team", "" }, { "tbx_Keyword", "公共联系" }, { "btnSearch", "查询" } });
+            Assert.Contains("当前有1个联系人", page);
+            Assert.Matches("href=\"../Kit/AddressPost.aspx\\?id=\\d+\">公共联系人</a></td><td>本单位</td>", page);
+        }
+
+        [Fact]
         public async Task AnAttendanceMonthIsSavedThenEditedAndTheMonthsRecordsListed()
         {
             var site = await Admin();

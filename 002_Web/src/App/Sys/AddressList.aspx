@@ -33,7 +33,10 @@
         </asp:SqlDataSource>
         <asp:GridView ID="GridView1" runat="server" DataSourceID="SqlDataSource1" DataKeyNames="UserId" AutoGenerateColumns="false">
             <Columns>
-                <asp:HyperLinkField DataTextField="TrueName" HeaderText="姓名" DataNavigateUrlFields="UserId" DataNavigateUrlFormatString="../Kit/AddressPost.aspx?id={0}" />
+                <%-- A template, not a HyperLinkField: the search binds the grid twice, and Mono's HyperLinkField keeps the first binding's column. --%>
+                <asp:TemplateField HeaderText="姓名">
+                    <ItemTemplate><asp:HyperLink ID="hlkTrueName" runat="server" Text='<%# Eval("TrueName") %>' NavigateUrl='<%# Eval("UserId", "../Kit/AddressPost.aspx?id={0}") %>' /></ItemTemplate>
+                </asp:TemplateField>
                 <asp:BoundField DataField="CompanyName" HeaderText="单位" />
                 <asp:BoundField DataField="MobilePhone" HeaderText="手机" />
                 <asp:BoundField DataField="Telephone" HeaderText="电话" />
