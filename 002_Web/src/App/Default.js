@@ -62,6 +62,7 @@ function popup(win, title, url, fields) {
         }
         return closePopup();
     }
+    if (url === undefined) return; // the OA forms' onsubmit (popup(window)): nothing to open, the form posts
     popupTarget = { win: win, fields: fields };
     document.getElementById('popupTitle').textContent = title;
     // The App pages give the picker's URL relative to the shell ('com/...'), the OA pages relative to themselves ('../../com/...').
