@@ -15,6 +15,8 @@ namespace Web.Tests
     {
         public static string Id() => Guid.NewGuid().ToString("N").Substring(0, 8);
         public static string Unique(string prefix) => prefix + Id();
+        // A port of the running program (start.sh's variables), or its default.
+        public static string Port(string name, string port) => Environment.GetEnvironmentVariable(name) ?? port;
         // The naming container of the grid row (GridView1) that holds the field.
         public static string Row(string page, string field) => Regex.Match(page, "name=\"(GridView1\\$ctl\\d+)\\$" + Regex.Escape(field) + "\"").Groups[1].Value;
         public static string Alert(string body) => Regex.Match(body, "alert\\('([^']*)'\\)").Groups[1].Value;

@@ -99,6 +99,40 @@ namespace Web.Tests
                 var bytes = await img.res.Content.ReadAsByteArrayAsync();
                 Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, bytes.Take(4));
             }
+
+            // Cleared: no avatar again.
+            page = (await site.Get("App/Kit/UserDetail.aspx")).body;
+            (res, body) = await site.PostForm("App/Kit/UserDetail.aspx", page, new Dictionary<string, string> {
+                { "FormView1$cbxImageEmpty", "on" }, { "FormView1$UpdateButton", "保存" } });
+            Assert.Contains("当前用户信息修改成功", body);
+            var none = await site.Get("App/Kit/UserImg.ashx");
+            Assert.Equal(HttpStatusCode.OK, none.res.StatusCode);
+            Assert.Empty(await none.res.Content.ReadAsByteArrayAsync());
+        }
+
+        [Fact]
+        public async Task AUserWithoutAnAvatarOpensTheProfileAndItsImageAnswersEmpty()
+        {
+            var admin = await Admin();
+            string user = "a" + Id();
+            await AddUser(admin, user);
+            try
+            {
+                var site = await SignIn(user, "secret1");
+                var (res, page) = await site.Get("App/Kit/UserDetail.aspx");
+                Assert.Equal(HttpStatusCode.OK, res.StatusCode);
+                Assert.Contains("姓名：测试" + user, page);
+                foreach (string url in new[] { "UserImg.ashx", "UserImg.ashx?user=" + user })
+                {
+                    var img = await site.Get("App/Kit/" + url);
+                    Assert.Equal(HttpStatusCode.OK, img.res.StatusCode);
+                    Assert.Empty(await img.res.Content.ReadAsByteArrayAsync());
+                }
+            }
+            finally
+            {
+                await DeleteUsers(admin, user);
+            }
         }
     }
 }

@@ -20,18 +20,30 @@ namespace Web.Tests
             return (await site.PostForm(L, page, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", Node(page, name) } })).body;
         }
 
-        // A top-level archive kind managed by the administrator alone; answers its code (the department list's hdfKind).
-        static async Task<string> AddArchiveKind(Site admin, string name)
+        // A top-level archive kind managed by the administrator alone (downloaders: the user given, else every user); answers
+        // its code (the department list's hdfKind).
+        static async Task<string> AddArchiveKind(Site admin, string name, string downloader = "")
         {
             const string K = "App/OA/Archive/Admin/Kind.aspx";
             var page = (await admin.PostForm(K, (await admin.Get(K)).body, new Dictionary<string, string> {
                 { "FormView1$tbxName", name }, { "FormView1$hdfManage", "admin" }, { "FormView1$tbxManage", "系统管理员" },
+                { "FormView1$hdfRead", downloader }, { "FormView1$tbxRead", downloader == "" ? "" : "测试" + downloader },
                 { "FormView1$tbxOrderNo", "999" }, { "FormView1$tbxTotal", "99" }, { "FormView1$cbxCensor", "on" }, { "FormView1$btnSave", " 保存 " } })).body;
             Assert.Equal("成功：当前分类增加成功！", Alert(page));
             const string A = "App/OA/Archive/Adm/List.aspx";
             var list = (await admin.Get(A)).body;
             list = (await admin.PostForm(A, list, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", Node(list, name) } })).body;
             return Regex.Match(list, "id=\"hdfKind\" name=\"hdfKind\" value=\"(\\d+)\"").Groups[1].Value;
+        }
+
+        // An archive uploaded into the kind (Post.aspx?kind=, as Adm/List's lbtCreate opens it); answers its File.ashx.
+        static async Task<string> PostArchive(Site site, string kind, string subject, string name, string text)
+        {
+            string P = "App/OA/Archive/Post.aspx?kind=" + kind;
+            var post = (await site.PostMultipart(P, (await site.Get(P)).body, new Dictionary<string, string> { { "tbxSubject", subject }, { "btnSave", " 保存 " } },
+                "fupFile", name, "text/plain", Encoding.UTF8.GetBytes(text))).body;
+            Assert.Contains("成功：文档上传成功！", post);
+            return "App/OA/Archive/File.ashx?id=" + Regex.Match(post, "Post.aspx\\?id=(\\d+)").Groups[1].Value + "&down=1";
         }
 
         static async Task<string> Upload(Site site, string page, string name, byte[] data) =>
@@ -118,13 +130,10 @@ namespace Web.Tests
             const string A = "App/OA/Archive/Adm/List.aspx", W = "App/OA/Archive/View.aspx";
             string code = await AddArchiveKind(admin, kind);
 
-            // Department archives: the kind, then a document uploaded into it (Post.aspx?kind=, as lbtCreate opens it).
+            // Department archives: the kind, then a document uploaded into it.
             var list = (await admin.Get(A)).body;
             list = (await admin.PostForm(A, list, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", Node(list, kind) } })).body;
-            string P = "App/OA/Archive/Post.aspx?kind=" + code;
-            var post = (await admin.PostMultipart(P, (await admin.Get(P)).body, new Dictionary<string, string> { { "tbxSubject", subject }, { "btnSave", " 保存 " } },
-                "fupFile", "d" + id + ".txt", "text/plain", Encoding.UTF8.GetBytes("archive " + id))).body;
-            Assert.Contains("成功：文档上传成功！", post);
+            await PostArchive(admin, code, subject, "d" + id + ".txt", "archive " + id);
             list = (await admin.PostForm(A, list, new Dictionary<string, string> { { "btnSearch", "搜索" } })).body;
             Assert.Contains("共找到 1 个文档", list);
             Assert.Contains(">d" + id + ".txt<", list);
@@ -139,6 +148,29 @@ namespace Web.Tests
             var mine = (await admin.Get(L)).body;
             mine = (await admin.PostForm(L, mine, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", Node(mine, "我的文件") } })).body;
             Assert.Contains(">" + subject + "<", mine);
+        }
+
+        [Fact]
+        public async Task AnArchiveIsServedToTheDownloadersOfItsKindOnly()
+        {
+            var admin = await Admin();
+            string id = Id(), inside = "i" + id, outside = "o" + id;
+            await AddUser(admin, inside);
+            await AddUser(admin, outside);
+            try
+            {
+                string listed = await PostArchive(admin, await AddArchiveKind(admin, "下" + id, inside), "限" + id, "l.txt", "listed " + id);
+                string open = await PostArchive(admin, await AddArchiveKind(admin, "全" + id), "全" + id, "a.txt", "open " + id);
+                Site i = await SignIn(inside, "secret1"), o = await SignIn(outside, "secret1");
+                Assert.Equal("listed " + id, (await i.Get(listed)).body);
+                Assert.Equal(HttpStatusCode.Forbidden, (await o.Get(listed)).res.StatusCode);
+                // A kind without downloaders serves every user.
+                Assert.Equal("open " + id, (await o.Get(open)).body);
+            }
+            finally
+            {
+                await DeleteUsers(admin, id);
+            }
         }
 
         [Fact]

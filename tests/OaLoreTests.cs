@@ -24,7 +24,7 @@ namespace Web.Tests
         public async Task AnItemWithAnAttachmentIsPostedListedFoundAndReadByTheReadersOfItsKindOnly()
         {
             var admin = await Admin();
-            string id = Id(), reader = "r" + id, other = "o" + id, subject = "知识" + id;
+            string id = Id(), reader = "r" + id, other = "o" + id, subject = "知识" + id, text = ("attachment " + id).PadRight(3000, '.');
             await AddUser(admin, reader);
             await AddUser(admin, other);
             try
@@ -33,7 +33,7 @@ namespace Web.Tests
                 Assert.NotEqual("", kind);
 
                 var (up, files) = await admin.PostMultipart("App/OA/Lore/Adm/Upload.ashx", "", new Dictionary<string, string> { { "id", "" }, { "kind", kind } },
-                    "file0", "a" + id + ".txt", "text/plain", Encoding.UTF8.GetBytes("attachment " + id));
+                    "file0", "a" + id + ".txt", "text/plain", Encoding.UTF8.GetBytes(text));
                 Assert.Contains("a" + id + ".txt", files);
                 Assert.Contains("成功：当前信息发布成功！", await OaPost(admin, "Lore", kind, subject, "<p>正文" + id + "</p>"));
 
@@ -47,17 +47,20 @@ namespace Web.Tests
                 Assert.Contains("OA/Lore/View.aspx?id=" + nid, home);
                 Assert.Matches("id=\"LoreItem1_lbl_Total\"[^>]*>[1-9]", home);
 
-                // The reader of the kind finds it, reads it and its attachment.
+                // The reader of the kind finds it, reads it and its attachment (3000 bytes: 3K).
                 var r = await SignIn(reader, "secret1");
                 var found = await Find(r, subject);
                 Assert.Contains("共找到1条信息。", found);
                 Assert.Contains(subject + "</a>", found);
-                Assert.Contains("正文" + id, (await r.Get("App/OA/Lore/List.aspx?Kind=" + kind + "&id=" + nid)).body);
+                var item = (await r.Get("App/OA/Lore/List.aspx?Kind=" + kind + "&id=" + nid)).body;
+                Assert.Contains("正文" + id, item);
+                Assert.Contains("a" + id + ".txt\\u003c/a\\u003e (3.00KB)", item);
                 var view = (await r.Get("App/OA/Lore/View.aspx?id=" + nid)).body;
                 Assert.Contains("正文" + id, view);
                 string file = "File.ashx?id=" + nid + "&name=a" + id + ".txt";
                 Assert.Contains(file, view);
-                Assert.Equal("attachment " + id, (await r.Get("App/OA/Lore/" + file)).body);
+                Assert.Contains("a" + id + ".txt</a>&nbsp;(3K)", view);
+                Assert.Equal(text, (await r.Get("App/OA/Lore/" + file)).body);
 
                 // Another user of the same department is refused: not listed, not found, not read, no attachment.
                 var o = await SignIn(other, "secret1");

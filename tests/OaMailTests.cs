@@ -6,7 +6,6 @@ namespace Web.Tests
     // Admin/Used.aspx). The trial allows 5 users in all: these tests add one and delete it.
     public class OaMailTests
     {
-        static string Port(string name, string port) => Environment.GetEnvironmentVariable(name) ?? port;
         const string P = "App/OA/Mail/Post.aspx";
 
         // The row of OutMail.aspx's list (GridView0) that shows the subject.
@@ -133,6 +132,7 @@ namespace Web.Tests
             Assert.Contains("邮箱设置成功", page);
 
             string subject = "外部" + Id();
+            await admin.PostMultipart("App/OA/Mail/Upload.ashx", "", new Dictionary<string, string> { { "id", "" } }, "file0", "out.txt", "text/plain", Encoding.UTF8.GetBytes("out"));
             Assert.Contains("成功：邮件发送成功！", await Send(admin, P, (await admin.Get(P)).body, subject, "outer@example.test", false));
             string list = "";
             for (int i = 0; i < 50 && !list.Contains(subject); i++)
@@ -142,6 +142,10 @@ namespace Web.Tests
             }
             string row = Row0(list, subject);
             Assert.NotEqual("", row);
+            // Its row: the attachment mark, the sender with the address.
+            string tr = Regex.Match(list, "<tr[^>]*>(?:(?!<tr).)*<td>" + Regex.Escape(subject) + "</td>.*?</tr>", RegexOptions.Singleline).Value;
+            Assert.Contains("title=\"邮件带附件\"", tr);
+            Assert.Contains("&quot;Admin&quot; &lt;outer@example.test&gt;", tr);
             page = (await admin.PostForm("App/OA/Mail/OutMail.aspx", list, new Dictionary<string, string> { { "__EVENTTARGET", row + "$lbt_Retrieve" } })).body;
             Assert.Contains("成功：邮件已接收到收件箱！", page);
             Assert.DoesNotContain(subject, page);

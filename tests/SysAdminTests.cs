@@ -1,8 +1,10 @@
+using Microsoft.Data.SqlClient;
 using System.Linq;
 
 namespace Web.Tests
 {
-    // System administration (App/Sys): parameters, log, address book kinds/groups/list, attendance.
+    // System administration (App/Sys): parameters, log, address book kinds/groups/list, attendance (whose records a clock
+    // device writes into the database: the test writes them in its place).
     public class SysAdminTests
     {
         [Fact]
@@ -75,7 +77,8 @@ namespace Web.Tests
         public async Task AnAttendanceMonthIsSavedThenEditedAndTheMonthsRecordsListed()
         {
             var site = await Admin();
-            string page = "App/Sys/AttendanceSet.aspx?YearMonth=3/1/" + new Random().Next(2100, 2999);
+            int year = new Random().Next(2100, 2999);
+            string page = "App/Sys/AttendanceSet.aspx?YearMonth=3/1/" + year;
             var (_, body) = await site.Get(page);
             var days = Regex.Matches(body, "name=\"(day\\d+_\\d)\" checked").Select(m => m.Groups[1].Value).ToList();
             Assert.Contains("day31_1", body);
@@ -93,12 +96,28 @@ namespace Web.Tests
             Assert.Contains("name=\"day1_1\" checked", body);
             Assert.DoesNotContain("name=\"day2_3\" checked", body);
 
-            // The seeded record of January 2026, listed and exported.
-            (_, body) = await site.Get("App/Sys/AttendanceList.aspx?YearMonth=1/1/2026");
-            Assert.Contains("<td>系统管理员</td>", body);
-            var (res, xls) = await site.PostForm("App/Sys/AttendanceList.aspx?YearMonth=1/1/2026", body, new Dictionary<string, string> { { "btnExp", "导出Excel" } });
+            // The device's clock-ins of March and of April: the month's list and its export show March's only.
+            using (var db = new SqlConnection("Data Source=127.0.0.1," + Port("DBPORT", "14330") + ";Initial Catalog=Web;User ID=sa;Password=sa;Encrypt=false"))
+            {
+                db.Open();
+                foreach (int month in new[] { 3, 4 })
+                {
+                    var cmd = new SqlCommand("INSERT INTO system_Attendance (HumanId, YearMonth, Day2_11) VALUES ('admin', @YearMonth, @Day2_11)", db);
+                    cmd.Parameters.AddWithValue("@YearMonth", new DateTime(year, month, 1));
+                    cmd.Parameters.AddWithValue("@Day2_11", new DateTime(year, month, 2, 8, month, 0));
+                    cmd.ExecuteNonQuery();
+                }
+            }
+            string list = "App/Sys/AttendanceList.aspx?YearMonth=3/1/" + year;
+            (_, body) = await site.Get(list);
+            var (res, xls) = await site.PostForm(list, body, new Dictionary<string, string> { { "btnExp", "导出Excel" } });
             Assert.Equal("application/vnd.ms-excel", res.Content.Headers.ContentType.MediaType);
-            Assert.Contains("<td>系统管理员</td>", xls);
+            foreach (string shown in new[] { body, xls })
+            {
+                Assert.Contains("<td>系统管理员</td>", shown);
+                Assert.Contains(year + " 08:03:00", shown);
+                Assert.DoesNotContain(year + " 08:04:00", shown);
+            }
         }
     }
 }

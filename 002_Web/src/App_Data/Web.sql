@@ -533,7 +533,7 @@ CREATE TABLE system_UserDetail (
   Note3 nvarchar(max), Note4 nvarchar(max), Note5 nvarchar(max), Note6 nvarchar(max), Note7 nvarchar(max),
   Note8 nvarchar(max), Note9 nvarchar(max), MobilePhone nvarchar(50), TelePhone nvarchar(50),
   PrivateEmail nvarchar(250), Address nvarchar(250), Sex nvarchar(50), Birthday datetime, Signature nvarchar(max),
-  Introduction nvarchar(max), Image varbinary(max), ImageType nvarchar(50))
+  Introduction nvarchar(max), Image varbinary(max), ImageType nvarchar(50) NOT NULL DEFAULT '')
 GO
 CREATE TABLE system_UserTask (
   Id int IDENTITY(1,1) NOT NULL PRIMARY KEY, Name nvarchar(250), Description nvarchar(max), Cycle nvarchar(50),
@@ -881,7 +881,6 @@ INSERT INTO system_HelpKind (ParentId, Code, OrderNo, Censor, Name, CreateDate) 
 INSERT INTO system_AddressKind (ParentId, Code, OrderNo, Censor, Name, CreateDate) VALUES (0, '0001', '0001', 1, N'默认分类', GETDATE())
 INSERT INTO system_AddressTeam (ParentId, Code, OrderNo, Censor, Name, CreateDate) VALUES (0, '0001', '0001', 1, N'默认分组', GETDATE())
 INSERT INTO system_Address (TrueName, CompanyName, Kind, Team, MobilePhone, RuleRead, RuleReadText, RuleWrite, RuleWriteText) VALUES (N'公共联系人', N'本单位', '0001', '0001', '13800000000', '0001', N'本单位', 'admin', N'系统管理员')
-INSERT INTO system_Attendance (HumanId, YearMonth, Day5_11, Day5_10) VALUES ('admin', '2026-01-01', '2026-01-05 08:01:00', '2026-01-05 12:02:00')
 INSERT INTO system_UserKind (ParentId, Code, OrderNo, Censor, Name, CreateDate) VALUES (0, '0001', '0001', 1, N'本单位', GETDATE())
 INSERT INTO WebOA_NewsKind (ParentId, Code, OrderNo, Censor, Name, CreateDate, RuleList, RuleListText, RuleRead, RuleReadText, RuleWrite, RuleWriteText, RuleManage, RuleManageText) VALUES (0, '0001', '0001', 1, N'通知公告', GETDATE(), '0001', N'本单位', '0001', N'本单位', '0001', N'本单位', 'admin', N'系统管理员')
 INSERT INTO WebOA_LoreKind (ParentId, Code, OrderNo, Censor, Name, CreateDate, RuleList, RuleListText, RuleRead, RuleReadText, RuleWrite, RuleWriteText, RuleManage, RuleManageText) VALUES (0, '0001', '0001', 1, N'知识库', GETDATE(), '0001', N'本单位', '0001', N'本单位', '0001', N'本单位', 'admin', N'系统管理员')

@@ -10,7 +10,7 @@
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
         <asp:SqlDataSource ID="SqlDataSource1" runat="server" ConnectionString="<%$ ConnectionStrings:ConnWeb %>"
             SelectCommand="SELECT UserName, TrueName, UserNo, (SELECT Name FROM system_UserKind WHERE system_UserKind.Code = system_UserDetail.Kind) AS KindName, MobilePhone, TelePhone, PrivateEmail, Address, Sex, Birthday, Signature, Introduction, ImageType, Image FROM system_UserDetail WHERE UserName = @UserName"
-            UpdateCommand="UPDATE system_UserDetail SET MobilePhone = @MobilePhone, TelePhone = @TelePhone, PrivateEmail = @PrivateEmail, Address = @Address, Sex = @Sex, Birthday = @Birthday, Signature = @Signature, Introduction = @Introduction, ImageType = CASE WHEN @ImageType = 'NULL' THEN NULL ELSE ISNULL(@ImageType, ImageType) END, Image = CASE WHEN @ImageType = 'NULL' THEN NULL ELSE @Image END WHERE UserName = @UserName"
+            UpdateCommand="UPDATE system_UserDetail SET MobilePhone = @MobilePhone, TelePhone = @TelePhone, PrivateEmail = @PrivateEmail, Address = @Address, Sex = @Sex, Birthday = @Birthday, Signature = @Signature, Introduction = @Introduction, ImageType = CASE WHEN @ImageType = 'NULL' THEN '' ELSE ISNULL(@ImageType, ImageType) END, Image = CASE WHEN @ImageType = 'NULL' THEN NULL ELSE @Image END WHERE UserName = @UserName"
             OnUpdating="SqlDataSource1_ImageData">
             <SelectParameters>
                 <asp:QueryStringParameter Name="UserName" QueryStringField="user" />

@@ -70,7 +70,7 @@ namespace Web.App.Kit
             else//从缓存中读取图片
             {
                 //读取缓存中上传的头像
-                if (context.Session["system_UserDetail_ImageType"] != null)
+                if (!string.IsNullOrEmpty((string)context.Session["system_UserDetail_ImageType"]))
                 {
                     context.Response.ContentType = (string)context.Session["system_UserDetail_ImageType"];
                     context.Response.BinaryWrite((byte[])context.Session["system_UserDetail_Image"]);

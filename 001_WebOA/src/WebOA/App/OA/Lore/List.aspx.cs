@@ -6,7 +6,10 @@ namespace WebOA.App.OA.Lore
     /// </summary>
     public partial class List : News.List
     {
-        public List() : base("WebOA_Lore", ReadRule) { }
+        public List() : base("WebOA_Lore", ReadRule, SizeUnit) { }
+
+        /// <summary>The unit of the items' attachment sizes (FileNSize) in bytes: K, as View prints them.</summary>
+        internal const int SizeUnit = 1024;
 
         /// <summary>SQL condition on WebOA_Lore joined to WebOA_LoreKind: the user reads the kind (RuleRead), sent the item or manages the kind.</summary>
         internal static string ReadRule(string user)

@@ -52,7 +52,7 @@ namespace WebOA.App.OA.Mail
             return client;
         }
 
-        // The list of the messages on the server (headers only).
+        // The list of the messages on the server; the sender as the page writes it (HTML), the attachment flag from the message.
         void Fetch()
         {
             DataTable dt = new DataTable();
@@ -69,12 +69,9 @@ namespace WebOA.App.OA.Mail
                     IList<string> uids = client.GetMessageUids();
                     for (int i = 0; i < client.Count; i++)
                     {
-                        HeaderList h = client.GetMessageHeaders(i);
-                        MimeKit.ContentType type = MimeKit.ContentType.Parse(h[HeaderId.ContentType] ?? "text/plain");
-                        DateTimeOffset date;
-                        dt.Rows.Add(uids[i], MimeKit.Utils.DateUtils.TryParse(h[HeaderId.Date] ?? "", out date) ? date.LocalDateTime : DateTime.Now,
-                            h[HeaderId.Subject] ?? "",
-                            client.GetMessageSize(i), type.IsMimeType("multipart", "mixed"), h[HeaderId.From] == null ? "" : InternetAddressList.Parse(h[HeaderId.From]).ToString());
+                        MimeMessage m = client.GetMessage(i);
+                        dt.Rows.Add(uids[i], m.Date == DateTimeOffset.MinValue ? DateTime.Now : m.Date.LocalDateTime, m.Subject ?? "",
+                            client.GetMessageSize(i), m.Attachments.OfType<MimePart>().Any(), System.Web.HttpUtility.HtmlEncode(m.From.ToString()));
                     }
                     client.Disconnect(true);
                 }

@@ -19,14 +19,16 @@ namespace WebOA.App.OA.News
         protected HtmlForm form1;
         private readonly string table;
         private readonly Func<string, string> readRule;
+        private readonly int unit;
 
         public List() : this("WebOA_News", View.ReadRule) { }
 
-        /// <summary>The same page over another module's items (Lore/List): the table and its read rule.</summary>
-        protected List(string table, Func<string, string> readRule)
+        /// <summary>The same page over another module's items (Lore/List): the table, its read rule and the unit of its sizes in bytes.</summary>
+        protected List(string table, Func<string, string> readRule, int unit = 1)
         {
             this.table = table;
             this.readRule = readRule;
+            this.unit = unit;
         }
 
         protected void Page_Load(object sender, EventArgs e)
@@ -61,7 +63,7 @@ namespace WebOA.App.OA.News
                 SqlDataSource2.UpdateParameters["ViewTime"].DefaultValue = DateTime.Now.ToString();
                 SqlDataSource2.Update();
             }
-            ClientScript.RegisterStartupScript(GetType(), "files", View.FilesScript(row.Row, "File.ashx"), true);
+            ClientScript.RegisterStartupScript(GetType(), "files", View.FilesScript(row.Row, "File.ashx", unit), true);
         }
 
         // The notice shown is the list's current row.

@@ -40,15 +40,16 @@ namespace WebOA.App.OA.News
             return "(" + Web.Lib.MyRule("WebOA_NewsKind.RuleRead", user, 1) + " OR WebOA_News.Addresser = '" + user.Replace("'", "''") + "' OR " + Web.Lib.MyRule("WebOA_NewsKind.RuleManage", user, 0) + ")";
         }
 
-        /// <summary>Script that lists the notice's attachments (File0..File9) as links to the file handler in the element 'Files'.</summary>
-        internal static string FilesScript(DataRow row, string url)
+        /// <summary>Script that lists the notice's attachments (File0..File9) as links to the file handler in the element 'Files'
+        /// (their sizes in the unit given, in bytes).</summary>
+        internal static string FilesScript(DataRow row, string url, int unit = 1)
         {
             StringBuilder sb = new StringBuilder();
             for (int i = 0; i <= 9; i++)
             {
                 string name = Convert.ToString(row["File" + i + "Name"]);
                 if (name == "") continue;
-                sb.Append("<a href=\"" + url + "?id=" + row["Id"] + "&fid=" + i + "\">" + HttpUtility.HtmlEncode(name) + "</a> (" + Web.Lib.MaxUnit(Convert.ToInt64(row["File" + i + "Size"])) + ") ");
+                sb.Append("<a href=\"" + url + "?id=" + row["Id"] + "&fid=" + i + "\">" + HttpUtility.HtmlEncode(name) + "</a> (" + Web.Lib.MaxUnit(Convert.ToInt64(row["File" + i + "Size"]) * unit) + ") ");
             }
             return sb.Length == 0 ? "" : "document.getElementById('Files').innerHTML = '附件：" + HttpUtility.JavaScriptStringEncode(sb.ToString()) + "';";
         }

@@ -19,13 +19,16 @@ namespace Web.App.OA.News.Adm
         protected FormView FormView1;
         protected HtmlForm form1;
         private readonly string table;
+        private readonly int unit;
 
         public Post() : this("WebOA_News") { }
 
-        /// <summary>The same page over another module's items (Lore/Adm/Post): the table; its kinds are table + "Kind".</summary>
-        protected Post(string table)
+        /// <summary>The same page over another module's items (Lore/Adm/Post): the table (its kinds are table + "Kind") and the
+        /// unit of its sizes in bytes.</summary>
+        protected Post(string table, int unit = 1)
         {
             this.table = table;
+            this.unit = unit;
         }
 
         protected void Page_Load(object sender, EventArgs e)
@@ -113,7 +116,7 @@ namespace Web.App.OA.News.Adm
             else row = Lib.GetFields(table, "TOP 1 *", "Subject IS NULL AND Addresser = '" + User.Identity.Name.Replace("'", "''") + "' ORDER BY Id");
             if (row == null) return;
             hdfId.Value = row["Id"].ToString();
-            ClientScript.RegisterStartupScript(GetType(), "files", WebOA.App.OA.News.View.FilesScript(row, "../File.ashx"), true);
+            ClientScript.RegisterStartupScript(GetType(), "files", WebOA.App.OA.News.View.FilesScript(row, "../File.ashx", unit), true);
         }
     }
 }

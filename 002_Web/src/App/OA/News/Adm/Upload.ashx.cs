@@ -17,14 +17,17 @@ namespace Web.App.OA.News.Adm
     {
         private readonly string table;
         private readonly bool kind;
+        private readonly int unit;
 
         public Upload() : this("WebOA_News", true) { }
 
-        /// <summary>The same handler over another module's items (Lore/Adm, Mail): the table, and whether its rows have a Kind.</summary>
-        protected Upload(string table, bool kind)
+        /// <summary>The same handler over another module's items (Lore/Adm, Mail): the table, whether its rows have a Kind,
+        /// and the unit of its sizes in bytes.</summary>
+        protected Upload(string table, bool kind, int unit = 1)
         {
             this.table = table;
             this.kind = kind;
+            this.unit = unit;
         }
 
         public void ProcessRequest(HttpContext context)
@@ -54,7 +57,7 @@ namespace Web.App.OA.News.Adm
                     cmd.Parameters.Add("@File", SqlDbType.VarBinary, -1).Value = blob;
                     cmd.Parameters.AddWithValue("@FileName", name);
                     cmd.Parameters.AddWithValue("@FileType", file.ContentType ?? "");
-                    cmd.Parameters.AddWithValue("@FileSize", file.ContentLength);
+                    cmd.Parameters.AddWithValue("@FileSize", (file.ContentLength + unit - 1) / unit);
                     int fid = 0;
                     if (nId == 0)
                     {

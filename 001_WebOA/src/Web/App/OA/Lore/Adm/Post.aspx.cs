@@ -7,6 +7,6 @@ namespace Web.App.OA.Lore.Adm
     /// </summary>
     public partial class Post : News.Adm.Post
     {
-        public Post() : base("WebOA_Lore") { }
+        public Post() : base("WebOA_Lore", WebOA.App.OA.Lore.List.SizeUnit) { }
     }
 }

@@ -7,6 +7,6 @@ namespace Web.App.OA.Lore.Adm
     /// </summary>
     public class Upload : News.Adm.Upload
     {
-        public Upload() : base("WebOA_Lore", true) { }
+        public Upload() : base("WebOA_Lore", true, WebOA.App.OA.Lore.List.SizeUnit) { }
     }
 }
