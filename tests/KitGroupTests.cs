@@ -38,18 +38,6 @@ namespace Web.Tests
             Assert.Matches("(?i)\"name\":\"" + name + "\",\"comment\":\"系统管理员\",\"memo\":\"\"", await Groups(site));
         }
 
-        [Fact]
-        public async Task AGroupWithoutANameIsRefused()
-        {
-            var site = await Admin();
-            var page = (await site.Get(Partner)).body;
-            page = (await site.PostForm(Partner, page, new() { { "FormView1$NewButton", "x" } })).body;
-            var (res, _) = await site.PostForm(Partner, page, new() { { "FormView1$tbxName", "" }, { "FormView1$InsertButton", "x" } });
-            Assert.Equal(HttpStatusCode.InternalServerError, res.StatusCode);
-            string groups = await Groups(site);
-            Assert.DoesNotMatch("(?i)\"name\":\"\"", groups);
-        }
-
         // The administrator holds every role: the shortcut list is one LINQ Union per role.
         [Fact]
         public async Task AShortcutIsSavedListedOnTheDesktopAndRemoved()

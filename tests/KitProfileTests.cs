@@ -8,25 +8,34 @@ namespace Web.Tests
         const string Cp = "ChangePassword1$ChangePasswordContainerID$";
         static readonly byte[] Png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAASwAAADICAAAAAB3tIOJAAABH0lEQVR42u3QgQAAAAACoNFHX2GAQijlFgWyZMmSJUuWAlmyZMmSJUuBLFmyZMmSpUCWLFmyZMlSIEuWLFmyZCmQJUuWLFmyFMiSJUuWLFkKZMmSJUuWLAWyZMmSJUuWAlmyZMmSJUuBLFmyZMmSpUCWLFmyZMlSIEuWLFmyZCmQJUuWLFmyFMiSJUuWLFkKZMmSJUuWLAWyZMmSJUuWAlmyZMmSJUuBLFmyZMmSpUCWLFmyZMlSIEuWLFmyZCmQJUuWLFmyFMiSJUuWLFkKZMmSJUuWLAWyZMmSJUuWAlmyZMmSJUuBLFmyZMmSpUCWLFmyZMlSIEuWLFmyZCmQJUuWLFmyFMiSJUuWLFkKZMmSJUuWLAWyZMmSJUuWgt8AMtA23DCvocYAAAAASUVORK5CYII=");
 
+        static async Task<string> ChangePassword(Site site, string page, string from, string to) =>
+            (await site.PostForm("App/Kit/Account.aspx", page, new Dictionary<string, string> {
+                { Cp + "CurrentPassword", from }, { Cp + "NewPassword", to }, { Cp + "ConfirmNewPassword", to },
+                { Cp + "ChangePasswordPushButton", "Change Password" } })).body;
+
         [Fact]
         public async Task IChangeMyPassword()
         {
-            // The administrator's password is shared by every test: it is changed to itself, so it never differs.
+            // The administrator's password is shared by every test: it is changed, signed in with, and changed back.
             var (site, page) = await Open("Kit/Account.aspx");
-            var (res, body) = await site.PostForm("App/Kit/Account.aspx", page, new Dictionary<string, string> {
-                { Cp + "CurrentPassword", "admin123" }, { Cp + "NewPassword", "admin123" }, { Cp + "ConfirmNewPassword", "admin123" },
-                { Cp + "ChangePasswordPushButton", "Change Password" } });
-            Assert.Equal(System.Net.HttpStatusCode.OK, res.StatusCode);
-            Assert.Contains("密码修改成功！", body);
+            string other = "pw" + Id();
+            Assert.Contains("密码修改成功！", await ChangePassword(site, page, "admin123", other));
+            try
+            {
+                Assert.Contains("data-url=\"Kit/Account.aspx\"", (await new Site().SignIn("admin", other)).body);
+                Assert.DoesNotContain("data-url=", (await new Site().SignIn("admin", "admin123")).body);
+            }
+            finally
+            {
+                Assert.Contains("密码修改成功！", await ChangePassword(site, (await site.Get("App/Kit/Account.aspx")).body, other, "admin123"));
+            }
         }
 
         [Fact]
         public async Task AWrongOldPasswordIsRefused()
         {
             var (site, page) = await Open("Kit/Account.aspx");
-            var (_, body) = await site.PostForm("App/Kit/Account.aspx", page, new Dictionary<string, string> {
-                { Cp + "CurrentPassword", "wrong-" + Id() }, { Cp + "NewPassword", "newpass1" }, { Cp + "ConfirmNewPassword", "newpass1" },
-                { Cp + "ChangePasswordPushButton", "Change Password" } });
+            string body = await ChangePassword(site, page, "wrong-" + Id(), "newpass1");
             Assert.Contains("Password incorrect", body);
             Assert.DoesNotContain("密码修改成功！", body);
             // The profile page's method for the mobile client refuses it too.

@@ -177,19 +177,22 @@ namespace Web.Tests
         public async Task SelectFileAnswersTheChosenFile()
         {
             var admin = await Admin();
-            string id = Id(), file = "p" + id + ".txt";
+            string id = Id(), file = "p" + id + ".txt", other = "q" + id + ".txt";
             var page = await AddFolder(admin, "选" + id);
+            Assert.Equal("成功：文件上传成功！", Alert(await Upload(admin, page, other, Encoding.UTF8.GetBytes("other " + id))));
             Assert.Equal("成功：文件上传成功！", Alert(await Upload(admin, page, file, Encoding.UTF8.GetBytes("pick " + id))));
 
+            // The folder and the file name chosen: the list holds that file alone.
             const string S = "App/com/SelectFile.aspx?frm=mail1";
             var pick = (await admin.Get(S)).body;
-            pick = (await admin.PostForm(S, pick, new Dictionary<string, string> { { "ddl_Kind", Option(pick, "选" + id) }, { "__EVENTTARGET", "ddl_Kind" } })).body;
+            pick = (await admin.PostForm(S, pick, new Dictionary<string, string> { { "ddl_Kind", Option(pick, "选" + id) }, { "tbx_Keyword", file }, { "btnSearch", "搜索" } })).body;
             Assert.Contains(">" + file + "<", pick);
-            string fileId = Regex.Match(pick, "<input type=\"checkbox\" value='(\\d+)' />").Groups[1].Value;
-            Assert.NotEqual("", fileId);
-            // The OK button answers the checked ids to the opener: popup(['mail1', ids, ids]).
-            Assert.Contains("parent.parent.popup(new Array(&#39;mail1&#39;,val,val))", pick.Replace("'", "&#39;"));
-            Assert.Equal("pick " + id, (await admin.Get("App/com/" + WebUtility.HtmlDecode(Regex.Match(pick, "href=\"([^\"]+)\"[^>]*>" + Regex.Escape(file) + "<").Groups[1].Value))).body);
+            Assert.DoesNotContain(other, pick);
+            // The OK button answers the ticked boxes' values to the opener, popup(['mail1', ids, ids]): the chosen file's id.
+            Assert.Contains("var val = [];$(':checkbox:checked').each(function () {val.push(this.value);}); parent.parent.popup(new Array('mail1',val,val))", WebUtility.HtmlDecode(pick));
+            var ids = Regex.Matches(pick, "<input type=\"checkbox\" value='(\\d+)' />");
+            Assert.Single(ids);
+            Assert.Equal("pick " + id, (await admin.Get("App/OA/Files/File.ashx?down=1&id=" + ids[0].Groups[1].Value)).body);
         }
     }
 }
