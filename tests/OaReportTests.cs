@@ -18,6 +18,8 @@ namespace Web.Tests
             return Regex.Match(list, "ReportView(\\d+)&quot;,&quot;浏览：" + subject + "&quot;").Groups[1].Value;
         }
 
+        // The template (an empty cell, a drop-down, a required number, {8} and {9}) becomes the form the receiver fills in:
+        // an empty or untyped required field is refused, the name and department are his own whatever he posts.
         [Fact]
         public async Task ATemplateIsMadeAFormFromItPostedToASecondUserWhoReceivesFillsItInAndFindsItWorked()
         {
@@ -29,7 +31,7 @@ namespace Web.Tests
             {
                 const string K = "App/OA/Report/Admin/Kind.aspx";
                 var page = (await admin.PostForm(K, (await admin.Get(K)).body, new Dictionary<string, string> {
-                    { "FormView0$tbxName", name }, { "FormView0$tbxComment", "<table><tr><td>完成" + id + "</td><td></td></tr></table>" },
+                    { "FormView0$tbxName", name }, { "FormView0$tbxComment", "<table><tr><td>完成" + id + "</td><td></td></tr><tr><td>状态</td><td>{已完成,未完成}</td></tr><tr><td>件数</td><td>{1}</td></tr><tr><td>{8}</td><td>{9}</td></tr></table>" },
                     { "FormView0$btnSave", " 保 存 " } })).body;
                 Assert.Contains("成功：当前模板增加成功！", page);
                 Assert.Contains(">" + name + "</span>", page);
@@ -44,16 +46,29 @@ namespace Web.Tests
                 Assert.Contains("OA/Report/Work.aspx?Id=" + rid, (await r.Get("App/OA/Report/Receive.aspx")).body);
                 const string W = "App/OA/Report/Work.aspx?Id=";
                 page = (await r.Get(W + rid)).body;
-                Assert.Contains("<td>完成" + id + "</td>", page);
-                Assert.Contains("成功：表单填报成功！", (await r.PostForm(W + rid, page, new Dictionary<string, string> {
-                    { "tbxContent", "三项已完成" + id }, { "btnSave", "提交" } })).body);
+                Assert.Contains("<td>完成" + id + "</td><td><input type=\"text\" name=\"f0\" value=\"\" /></td>", page);
+                Assert.Contains("<select name=\"f1\"><option>已完成</option><option>未完成</option></select>", page);
+                Assert.Contains("name=\"f3\" value=\"测试" + user + "\" readonly=\"readonly\"", page);
+                var fields = new Dictionary<string, string> { { "f0", "三项" + id }, { "f1", "未完成" }, { "f2", "" }, { "f3", "假名" }, { "f4", "假部门" }, { "btnSave", "提交" } };
+                page = (await r.PostForm(W + rid, page, fields)).body;
+                Assert.Contains("失败：第3项必须填写！", page);
+                Assert.Contains("value=\"三项" + id + "\"", page);
+                fields["f2"] = "十二";
+                Assert.Contains("失败：第3项不是有效的数值！", (await r.PostForm(W + rid, page, fields)).body);
+                Assert.DoesNotContain(subject, (await r.Get("App/OA/Report/Worked.aspx")).body);
+                fields["f2"] = "-1.5";
+                Assert.Contains("成功：表单填报成功！", (await r.PostForm(W + rid, page, fields)).body);
 
                 Assert.DoesNotContain(subject, (await r.Get("App/OA/Report/Receive.aspx")).body);
                 Assert.DoesNotContain(subject, (await r.Get("App/Main.aspx")).body);
                 Assert.Contains(subject, (await r.Get("App/OA/Report/Worked.aspx")).body);
                 var view = (await admin.Get("App/OA/Report/View.aspx?id=" + rid)).body;
                 Assert.Contains("已报人：测试" + user, view);
-                Assert.Contains("三项已完成" + id, view);
+                Assert.Contains("<td>三项" + id + "</td>", view);
+                Assert.Contains("<td>未完成</td>", view);
+                Assert.Contains("<td>-1.5</td>", view);
+                Assert.Contains("<td>测试" + user + "</td><td>本单位</td>", view);
+                Assert.DoesNotContain("假", view);
             }
             finally
             {
@@ -76,7 +91,7 @@ namespace Web.Tests
                 var page = (await o.Get("App/OA/Report/Work.aspx?Id=" + rid)).body;
                 Assert.Contains("失败：该表单不存在或您不是它的填报人！", page);
                 Assert.DoesNotContain("表" + id, page);
-                Assert.DoesNotContain("tbxContent", page);
+                Assert.DoesNotContain("btnSave", page);
                 page = (await o.Get("App/OA/Report/View.aspx?id=" + rid)).body;
                 Assert.Contains("失败：该表单不存在或您没有浏览权限！", page);
                 Assert.DoesNotContain("表" + id, page);
@@ -85,7 +100,7 @@ namespace Web.Tests
                 var r = await SignIn(user, "secret1");
                 page = (await r.Get("App/OA/Report/Work.aspx?Id=" + late)).body;
                 Assert.Contains("失败：该表单已过填报截止日期！", page);
-                Assert.DoesNotContain("tbxContent", page);
+                Assert.DoesNotContain("btnSave", page);
             }
             finally
             {

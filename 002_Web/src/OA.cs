@@ -150,8 +150,19 @@ namespace Web
 
         public static string UserName()
         {
+            return UserData("name", User);
+        }
+
+        /// <summary>The user's department (the name of his system_UserKind), as the sign-in keeps it.</summary>
+        public static string UserDept()
+        {
+            return UserData("dept", "");
+        }
+
+        static string UserData(string key, string none)
+        {
             Dictionary<string, string> data = HttpContext.Current.Session == null ? null : HttpContext.Current.Session["userData"] as Dictionary<string, string>;
-            return data == null ? User : data["name"];
+            return data == null ? none : data[key];
         }
     }
 }

@@ -22,7 +22,7 @@
             <asp:Repeater ID="rptEntries" runat="server">
                 <ItemTemplate>
                     <h4><%# HttpUtility.HtmlEncode(Eval("Key")) %></h4>
-                    <pre><%# HttpUtility.HtmlEncode(Eval("Value")) %></pre>
+                    <div><%# Eval("Value") %></div>
                 </ItemTemplate>
             </asp:Repeater>
         </asp:Panel>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Web;
@@ -10,7 +11,7 @@ namespace Web.App.OA.Report
 {
     /// <summary>
     /// Reads a report form (View.aspx?id=, opened from List and Worked): to its creator with every entry, to
-    /// a user it is sent to with his own entry.
+    /// a user it is sent to with his own entry, each as the form filled in.
     /// </summary>
     public partial class View : Page
     {
@@ -38,7 +39,8 @@ namespace Web.App.OA.Report
             List<KeyValuePair<string, object>> shown = new List<KeyValuePair<string, object>>();
             foreach (KeyValuePair<string, object> entry in entries)
             {
-                if (owner || string.Equals(entry.Key, user, StringComparison.OrdinalIgnoreCase)) shown.Add(entry);
+                if (owner || string.Equals(entry.Key, user, StringComparison.OrdinalIgnoreCase))
+                    shown.Add(new KeyValuePair<string, object>(entry.Key, FormTemplate.Render(Convert.ToString(row["Body"]), entry.Value as IList, false)));
             }
             rptEntries.DataSource = shown;
             rptEntries.DataBind();

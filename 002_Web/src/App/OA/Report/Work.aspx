@@ -26,8 +26,6 @@
             <h3><asp:Literal ID="ltlSubject" runat="server" /></h3>
             <p>创建人：<asp:Literal ID="ltlAddresser" runat="server" />　截止日期：<asp:Literal ID="ltlRevertTime" runat="server" /></p>
             <div><asp:Literal ID="ltlBody" runat="server" /></div>
-            <p>填报内容：</p>
-            <asp:TextBox ID="tbxContent" runat="server" TextMode="MultiLine" />
             <asp:Button ID="btnSave" runat="server" Text="提交" OnClick="btnSave_Click" />
         </asp:Panel>
     </form>

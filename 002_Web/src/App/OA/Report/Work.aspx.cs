@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Web;
@@ -11,9 +12,9 @@ namespace Web.App.OA.Report
 {
     /// <summary>
     /// Fills in a report form (Work.aspx?Id=, opened from Receive, Worked and the home panel): a user the form is
-    /// sent to (Recipients), while it is published and before its deadline, writes his entry; it is kept in Memo
-    /// under "user" (a JSON object user -> entry), the user added to those who did (RuleWrite, RuleWriteText,
-    /// RevertAmount). Filling in again replaces the entry.
+    /// sent to (Recipients), while it is published and before its deadline, fills in the form made from its Body
+    /// (FormTemplate); the values are kept in Memo under "user" (a JSON object user -> values), the user added to
+    /// those who did (RuleWrite, RuleWriteText, RevertAmount). Filling in again replaces the entry.
     /// </summary>
     public partial class Work : Page
     {
@@ -21,7 +22,6 @@ namespace Web.App.OA.Report
         protected SqlDataSource SqlDataSource1;
         protected Literal ltlTip, ltlSubject, ltlAddresser, ltlRevertTime, ltlBody;
         protected Panel pnlWork;
-        protected TextBox tbxContent;
         protected Button btnSave;
 
         private DataRowView row;
@@ -64,18 +64,26 @@ namespace Web.App.OA.Report
                 return;
             }
             object entry;
-            if (!IsPostBack && Entries(row["Memo"]).TryGetValue(User.Identity.Name, out entry)) tbxContent.Text = Convert.ToString(entry);
+            string error;
+            Entries(row["Memo"]).TryGetValue(User.Identity.Name, out entry);
+            ltlBody.Text = FormTemplate.Render(Convert.ToString(row["Body"]), IsPostBack ? FormTemplate.Read(Convert.ToString(row["Body"]), Request.Form, out error) : entry as IList, true);
         }
 
         private void Refuse(string message)
         {
             ltlTip.Text = "<p>" + message + "</p>";
-            tbxContent.Visible = btnSave.Visible = false;
+            btnSave.Visible = false;
         }
 
         protected void btnSave_Click(object sender, EventArgs e)
         {
-            string user = User.Identity.Name;
+            string user = User.Identity.Name, error;
+            List<string> values = FormTemplate.Read(Convert.ToString(row["Body"]), Request.Form, out error);
+            if (error != null)
+            {
+                ltlTip.Text = "<p>失败：" + error + "</p>";
+                return;
+            }
             Dictionary<string, object> entries = Entries(row["Memo"]);
             string write = Convert.ToString(row["RuleWrite"]), writeText = Convert.ToString(row["RuleWriteText"]);
             if (!entries.ContainsKey(user))
@@ -83,7 +91,7 @@ namespace Web.App.OA.Report
                 write += (write == "" ? "" : ",") + user;
                 writeText += (writeText == "" ? "" : ",") + global::Web.OA.UserName();
             }
-            entries[user] = tbxContent.Text;
+            entries[user] = values;
             SqlDataSource1.UpdateParameters["Memo"].DefaultValue = new JavaScriptSerializer().Serialize(entries);
             SqlDataSource1.UpdateParameters["RuleWrite"].DefaultValue = write;
             SqlDataSource1.UpdateParameters["RuleWriteText"].DefaultValue = writeText;

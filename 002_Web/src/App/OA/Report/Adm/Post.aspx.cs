@@ -21,6 +21,9 @@ namespace Web.App.OA.Report.Adm
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            // The head's script tag (uEditor's, not in the site) runs on into the page's blank string resource: left open,
+            // it swallows the form in a browser. The head renders its title and style sheets only.
+            Header.SetRenderMethodDelegate((w, head) => { foreach (Control c in head.Controls) c.RenderControl(w); });
             if (!IsPostBack)
             {
                 if (Request.QueryString["mode"] == "edit") FormView1.DefaultMode = FormViewMode.Edit;
