@@ -18,8 +18,8 @@ namespace Web.Tests
                 { "FormView0$tbxManage", "admin" }, { "FormView0$btnSave", " 保 存 " } })).body;
         }
 
-        // A flow whose applicants are starters, with two nodes in order; answers the flow's code.
-        static async Task<string> AddFlow(Site admin, string name, string starters, string first, string second)
+        // A flow whose applicants are starters, with two nodes in order and the form template (设置表单) where given; answers the flow's code.
+        static async Task<string> AddFlow(Site admin, string name, string starters, string first, string second, string template = null)
         {
             var page = await Save(admin, (await admin.Get(K)).body, name, starters, "1");
             string code = Regex.Match(page, "<option selected=\"selected\" value=\"(\\d{4})\">" + name + "<").Groups[1].Value;
@@ -29,18 +29,28 @@ namespace Web.Tests
             Assert.Contains("共有3个节点", page);
             Assert.Contains(">" + code + "0001<", page);
             Assert.Contains(">" + name + "二审<", page);
+            if (template == null) return code;
+            var fields = new Dictionary<string, string> { { "ddlKind", code }, { "tbxKeyword", "" }, { "__EVENTTARGET", "lbtSetForm" } };
+            page = (await admin.PostForm(K, page, fields)).body;
+            fields = new Dictionary<string, string> { { "ddlKind", code }, { "tbxKeyword", "" }, { "fmvForm$tbxMemo", template },
+                { "fmvForm$tbxRuleList", "" }, { "fmvForm$tbxRuleListText", "" }, { "fmvForm$btnSave", " 保 存 " } };
+            await admin.PostForm(K, page, fields);
             return code;
         }
 
-        static async Task<string> Submit(Site site, string path, string subject, string opinion)
+        static async Task<string> Submit(Site site, string path, string subject, string opinion, Dictionary<string, string> form = null)
         {
             var page = (await site.Get(path)).body;
-            return (await site.PostForm(path, page, new Dictionary<string, string> {
-                { "tbxSubject", subject }, { "tbxBody", "事由" }, { "tbxOpinion", opinion }, { "btnSubmit", "提交" } })).body;
+            var fields = new Dictionary<string, string>(form ?? new Dictionary<string, string>()) {
+                { "tbxSubject", subject }, { "tbxOpinion", opinion }, { "btnSubmit", "提交" } };
+            return (await site.PostForm(path, page, fields)).body;
         }
 
+        // The starter chooses the flow on 申办事务 (shell row OaAffairWork) and fills in the form made from its template (a
+        // required text area, an optional one, a date, an initial value); the form is kept with the affair. Finished at
+        // the last node (Team 9999), the affair goes back to its starter: 阅览 on his home panel and listed by Find (阅览事务).
         [Fact]
-        public async Task AnAffairStartedGoesThroughTheHandlersOfBothNodesAndIsListedAsWorked()
+        public async Task AnAffairStartedFromTheShellOnAFlowWithATemplateGoesThroughBothNodesAndIsFinished()
         {
             var admin = await Admin();
             Assert.Contains("data-url=\"OA/Affair/Admin/Kind.aspx\"", (await admin.Get("App/Default.aspx")).body);
@@ -49,26 +59,42 @@ namespace Web.Tests
             await AddUser(admin, handler);
             try
             {
-                string flow = await AddFlow(admin, flowName, starter, handler, "admin");
+                string flow = await AddFlow(admin, flowName, starter, handler, "admin",
+                    "<table><tr><td>事由</td><td>{ }</td><td>{}</td></tr><tr><td>日期</td><td>{3}</td><td>{10}</td></tr></table>");
 
                 var s = await SignIn(starter, "secret1");
-                Assert.Contains("已提交，转到“" + flowName + "一审”办理。", await Submit(s, "App/OA/Affair/Work.aspx?Kind=" + flow, subject, ""));
+                Assert.Contains("data-url=\"OA/Affair/Work.aspx\"", (await s.Get("App/Default.aspx")).body);
+                Assert.Contains("<a href=\"Work.aspx?Kind=" + flow + "\">" + flowName + "</a>", (await s.Get("App/OA/Affair/Work.aspx")).body);
+                string start = "App/OA/Affair/Work.aspx?Kind=" + flow;
+                var page = (await s.Get(start)).body;
+                Assert.Contains("<td><textarea name=\"f0\"></textarea>*</td><td><textarea name=\"f1\"></textarea></td>", page);
+                Assert.Contains("<td><input type=\"date\" name=\"f2\" value=\"\" />*</td><td><input type=\"text\" name=\"f3\" value=\"10\" /></td>", page);
+                var form = new Dictionary<string, string> { { "f0", "回家" + id }, { "f1", "" }, { "f2", "2024-02-30" }, { "f3", "10" } };
+                Assert.Contains("第3项不是有效的日期！", await Submit(s, start, subject, "", form));
+                form["f2"] = "2024-03-01";
+                Assert.Contains("已提交，转到“" + flowName + "一审”办理。", await Submit(s, start, subject, "", form));
 
                 // The node's handler finds it on his home panel and acts on it; the second node's handler (admin) finishes it.
                 var h = await SignIn(handler, "secret1");
                 var home = (await h.Get("App/Main.aspx")).body;
                 Assert.Contains(subject, home);
                 string aid = Regex.Match(home, "OA/Affair/Work.aspx\\?Id=(\\d+)").Groups[1].Value;
+                Assert.Contains("<td>回家" + id + "</td>", (await h.Get("App/OA/Affair/Work.aspx?Id=" + aid)).body);
                 Assert.Contains("已提交，转到“" + flowName + "二审”办理。", await Submit(h, "App/OA/Affair/Work.aspx?Id=" + aid, subject, "同意" + id));
                 Assert.DoesNotContain(subject, (await h.Get("App/Main.aspx")).body);
                 Assert.Contains("已办结。", await Submit(admin, "App/OA/Affair/Work.aspx?Id=" + aid, subject, "批准"));
 
                 Assert.Contains(subject, (await h.Get("App/OA/Affair/Worked.aspx")).body);
-                Assert.Contains(subject, (await s.Get("App/OA/Affair/List.aspx")).body);
+                Assert.DoesNotContain(subject, (await s.Get("App/OA/Affair/List.aspx")).body);
+                Assert.Contains(subject, (await s.Get("App/OA/Affair/Find.aspx")).body);
+                home = (await s.Get("App/Main.aspx")).body;
+                Assert.Matches("OA/Affair/View.aspx\\?Id=" + aid + "&quot;[^>]*>阅览<", home);
                 var view = (await s.Get("App/OA/Affair/View.aspx?Id=" + aid)).body;
                 Assert.Contains("状态：已办结", view);
+                Assert.Contains("<td>回家" + id + "</td><td></td>", view);
+                Assert.Contains("<td>2024-03-01</td><td>10</td>", view);
                 Assert.Contains("同意" + id, view);
-                Assert.Contains("该事务已办结。", (await admin.Get("App/OA/Affair/Work.aspx?Id=" + aid)).body);
+                Assert.Contains("该事务已办结。", (await s.Get("App/OA/Affair/Work.aspx?Id=" + aid)).body);
             }
             finally
             {
@@ -129,6 +155,8 @@ namespace Web.Tests
                 string flow = await AddFlow(admin, "流程" + id, "admin", "admin", "admin");
                 var o = await SignIn(other, "secret1");
                 Assert.Contains("您没有申办此流程事务的权限！", (await o.Get("App/OA/Affair/Work.aspx?Kind=" + flow)).body);
+                Assert.DoesNotContain("Work.aspx?Kind=" + flow, (await o.Get("App/OA/Affair/Work.aspx")).body);
+                Assert.Contains("Work.aspx?Kind=" + flow, (await admin.Get("App/OA/Affair/Work.aspx")).body);
 
                 Assert.Contains("已提交，转到“流程" + id + "一审”办理。", await Submit(admin, "App/OA/Affair/Work.aspx?Kind=" + flow, subject, ""));
                 string aid = Regex.Match((await admin.Get("App/OA/Affair/List.aspx")).body, "View.aspx\\?Id=(\\d+)[^>]*>" + subject + "<").Groups[1].Value;

@@ -1123,6 +1123,7 @@ INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Num
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaAffairList', 'OA', N'我的事务', 'OA/Affair/List.aspx', NULL, NULL, '20041', 1, 1)
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaAffairWorked', 'OA', N'已办事务', 'OA/Affair/Worked.aspx', NULL, NULL, '20042', 1, 1)
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaAffairFind', 'OA', N'阅览事务', 'OA/Affair/Find.aspx', NULL, NULL, '20043', 1, 1)
+INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaAffairWork', 'OA', N'申办事务', 'OA/Affair/Work.aspx', NULL, NULL, '20044', 1, 1)
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaFiles', 'OA', N'文件柜', 'OA/Files/List.aspx', NULL, NULL, '2005', 1, 1)
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaFilesView', 'OA', N'共享文件', 'OA/Files/View.aspx', NULL, NULL, '20051', 1, 1)
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Expand, Enable) VALUES ('OaArchive', 'OA', N'档案查阅', 'OA/Archive/View.aspx', NULL, NULL, '20052', 1, 1)

@@ -13,7 +13,7 @@
                 <h3><%# HttpUtility.HtmlEncode(Eval("Subject")) %></h3>
                 <p>流程：<%# HttpUtility.HtmlEncode(Eval("Kind")) %>　状态：<%# HttpUtility.HtmlEncode(Eval("Title")) %>　待办人员：<%# HttpUtility.HtmlEncode(Eval("RecipientsText")) %></p>
                 <p>创建人：<%# HttpUtility.HtmlEncode(Eval("AddresserText")) %>　创建时间：<%# Eval("SendTime") %></p>
-                <pre><%# HttpUtility.HtmlEncode(Eval("Body")) %></pre>
+                <div><%# Eval("Body") %></div>
                 <p><%# HttpUtility.HtmlEncode(Eval("Comment")).Replace("\n", "<br />") %></p>
             </ItemTemplate>
         </asp:FormView>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Web;
 using System.Web.UI;
@@ -8,19 +9,22 @@ using System.Web.UI.WebControls;
 namespace Web.App.OA.Affair
 {
     /// <summary>
-    /// Starts an affair (Work.aspx?Kind=flow code: the users of the flow's RuleWrite, everyone when it is empty) or
-    /// handles one (Work.aspx?Id=: only the handlers of its current node, Recipients). Submitting logs the opinion in
-    /// Comment, adds the user to the affair's RuleWrite (its workers) and sends it on: to the first node of the
-    /// current node's Target, else to the next node of the flow (OrderNo, Code); after the last node it is finished
-    /// (Censor 0). Team and Title name the current node; Recipients are its handlers.
+    /// Starts an affair (Work.aspx?Kind=flow code: the users of the flow's RuleWrite, everyone when it is empty; without
+    /// Kind, the flows the user may start are listed) on the form made from the flow's template (Memo, FormTemplate),
+    /// kept filled in as the affair's Body, or handles one (Work.aspx?Id=: only the handlers of its current node,
+    /// Recipients). Submitting logs the opinion in Comment, adds the user to the affair's RuleWrite (its workers) and
+    /// sends it on: to the first node of the current node's Target, else to the next node of the flow (OrderNo, Code);
+    /// after the last node it is finished (Team 9999) and goes back to its starter to read. Team and Title name the
+    /// current node; Recipients are its handlers.
     /// </summary>
     public class Work : Page
     {
         protected HtmlForm form1;
         protected Label lblMsg;
         protected Panel pnlWork;
-        protected Literal ltlKind, ltlTitle, ltlComment;
-        protected TextBox tbxSubject, tbxBody, tbxOpinion;
+        protected Literal ltlKind, ltlTitle, ltlComment, ltlBody;
+        protected TextBox tbxSubject, tbxOpinion;
+        protected Repeater rptKind;
         protected Button btnSubmit;
 
         DataRow affair, flow;
@@ -35,26 +39,33 @@ namespace Web.App.OA.Affair
                 int.TryParse(Request.QueryString["Id"], out id);
                 affair = Row("SELECT Id, Kind, Team, Subject, Body, Title, Recipients, Comment, RuleWrite, Censor FROM WebOA_Affair WHERE Id = @P", id);
                 if (affair == null) { Refuse("该事务不存在！"); return; }
-                if (!(affair["Censor"] is bool) || !(bool)affair["Censor"]) { Refuse("该事务已办结。"); return; }
+                if (Convert.ToString(affair["Team"]) == "9999") { Refuse("该事务已办结。"); return; }
                 if (!Lib.InRule(Convert.ToString(affair["Recipients"]), user, 0)) { Refuse("您不是当前节点的办理人员，不能办理此事务！"); return; }
                 flow = Row("SELECT Code, Name FROM WebOA_AffairKind WHERE ParentId = 0 AND Name = @P", affair["Kind"]);
                 if (flow == null) { Refuse("该事务的流程不存在！"); return; }
                 ltlKind.Text = HttpUtility.HtmlEncode(affair["Kind"]);
                 ltlTitle.Text = HttpUtility.HtmlEncode(affair["Title"]);
                 ltlComment.Text = HttpUtility.HtmlEncode(affair["Comment"]).Replace("\n", "<br />");
-                tbxSubject.ReadOnly = tbxBody.ReadOnly = true;
+                tbxSubject.ReadOnly = true;
                 tbxSubject.Text = Convert.ToString(affair["Subject"]);
-                tbxBody.Text = Convert.ToString(affair["Body"]);
+                ltlBody.Text = Convert.ToString(affair["Body"]);
                 btnSubmit.Text = "办理";
             }
             else
             {
                 flow = Row("SELECT Code, Name, Memo, RuleWrite FROM WebOA_AffairKind WHERE ParentId = 0 AND Code = @P", Request.QueryString["Kind"] ?? "");
-                if (flow == null) { Refuse("请选择事务流程！"); return; }
+                if (flow == null)
+                {
+                    rptKind.DataSource = Lib.MyCode("WebOA_AffairKind", "", "ParentId = 0 AND Censor = 1 AND " + Lib.MyRule("RuleWrite", user, 1));
+                    rptKind.DataBind();
+                    Refuse("请选择事务流程！");
+                    return;
+                }
                 if (!Lib.InRule(Convert.ToString(flow["RuleWrite"]), user, 1)) { Refuse("您没有申办此流程事务的权限！"); return; }
                 ltlKind.Text = HttpUtility.HtmlEncode(flow["Name"]);
                 ltlTitle.Text = "申办";
-                if (!IsPostBack) tbxBody.Text = Convert.ToString(flow["Memo"]);
+                string error;
+                ltlBody.Text = FormTemplate.Render(Convert.ToString(flow["Memo"]), IsPostBack ? FormTemplate.Read(Convert.ToString(flow["Memo"]), Request.Form, out error) : null, true);
             }
         }
 
@@ -78,9 +89,13 @@ namespace Web.App.OA.Affair
             string step;
             if (affair == null)
             {
+                string error;
+                List<string> values = FormTemplate.Read(Convert.ToString(flow["Memo"]), Request.Form, out error);
+                if (error != null) { lblMsg.Text = error; return; }
+                string body = FormTemplate.Render(Convert.ToString(flow["Memo"]), values, false);
                 step = Convert.ToString(flow["Name"]);
                 Lib.Execute("WebOA_Affair", "INSERT INTO WebOA_Affair (Kind, Subject, Body, BodySize, Priority, Censor, Addresser, AddresserText, SendTime, Team, Title, RuleWrite, Comment) VALUES (@Kind, @Subject, @Body, @BodySize, 0, 1, @User, @Name, @Now, @Kind, @Kind, @User, '')",
-                    Lib.P("@Kind", step), Lib.P("@Subject", tbxSubject.Text), Lib.P("@Body", tbxBody.Text), Lib.P("@BodySize", tbxBody.Text.Length), Lib.P("@User", user), Lib.P("@Name", name), Lib.P("@Now", DateTime.Now));
+                    Lib.P("@Kind", step), Lib.P("@Subject", tbxSubject.Text), Lib.P("@Body", body), Lib.P("@BodySize", body.Length), Lib.P("@User", user), Lib.P("@Name", name), Lib.P("@Now", DateTime.Now));
                 id = Convert.ToInt32(Lib.Scalar("WebOA_Affair", "SELECT MAX(Id) FROM WebOA_Affair WHERE Addresser = @P", Lib.P("@P", user)));
             }
             else
@@ -109,7 +124,7 @@ namespace Web.App.OA.Affair
             }
             else
             {
-                Lib.Execute("WebOA_Affair", "UPDATE WebOA_Affair SET Censor = 0, Title = '已办结', Recipients = '', RecipientsText = '' WHERE Id = @Id", Lib.P("@Id", id));
+                Lib.Execute("WebOA_Affair", "UPDATE WebOA_Affair SET Team = '9999', Title = '已办结', Recipients = Addresser, RecipientsText = AddresserText WHERE Id = @Id", Lib.P("@Id", id));
                 lblMsg.Text = "已办结。";
             }
             pnlWork.Visible = false;

@@ -5,7 +5,8 @@ namespace WebOA.App.OA.Affair
 {
     /// <summary>
     /// Home-panel list of the affairs waiting for the user (AffairItem.ascx on ~/App/Main.aspx): the first 100
-    /// pending affairs (Censor 1) whose current node names the user or his unit among its handlers (Recipients).
+    /// pending affairs (Censor 1) whose current node names the user or his unit among its handlers (Recipients); a
+    /// finished one (Team 9999) is back with its starter, to read (View.aspx).
     /// </summary>
     public class AffairItem : System.Web.UI.UserControl
     {

@@ -5,8 +5,8 @@ using System.Web.UI.WebControls;
 namespace WebOA.App.OA.Affair
 {
     /// <summary>
-    /// Circulated affairs (Find.aspx): the user's affairs of Team 9999 (to read, not to handle), by date, flow and
-    /// keyword, with view and print links.
+    /// Finished affairs (Find.aspx, 阅览事务): the affairs the user started that are finished (Team 9999), to read, by
+    /// date, flow and keyword, with view and print links.
     /// </summary>
     public class Find : WebOA.UI.GridPage
     {

@@ -3,7 +3,7 @@ using System;
 namespace WebOA.App.OA.Affair
 {
     /// <summary>
-    /// My affairs (List.aspx): the affairs the user started (not the circulars, Team 9999), by date, flow and
+    /// My affairs (List.aspx): the affairs the user started (not the finished ones, Team 9999), by date, flow and
     /// keyword; the rows the grid enables (still at the flow's own step) deleted in a batch.
     /// </summary>
     public class List : Find
