@@ -7,7 +7,7 @@ namespace WebOA
     {
         /// <summary>
         /// The first node, at any depth, whose named values all equal the given ones: "CodeText" is the node's
-        /// value (the kind's Code), "IdText" its Target (the kind's Id); null when there is none.
+        /// value (the kind's Code), "IdText" its ImageToolTip (the kind's Id); null when there is none.
         /// </summary>
         public static TreeNode FindNodeByParam(TreeNodeCollection nodes, string[] names, string[] values)
         {
@@ -16,7 +16,7 @@ namespace WebOA
                 bool match = true;
                 for (int i = 0; i < names.Length; i++)
                 {
-                    if ((names[i] == "IdText" ? node.Target : node.Value) != values[i]) match = false;
+                    if ((names[i] == "IdText" ? node.ImageToolTip : node.Value) != values[i]) match = false;
                 }
                 if (match) return node;
                 TreeNode found = FindNodeByParam(node.ChildNodes, names, values);

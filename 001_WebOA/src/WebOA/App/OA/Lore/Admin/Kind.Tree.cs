@@ -26,7 +26,7 @@ namespace WebOA.App.OA.Lore.Admin
             {
                 string code = row["Code"].ToString(), parentCode = code.Substring(0, Math.Max(code.Length - 4, 0));
                 System.Web.UI.WebControls.TreeNode node = new System.Web.UI.WebControls.TreeNode(row["Name"].ToString(), code);
-                node.Target = "_self";
+                node.ImageToolTip = row["Id"].ToString(); // the kind's Id, found by MyFunc's "IdText" (no image: not shown)
                 node.NavigateUrl = "Kind.aspx?Code=" + HttpUtility.UrlEncode(parentCode) + "&Key=" + HttpUtility.UrlEncode(code) + "&ParentId=" + row["ParentId"];
                 MyFunc.AddByCode(TreeView1.Nodes, node);
             }
