@@ -11,6 +11,7 @@ namespace Web
 
         protected void Application_Start(object sender, EventArgs e)
         {
+            System.Web.Configuration.HttpCapabilitiesBase.BrowserCapabilitiesProvider = new BrowserCapabilitiesProvider();
             string[] Product = Lib.GetLicenses(System.Configuration.ConfigurationManager.AppSettings["ProductCode"]);
 
             Application["RegName"] = Product[0];

@@ -86,6 +86,17 @@ function closePopup() {
 
 function tip(win, el, text) { el.title = text; }
 
+// onForm(window, formId) is the onsubmit of the OA Post forms: the form posts, with popup(window)'s wait note.
+function onForm(win, form) { return popup(win); }
+
+// printf(window, url): the affair lists' 打印表单 opens the form's page (url relative to the list) in a window of its own, which prints it.
+function printf(win, url) { window.open(new URL(url, win.location.href).href); return false; }
+
+// OA/Lore/Admin/Kind calls these after it adds (refreshNode) or deletes a kind: the tree of 知识分类 (tab OaLoreKindAdm),
+// which shows the same kinds, loads again.
+function refreshKindTree() { var t = tabpanel.tabs.tab_OaLoreKindAdm; if (t) t.frame.src = t.frame.src; }
+var refreshNode = refreshKindTree;
+
 document.getElementById('apps').onclick = function (e) {
     var a = e.target;
     if (a.tagName == 'A' && a.getAttribute('data-code'))

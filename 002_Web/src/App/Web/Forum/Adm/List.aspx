@@ -23,7 +23,7 @@
         </asp:SqlDataSource>
         <p>
             <asp:Label ID="lbl_Total" runat="server" />
-            <a href="Post.aspx">发布留言</a>
+            <a href="#" onclick="return parent.addTab('WebForumPost', '发布留言', 'Web/Forum/Adm/Post.aspx', '');">发布留言</a>
             <asp:DropDownList ID="ddl_Kind" runat="server" DataSourceID="SqlDataSource2" DataTextField="Name" DataValueField="Code" AppendDataBoundItems="true" AutoPostBack="true" OnSelectedIndexChanged="CleanKeyword">
                 <asp:ListItem Value="" Text="全部类别" />
             </asp:DropDownList>
@@ -35,13 +35,13 @@
         <asp:GridView ID="GridView1" runat="server" DataSourceID="SqlDataSource1" DataKeyNames="Id,Subject" AutoGenerateColumns="false" AllowPaging="true" PageSize="20" OnDataBound="GridView1_DataBound">
             <Columns>
                 <asp:TemplateField><ItemTemplate><asp:CheckBox ID="cbxCheck" runat="server" /></ItemTemplate></asp:TemplateField>
-                <asp:HyperLinkField DataTextField="Subject" HeaderText="主题" DataNavigateUrlFields="Id" DataNavigateUrlFormatString="Post.aspx?mode=read&amp;id={0}" />
+                <asp:TemplateField HeaderText="主题"><ItemTemplate><a href="#" onclick='<%# "return parent.addTab(\"WebForumRead" + Eval("Id") + "\", \"阅读\", \"Web/Forum/Adm/Post.aspx?mode=read&id=" + Eval("Id") + "\", \"\");" %>'><%# HttpUtility.HtmlEncode(Eval("Subject")) %></a></ItemTemplate></asp:TemplateField>
                 <asp:BoundField DataField="KindName" HeaderText="类别" />
                 <asp:BoundField DataField="AddresserText" HeaderText="发布人" />
                 <asp:BoundField DataField="SendTime" HeaderText="时间" />
                 <asp:CheckBoxField DataField="Censor" HeaderText="审核" />
                 <asp:BoundField DataField="RevertAmount" HeaderText="回复" />
-                <asp:HyperLinkField Text="修改" DataNavigateUrlFields="Id" DataNavigateUrlFormatString="Post.aspx?mode=edit&amp;id={0}" />
+                <asp:TemplateField><ItemTemplate><a href="#" onclick='<%# "return parent.addTab(\"WebForumEdit" + Eval("Id") + "\", \"修改\", \"Web/Forum/Adm/Post.aspx?mode=edit&id=" + Eval("Id") + "\", \"\");" %>'>修改</a></ItemTemplate></asp:TemplateField>
             </Columns>
             <PagerTemplate>
                 <asp:LinkButton ID="lbtDeleteAll" runat="server" Text="删除选中" OnClick="lbtDeleteAll_Click" OnClientClick="return confirm('确定删除选中的记录吗？');" />

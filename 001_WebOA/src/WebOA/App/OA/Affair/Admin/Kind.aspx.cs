@@ -31,6 +31,13 @@ namespace WebOA.App.OA.Affair.Admin
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            // The head's uEditor script tag (not in the site) runs on into the page's blank string resource: left open, it
+            // swallows the form in a browser. The head renders its title, style sheet and jQuery (the form dialog closes with it).
+            Header.SetRenderMethodDelegate((w, head) =>
+            {
+                foreach (Control c in head.Controls) c.RenderControl(w);
+                w.Write("<script src=\"../../../../Scripts/jquery-1.min.js\"></script>");
+            });
             if (!IsPostBack) FillKinds("");
             SqlDataSource0.SelectParameters["Code"].DefaultValue = Convert.ToString(ViewState["Code"]);
         }
