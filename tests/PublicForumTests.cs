@@ -25,7 +25,7 @@ namespace Web.Tests
             const string list = "App/Web/Forum/Adm/List.aspx";
             var page = await site.Get(list);
             var found = await site.PostForm(list, page.body, new Dictionary<string, string> { { "tbx_Keyword", subject }, { "btnSearch", "查询" } });
-            return Regex.Match(found.body, "Post.aspx\\?mode=read&amp;id=(\\d+)\">" + subject + "<").Groups[1].Value;
+            return Regex.Match(found.body, "Post.aspx\\?mode=read&id=(\\d+)\", \"\"\\);'>" + subject + "<").Groups[1].Value;
         }
 
         [Fact]

@@ -14,6 +14,8 @@ namespace Web.Tests
         public Site()
         {
             http = new HttpClient(new HttpClientHandler { CookieContainer = Cookies, AllowAutoRedirect = true }) { BaseAddress = new Uri(Root) };
+            // A browser names itself: Mono matches a request without a User-Agent to no browser of App_Browsers.
+            http.DefaultRequestHeaders.UserAgent.ParseAdd("Mozilla/5.0 Web.Tests");
         }
 
         public async Task<(HttpResponseMessage res, string body)> Get(string path)

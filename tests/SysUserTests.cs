@@ -60,6 +60,46 @@ namespace Web.Tests
         }
 
         [Fact]
+        public async Task APasswordSetByTheAdministratorOrByItsUserTakesEveryTime()
+        {
+            // Both pages reset the password and change the reset one to the new: a reset password that ChangePassword
+            // refuses (Mono's could hold a comma, one in about seven) failed the change and left an unknown password.
+            var admin = await Admin();
+            string user = "w" + Id(), password = "secret1";
+            await AddUser(admin, user);
+            try
+            {
+                const string P = "App/Sys/User.aspx";
+                var search = new Dictionary<string, string> { { "tbx_Keyword", user }, { "btnSearch", "查询" } };
+                for (int i = 0; i < 12; i++)
+                {
+                    var page = (await admin.PostForm(P, (await admin.Get(P)).body, search)).body;
+                    page = (await admin.PostForm(P, page, new Dictionary<string, string> { { "tbx_Keyword", user }, { "__EVENTTARGET", "GridView1" }, { "__EVENTARGUMENT", "Edit$0" } })).body;
+                    string r = Row(page, "tbx_Password");
+                    password = "admin" + i;
+                    await admin.PostForm(P, page, new Dictionary<string, string> { { "tbx_Keyword", user }, { r + "$tbx_Password", password }, { r + "$tbxUserNo", "T1" },
+                        { r + "$ddlKind", "0001" }, { r + "$cbxCensor", "on" }, { r + "$tbxMailSpace", "10" }, { r + "$tbxFileSpace", "10" }, { r + "$tbxFileSize", "1" },
+                        { r + "$tbxMsgAmount", "1" }, { r + "$cbx_IsApproved", "on" }, { "__EVENTTARGET", r + "$ctl00" } });
+                    var (res, _) = await new Site().SignIn(user, password);
+                    Assert.EndsWith("/App/Default.aspx", res.RequestMessage.RequestUri.AbsolutePath);
+                }
+                var site = await SignIn(user, password);
+                for (int i = 0; i < 10; i++)
+                {
+                    string next = "mine" + i + Id();
+                    var (_, d) = await site.Call("App/Kit/UserDetail.aspx/setPassword", "{\"oldPassword\":\"" + password + "\",\"newPassword\":\"" + next + "\"}");
+                    Assert.Contains("\"data\":\"密码修改成功！\"", d);
+                    password = next;
+                }
+                Assert.EndsWith("/App/Default.aspx", (await new Site().SignIn(user, password)).res.RequestMessage.RequestUri.AbsolutePath);
+            }
+            finally
+            {
+                await DeleteUsers(admin, user);
+            }
+        }
+
+        [Fact]
         public async Task ADepartmentIsAddedAndDeletedButOneWithUsersIsNot()
         {
             var site = await Admin();

@@ -113,6 +113,8 @@ namespace Web.Tests
             list = await site.Get(path);
             var inOther = await site.PostForm(path, list.body, new Dictionary<string, string> { { "ddl_Kind", other }, { "__EVENTTARGET", "ddl_Kind" } });
             Assert.Contains(subject, inOther.body);
+            // The item opens in a tab of its own: Post.aspx, saved, reloads the list's tab.
+            Assert.Contains("parent.addTab(\"WebServeEdit" + id + "\", \"修改\", \"Web/Serve/Adm/Post.aspx?mode=edit&id=" + id + "\"", inOther.body);
             var deleted = await site.PostForm(path, inOther.body, new Dictionary<string, string> {
                 { RowCheckBox(inOther.body, subject), "on" }, { "__EVENTTARGET", PagerControl(inOther.body, "lbtDeleteAll") } });
             Assert.Contains("当前有0条信息", deleted.body);
