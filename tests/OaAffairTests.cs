@@ -21,7 +21,11 @@ namespace Web.Tests
         // A flow whose applicants are starters, with two nodes in order and the form template (设置表单) where given; answers the flow's code.
         static async Task<string> AddFlow(Site admin, string name, string starters, string first, string second, string template = null)
         {
-            var page = await Save(admin, (await admin.Get(K)).body, name, starters, "1");
+            var page = (await admin.Get(K)).body;
+            // A browser finds the form: no script tag of the head runs on into it.
+            string head = page.Substring(0, page.IndexOf("<form"));
+            Assert.Equal(Regex.Matches(head, "<script").Count, Regex.Matches(head, "</script>").Count);
+            page = await Save(admin, page, name, starters, "1");
             string code = Regex.Match(page, "<option selected=\"selected\" value=\"(\\d{4})\">" + name + "<").Groups[1].Value;
             Assert.NotEqual("", code);
             page = await Save(admin, page, name + "一审", first, "1");
@@ -86,7 +90,11 @@ namespace Web.Tests
 
                 Assert.Contains(subject, (await h.Get("App/OA/Affair/Worked.aspx")).body);
                 Assert.DoesNotContain(subject, (await s.Get("App/OA/Affair/List.aspx")).body);
-                Assert.Contains(subject, (await s.Get("App/OA/Affair/Find.aspx")).body);
+                var find = (await s.Get("App/OA/Affair/Find.aspx")).body;
+                Assert.Contains(subject, find);
+                // 打印表单 has the shell (printf) open its page, relative to the list: the affair's view, which prints.
+                string print = Regex.Match(find, "parent\\.printf\\(window\\.frameElement\\.contentWindow, &quot;(View\\.aspx\\?id=" + aid + "&amp;prn=1)&quot;\\)").Groups[1].Value;
+                Assert.Contains("window.print();", (await s.Get("App/OA/Affair/" + WebUtility.HtmlDecode(print))).body);
                 home = (await s.Get("App/Main.aspx")).body;
                 Assert.Matches("OA/Affair/View.aspx\\?Id=" + aid + "&quot;[^>]*>阅览<", home);
                 var view = (await s.Get("App/OA/Affair/View.aspx?Id=" + aid)).body;
