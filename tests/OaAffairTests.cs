@@ -25,6 +25,8 @@ namespace Web.Tests
             // A browser finds the form: no script tag of the head runs on into it.
             string head = page.Substring(0, page.IndexOf("<form"));
             Assert.Equal(Regex.Matches(head, "<script").Count, Regex.Matches(head, "</script>").Count);
+            // The node's multi-line box (made by the compiled page) shows what it holds: a browser posts an indent back as text.
+            Assert.Equal("", TextArea(page, "FormView0$tbxComment"));
             page = await Save(admin, page, name, starters, "1");
             string code = Regex.Match(page, "<option selected=\"selected\" value=\"(\\d{4})\">" + name + "<").Groups[1].Value;
             Assert.NotEqual("", code);

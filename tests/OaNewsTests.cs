@@ -43,8 +43,6 @@ namespace Web.Tests
                 Assert.Contains(subject, list);
                 string nid = Regex.Match(list, "List.aspx\\?id=(\\d+)&amp;Kind=" + kind).Groups[1].Value;
                 Assert.Contains(subject, (await admin.Get("App/OA/News/Adm/List.aspx")).body);
-                // Edited again, the body reads as posted: the compiled page's multi-line box writes no indent before its text.
-                Assert.Equal("<p>正文" + id + "</p>", TextArea((await admin.Get("App/OA/News/Adm/Post.aspx?mode=edit&id=" + nid)).body, "FormView1$tbxBody"));
 
                 // The reader of the kind finds it, reads it and its attachment.
                 var r = await SignIn(reader, "secret1");

@@ -63,7 +63,8 @@ namespace Web.Tests
         public async Task APasswordSetByTheAdministratorOrByItsUserTakesEveryTime()
         {
             // Both pages reset the password and change the reset one to the new: a reset password that ChangePassword
-            // refuses (Mono's could hold a comma, one in about seven) failed the change and left an unknown password.
+            // refuses (Mono's could hold a comma, about one in fourteen) failed the change and left an unknown password.
+            // 62 changes in all: with such resets, all of them take about one time in a hundred.
             var admin = await Admin();
             string user = "w" + Id(), password = "secret1";
             await AddUser(admin, user);
@@ -84,7 +85,7 @@ namespace Web.Tests
                     Assert.EndsWith("/App/Default.aspx", res.RequestMessage.RequestUri.AbsolutePath);
                 }
                 var site = await SignIn(user, password);
-                for (int i = 0; i < 10; i++)
+                for (int i = 0; i < 50; i++)
                 {
                     string next = "mine" + i + Id();
                     var (_, d) = await site.Call("App/Kit/UserDetail.aspx/setPassword", "{\"oldPassword\":\"" + password + "\",\"newPassword\":\"" + next + "\"}");
