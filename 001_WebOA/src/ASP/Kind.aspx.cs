@@ -817,9 +817,10 @@ namespace ASP {
             @__ctrl = ((System.Web.UI.WebControls.CheckBox)(sender));
             System.Web.UI.WebControls.FormView @__container;
             @__container = ((System.Web.UI.WebControls.FormView)(@__ctrl.BindingContainer));
-            // Checked whenever the field's text is anything other than "0". A stored 1 checks it
+            // Checked whenever the field's text is anything other than "0", "False" or empty. A stored 1 checks it
             // and a stored 0 leaves it clear.
-            @__ctrl.Checked = (this.Eval("Priority").ToString() != "0");
+            string @__priority = global::System.Convert.ToString(this.Eval("Priority"), global::System.Globalization.CultureInfo.InvariantCulture);
+            @__ctrl.Checked = (@__priority != "" && @__priority != "0" && !string.Equals(@__priority, "False", global::System.StringComparison.OrdinalIgnoreCase));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
