@@ -588,7 +588,7 @@ namespace ASP {
                         + (("\", \"OA/Affair/View.aspx?Id=" + System.Web.HttpUtility.JavaScriptStringEncode(System.Web.HttpUtility.UrlEncode(this.Eval("Id").ToString()))) 
                         + ("&pre=1\", \"\");" + "")))), System.Globalization.CultureInfo.CurrentCulture);
             if ((this.Page.GetDataItem() != null)) {
-                @__ctrl.Text = System.Convert.ToString(this.Eval("Subject"), System.Globalization.CultureInfo.CurrentCulture);
+                @__ctrl.Text = System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("Subject"), System.Globalization.CultureInfo.CurrentCulture));
             }
         }
         
