@@ -1013,7 +1013,7 @@ namespace ASP{
             System.Web.UI.WebControls.HyperLink target = ((System.Web.UI.WebControls.HyperLink)(sender));
             System.Web.UI.WebControls.GridViewRow Container = ((System.Web.UI.WebControls.GridViewRow)(target.BindingContainer));
             target.NavigateUrl = System.Convert.ToString(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "id", "~/App/OA/Archive/File.ashx?id={0}&down=1"), System.Globalization.CultureInfo.CurrentCulture);
-            target.Text = System.Convert.ToString(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "File0Name"), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "File0Name"), System.Globalization.CultureInfo.CurrentCulture));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1119,7 +1119,7 @@ namespace ASP{
         public void @__DataBinding__control89(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.LinkButton target = ((System.Web.UI.WebControls.LinkButton)(sender));
             System.Web.UI.WebControls.GridViewRow Container = ((System.Web.UI.WebControls.GridViewRow)(target.BindingContainer));
-            target.OnClientClick = System.Convert.ToString(((("parent.addTab(\"ArchivePost" + global::System.Web.UI.DataBinder.Eval(Container.DataItem, "Id") + "\",\"" + global::System.Web.UI.DataBinder.Eval(Container.DataItem, "File0Name") + "\", \"OA/Archive/Post.aspx?id=" + global::System.Web.UI.DataBinder.Eval(Container.DataItem, "Id")) + (System.Convert.ToBoolean(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "Censor")) ? "&op=0" : "") + "\", parent.window.path + \"/Plugins/eSheet/images/eSheet.png\");return false;")), System.Globalization.CultureInfo.CurrentCulture);
+            target.OnClientClick = System.Convert.ToString(((("parent.addTab(\"ArchivePost" + global::System.Web.UI.DataBinder.Eval(Container.DataItem, "Id") + "\",\"" + System.Web.HttpUtility.JavaScriptStringEncode(System.Convert.ToString(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "File0Name"), System.Globalization.CultureInfo.CurrentCulture)) + "\", \"OA/Archive/Post.aspx?id=" + global::System.Web.UI.DataBinder.Eval(Container.DataItem, "Id")) + (System.Convert.ToBoolean(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "Censor")) ? "&op=0" : "") + "\", parent.window.path + \"/Plugins/eSheet/images/eSheet.png\");return false;")), System.Globalization.CultureInfo.CurrentCulture);
             target.Visible = !String.IsNullOrEmpty(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "Team").ToString());
             target.Text = System.Convert.ToString((System.Convert.ToBoolean(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "Censor")) ? "阅读" : "修改"), System.Globalization.CultureInfo.CurrentCulture);
         }
