@@ -883,7 +883,7 @@ namespace ASP {
             target = ((System.Web.UI.WebControls.Label)(sender));
             System.Web.UI.IDataItemContainer Container;
             Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
-            target.Text = System.Convert.ToString(((this.Eval("RecipientsText").ToString().Length <= 20) ? this.Eval("RecipientsText").ToString() : (this.Eval("RecipientsText").ToString().Substring(0, 4) + "…")), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(((this.Eval("RecipientsText").ToString().Length <= 20) ? this.Eval("RecipientsText").ToString() : (this.Eval("RecipientsText").ToString().Substring(0, 20) + "…")), System.Globalization.CultureInfo.CurrentCulture);
             if ((this.Page.GetDataItem() != null)) {
                 target.ToolTip = System.Convert.ToString(this.Eval("RecipientsText"), System.Globalization.CultureInfo.CurrentCulture);
             }
