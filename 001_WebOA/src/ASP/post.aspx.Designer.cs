@@ -1207,7 +1207,7 @@ namespace ASP
         {
             System.Web.UI.WebControls.LinkButton @__ctrl = ((System.Web.UI.WebControls.LinkButton)(sender));
             System.Web.UI.WebControls.FormView Page = ((System.Web.UI.WebControls.FormView)(@__ctrl.BindingContainer));
-            @__ctrl.Enabled = Web.Lib.InRule(this.Eval("RuleWrite").ToString(), this.User.Identity.Name, 1);
+            @__ctrl.Enabled = (this.Eval("Addresser").ToString() == this.User.Identity.Name);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
