@@ -12,6 +12,7 @@ namespace WebOA.App.OA.Affair
 {
     public partial class Receive : System.Web.UI.Page
     {
+        private int recordCount;
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!IsPostBack)
@@ -21,7 +22,7 @@ namespace WebOA.App.OA.Affair
         }
         protected void GridView1_DataBound(object sender, EventArgs e)
         {
-            lbl_Total.Text = Lib.RecordCountCN(GridView1.Rows.Count);
+            lbl_Total.Text = Lib.RecordCountCN(recordCount);
         }
         protected void SqlDataSource1_Init(object sender, EventArgs e)
         {
@@ -29,6 +30,7 @@ namespace WebOA.App.OA.Affair
         }
         protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
         {
+            recordCount = e.AffectedRows;
             Lib.SqlDataSourceSelected(sender, e);
         }
         protected void ddlPageIndex_Init(object sender, EventArgs e)
