@@ -60,7 +60,10 @@ namespace WebOA.App.OA.Archive
         protected void GridView1_RowDeleted(object sender, GridViewDeletedEventArgs e)
         {
             if (e.Exception != null)
+            {
+                e.ExceptionHandled = true;
                 Web.MsgBox.AjaxAlert(this.Page, e.Exception.Message);
+            }
             else
                 BindData();
         }
@@ -81,6 +84,7 @@ namespace WebOA.App.OA.Archive
         protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
         {
             this.lbl_Total.Text = "共有<font class=fred><b>" + e.AffectedRows.ToString() + "</b></font> 个文档";
+            this.lby_result.Visible = e.AffectedRows == 0;
         }
 
         protected void SqlDataSource1_Init(object sender, EventArgs e)
@@ -150,9 +154,9 @@ namespace WebOA.App.OA.Archive
                     SqlDataSource1.Insert();
 
                     ++_FileCount;
-                }
 
-                _gv.Rows[i].Visible = false;
+                    _gv.Rows[i].Visible = false;
+                }
             }
 
             if(_FileCount > 0)
