@@ -75,7 +75,7 @@ namespace WebOA.App.OA.Files {
         protected void ddlLock_SelectedIndexChanged(object sender, EventArgs e) {
             DropDownList ddlLock = (DropDownList)sender;
 			CheckBox cbx;
-			if (Convert.ToInt32(ddlLock.SelectedValue) != -1) {
+			if (ddlLock.SelectedValue != "") {
 				for (int i = 0; i < GridView1.Rows.Count; i++) {
 					cbx = (CheckBox)GridView1.Rows[i].Cells[GridView1.Columns.Count - 1].FindControl("cbxCheck");
 					if (cbx.Checked) {
