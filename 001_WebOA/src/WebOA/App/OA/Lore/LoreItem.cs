@@ -18,6 +18,7 @@ namespace WebOA.App.OA.Lore
 
         protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
         {
+            if (e.AffectedRows < 100)
             this.lbl_Total.Text =
                 e.AffectedRows==0
                 ?"0"
