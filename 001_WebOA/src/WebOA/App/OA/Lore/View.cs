@@ -39,7 +39,7 @@ namespace WebOA.App.OA.Lore
                 ODAL.ExecuteNonQuery(@"update WebOA_Lore set ViewAmount = [ViewAmount] + 1 where Id = " + LoreId);
 
                 //初始化阅读状态
-                ODAL.ExecuteNonQuery(@"update WebOA_Lore_Relation set [Status] = 1,ViewDate = '" + DateTime.Now + "' where loreId = " + LoreId + " and [Status] < 1");
+                ODAL.ExecuteNonQuery(@"update WebOA_Lore_Relation set [Status] = 1,ViewDate = '" + DateTime.Now + "' where loreId = " + LoreId + " and handlerId = " + Uinfo.UserId + " and [Status] < 1");
             }
             else
             {
