@@ -19,6 +19,7 @@ namespace WebOA.App.OA.Mail
         protected TextBox tbx_Keyword;
         protected Button btnSearch;
         protected GridView GridView1;
+        private int totalMails = -1;
 
         protected void Date1_Init(object sender, EventArgs e)
         {
@@ -32,7 +33,7 @@ namespace WebOA.App.OA.Mail
 
         protected void GridView1_DataBound(object sender, EventArgs e)
         {
-            lblTotal.Text = "共有" + GridView1.Rows.Count.ToString() + "封邮件";
+            lblTotal.Text = "共有" + (totalMails >= 0 ? totalMails : GridView1.Rows.Count).ToString() + "封邮件";
         }
 
         protected void ddlStatus_Init(object sender, EventArgs e)
@@ -70,8 +71,14 @@ namespace WebOA.App.OA.Mail
             GridView1.PageIndex = int.Parse(((DropDownList)sender).SelectedValue);
         }
 
+        private void CountMails(object sender, SqlDataSourceStatusEventArgs e)
+        {
+            totalMails = e.AffectedRows;
+        }
+
         protected void SqlDataSource1_Init(object sender, EventArgs e)
         {
+            SqlDataSource1.Selected += CountMails;
             if (Request.QueryString["Id"] != null)
             {
                 GridView1.PageIndex = (int)Web.OA.GetMailPageIndex(int.Parse(Request.QueryString["id"]));
