@@ -48,7 +48,8 @@ namespace WebOA.App.OA.Mail
 
                                 // Each checked mail opens its own connection, using the grid data
                                 // source's connection string.
-                                SqlConnection conn = new SqlConnection(connstr);
+                                using (SqlConnection conn = new SqlConnection(connstr))
+                                {
                                 conn.Open();
                                 SqlCommand cmd = new SqlCommand();
                                 cmd.Connection = conn;
@@ -70,6 +71,7 @@ namespace WebOA.App.OA.Mail
                                 cmd.Parameters.Add("@Id", SqlDbType.UniqueIdentifier).Value = dr[0]["Id"];
                                 cmd.ExecuteNonQuery();
                                 conn.Close();
+                                }
 
                                 ((CheckBox)gvr.FindControl("cbxCheck")).Checked = false;
                                 cbxCount = cbxCount + 1;
