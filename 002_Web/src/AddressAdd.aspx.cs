@@ -17,7 +17,7 @@ public partial class Admin_System_Address_AddressAdd : Th.App.Handler.PageState
         CheckAdmin();
         if (!Page.IsPostBack)
         {
-            if(SystemHelp.ReturnRequest("id") != "" || Session["PlaceId"].ToString() != "")
+            if(SystemHelp.ReturnRequest("id") != "" || Convert.ToString(Session["PlaceId"]) != "")
             {
                 SystemHelp.ParseBoolean(Btn_Submit);
             }
@@ -80,7 +80,13 @@ public partial class Admin_System_Address_AddressAdd : Th.App.Handler.PageState
         {
             byte[] B = new byte[FileUpload1.PostedFile.ContentLength - 1 + 1];      // 根据指定长度建立 Btye 数组
             St = FileUpload1.PostedFile.InputStream;
-            St.Read(B, 0, B.Length);
+            int Offset = 0;
+            while (Offset < B.Length)
+            {
+                int N = St.Read(B, Offset, B.Length - Offset);
+                if (N <= 0) break;
+                Offset += N;
+            }
             _Item.Image = B;
             _Item.ImageType = HiddenField_ImageType.Value;
         }
