@@ -33,7 +33,7 @@ public partial class Admin_System_Address_AddressEdit : Th.App.Handler.PageState
     void LoadDate()
     {
         Hd_Id.Value = SystemHelp.ReturnRequest("id");
-        system_Address _Item = system_Address.D.Single(_p => _p.Id == int.Parse(Hd_Id.Value));
+        system_Address _Item = system_Address.D.SingleOrDefault(_p => _p.Id == int.Parse(Hd_Id.Value));
         if (_Item != null)
         {
             Hd_Kind.Value = _Item.system_AddressKind.ParentId.ToString();
@@ -92,7 +92,11 @@ public partial class Admin_System_Address_AddressEdit : Th.App.Handler.PageState
         {
             byte[] B = new byte[FileUpload1.PostedFile.ContentLength - 1 + 1];      // 根据指定长度建立 Btye 数组
             St = FileUpload1.PostedFile.InputStream;
-            St.Read(B, 0, B.Length);
+            int ReadTotal = 0, ReadCount;
+            while (ReadTotal < B.Length && (ReadCount = St.Read(B, ReadTotal, B.Length - ReadTotal)) > 0)
+            {
+                ReadTotal += ReadCount;
+            }
             _Item.Image = B;
             _Item.ImageType = HiddenField_ImageType.Value;
         }
