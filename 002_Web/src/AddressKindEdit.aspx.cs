@@ -40,7 +40,7 @@ public partial class Admin_System_Address_AddressKindEdit : Th.App.Handler.PageS
     void LoadDate()
     {
         Hd_Id.Value = SystemHelp.ReturnRequest("id");
-        system_AddressKind _Item = system_AddressKind.D.Single(_p => _p.Id == int.Parse(Hd_Id.Value));
+        system_AddressKind _Item = system_AddressKind.D.SingleOrDefault(_p => _p.Id == int.Parse(Hd_Id.Value));
         if (_Item != null)
         {
             Hd_Kind.Value = _Item.ParentId.ToString();
