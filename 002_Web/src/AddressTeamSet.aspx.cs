@@ -82,7 +82,7 @@ public partial class Admin_System_Address_AddressTeamSet : Th.App.Handler.PageSt
 
         // 建立数据资料
         var _Item = system_AddressTeam.D.Single(_p => _p.Id == TeamId); // 引用作业人员组数据资料
-        system_Address_AddressTeam _System_Address_AddressTeam = system_Address_AddressTeam.D.Single(_p => _p.AddressId == AddressId && _p.AddressTeamId == TeamId && _p.PlaceId == PlaceId);
+        system_Address_AddressTeam _System_Address_AddressTeam = system_Address_AddressTeam.D.SingleOrDefault(_p => _p.AddressId == AddressId && _p.AddressTeamId == TeamId && _p.PlaceId == PlaceId);
         if (_System_Address_AddressTeam == null)
         {
             _System_Address_AddressTeam = new system_Address_AddressTeam();
@@ -98,7 +98,8 @@ public partial class Admin_System_Address_AddressTeamSet : Th.App.Handler.PageSt
             _System_Address_AddressTeam.Function = FunctionStr; // 记录群组作业人员
             _System_Address_AddressTeam.CreateDate = DateTime.Now; // 记录日期
         }
-        Web.Com.ActionLog.Edit("作业人员设置", "“" + _System_Address_AddressTeam.system_Address.Name + "”设置了人员组“" + _System_Address_AddressTeam.system_AddressTeam.Name + "”");
+        var _Address = system_Address.D.Single(_p => _p.Id == AddressId); // 引用岗位数据资料
+        Web.Com.ActionLog.Edit("作业人员设置", "“" + _Address.Name + "”设置了人员组“" + _Item.Name + "”");
         Web.Com.Method.SubmitChanges();
         GoBack(-2);
     }
