@@ -82,6 +82,7 @@ public partial class Admin_System_Address_AddressTeamView : Th.App.Handler.PageS
             string P1 = SystemHelp.ReturnRequest("page"); // 记录页面
             var _Item = system_Address_AddressTeam.D.Single(_p => _p.Id == int.Parse(Hd_Id.Value));
             Web.Com.ActionLog.Edit("区域人员设置删除", "将岗位区域为“岗位区域：" + _Item.system_Place.Name + "；岗位编号" + _Item.system_Address.Code + "；岗位名称：" + _Item.system_Address.Name + "”的人员组“" + _Item.system_AddressTeam.Name + "”删除");
+            system_Address_AddressTeam.D.DeleteOnSubmit(_Item);
             Web.Com.Method.SubmitChanges();
             SystemHelp.ShowMessage("数据删除成功！", "?page=" + P1);
         }
