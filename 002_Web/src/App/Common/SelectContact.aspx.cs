@@ -191,14 +191,14 @@ namespace Web.App.Common
         [WebMethod]
         public static string getList(string kind)
         {
-            string data = Lib.ToJson(Lib.GetTable("system_Address", "userId, trueName", "Kind = '" + Escape(kind) + "' ORDER BY TrueName"));
+            string data = Lib.ToJson(Lib.GetTable("system_Address", "userId, trueName", "Kind = '" + Escape(kind) + "' AND (" + Lib.MyRule("RuleRead", HttpContext.Current.User.Identity.Name, 2) + " OR RuleWrite = '" + Escape(HttpContext.Current.User.Identity.Name) + "') ORDER BY TrueName"));
             return "{\"data\":" + data + ",\"error\":\"\"}";
         }
 
         [WebMethod]
         public static string search(string search)
         {
-            string data = Lib.ToJson(Lib.GetTable("system_Address", "userId, trueName", "trueName LIKE '%" + Escape(search) + "%' OR dbo.GetSpell(trueName) LIKE '%" + Escape(search) + "%' OR companyName LIKE '%" + Escape(search) + "%' OR dbo.GetSpell(companyName) LIKE '%" + Escape(search) + "%' ORDER BY TrueName"));
+            string data = Lib.ToJson(Lib.GetTable("system_Address", "userId, trueName", "(trueName LIKE '%" + Escape(search) + "%' OR dbo.GetSpell(trueName) LIKE '%" + Escape(search) + "%' OR companyName LIKE '%" + Escape(search) + "%' OR dbo.GetSpell(companyName) LIKE '%" + Escape(search) + "%') AND (" + Lib.MyRule("RuleRead", HttpContext.Current.User.Identity.Name, 2) + " OR RuleWrite = '" + Escape(HttpContext.Current.User.Identity.Name) + "') ORDER BY TrueName"));
             return "{\"data\":" + data + ",\"error\":\"\"}";
         }
 
