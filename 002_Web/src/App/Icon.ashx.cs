@@ -25,18 +25,23 @@ namespace Web.App
                     {
                         int _size = Convert.ToInt32(size);
 
-                        System.Drawing.Bitmap p1 = new System.Drawing.Bitmap(new System.IO.MemoryStream((byte[])r[1]));
+                        System.IO.MemoryStream src = new System.IO.MemoryStream((byte[])r[1]);
+                        System.Drawing.Bitmap p1 = new System.Drawing.Bitmap(src);
 
                         int w = _size * p1.Width / p1.Height;
                         System.Drawing.Bitmap p = new System.Drawing.Bitmap(p1, w, _size);
+                        p1.Dispose();
+                        src.Dispose();
 
                         System.IO.MemoryStream stream = new System.IO.MemoryStream();
 
                         p.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                        p.Dispose();
 
                         context.Response.ClearContent();
                         context.Response.ContentType = "image/x-png";
-                        context.Response.BinaryWrite(stream.GetBuffer());
+                        context.Response.BinaryWrite(stream.ToArray());
+                        stream.Dispose();
                         return;
                     }
                     context.Response.Clear();
