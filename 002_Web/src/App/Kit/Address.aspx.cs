@@ -153,7 +153,7 @@ namespace Web.App.Kit
         [WebMethod]
         public static string getData(string id)
         {
-            string data = Lib.ToJson(Lib.GetTable("system_Address", "userId AS id,trueName,companyName,stationText,kind,team,mobilePhone,telephone,im,privateEmail,address,sex,CONVERT(varchar(10),Birthday,120) AS birthday,CONVERT(varchar(10),ContactDate,120) AS contactDate,interest,introduction,ruleWriteText,ruleWrite,ruleReadText,ruleRead,idCard,userNo,memo, CASE WHEN " + Lib.MyRule("RuleWrite", HttpContext.Current.User.Identity.Name, 0) + " THEN 1 ELSE null END AS write", "UserId = '" + Escape(id) + "'"));
+            string data = Lib.ToJson(Lib.GetTable("system_Address", "userId AS id,trueName,companyName,stationText,kind,team,mobilePhone,telephone,im,privateEmail,address,sex,CONVERT(varchar(10),Birthday,120) AS birthday,CONVERT(varchar(10),ContactDate,120) AS contactDate,interest,introduction,ruleWriteText,ruleWrite,ruleReadText,ruleRead,idCard,userNo,memo, CASE WHEN " + Lib.MyRule("RuleWrite", HttpContext.Current.User.Identity.Name, 0) + " THEN 1 ELSE null END AS write", "UserId = '" + Escape(id) + "' AND (" + Lib.MyRule("RuleRead", HttpContext.Current.User.Identity.Name, 0) + " OR RuleWrite = '" + Escape(HttpContext.Current.User.Identity.Name) + "')"));
             return "{\"data\":" + data + ",\"error\":\"\"}";
         }
 
@@ -193,7 +193,7 @@ namespace Web.App.Kit
                     {
                         if (entry.Key == "id")
                         {
-                            r = "UserId = '" + Escape(Convert.ToString(entry.Value)) + "'";
+                            r = "UserId = '" + Escape(Convert.ToString(entry.Value)) + "' AND (" + Lib.MyRule("RuleWrite", HttpContext.Current.User.Identity.Name, 0) + ")";
                         }
                         else
                         {
