@@ -34,9 +34,12 @@ namespace Web.App.Kit
                 {
                     int curSize = System.Convert.ToInt32(size);//获取尺寸
 
-                    Bitmap image = new Bitmap(new MemoryStream((byte[])dr[1]));
+                    MemoryStream srcStream = new MemoryStream((byte[])dr[1]);
+                    Bitmap image = new Bitmap(srcStream);
                     int width = curSize * image.Width / image.Height;//计算缩放后的宽度
                     Bitmap myImage = new Bitmap((Image)image, width, curSize);//根据计算后的宽度高度生成图片
+                    image.Dispose();
+                    srcStream.Dispose();
 
                     //变灰
                     if (context.Request.QueryString["gray"] != null)
@@ -57,7 +60,9 @@ namespace Web.App.Kit
 
                     context.Response.ClearContent();
                     context.Response.ContentType = "image/x-png";
-                    context.Response.BinaryWrite(ms.GetBuffer());
+                    context.Response.BinaryWrite(ms.ToArray());
+                    myImage.Dispose();
+                    ms.Dispose();
                 }
                 else
                 {
