@@ -251,8 +251,13 @@ namespace Web.App.Sys
                     MemoryStream ms = new MemoryStream();
                     returnPicture.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
 
-                    Session["system_Applications_Icon"] = ms.GetBuffer();
+                    gp.Dispose();
+                    returnPicture.Dispose();
+
+                    Session["system_Applications_Icon"] = ms.ToArray();
+                    SqlDataSource1.InsertParameters["IconType"].DefaultValue = "image/png";
                 }
+                fupPicture.Dispose();
             }
 
             string newCode = (row.FindControl("tbx_Code") as TextBox).Text.Trim();
@@ -360,8 +365,13 @@ namespace Web.App.Sys
                     MemoryStream ms = new MemoryStream();
                     returnPicture.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
 
-                    Session["system_Applications_Icon"] = ms.GetBuffer();
+                    gp.Dispose();
+                    returnPicture.Dispose();
+
+                    Session["system_Applications_Icon"] = ms.ToArray();
+                    SqlDataSource1.UpdateParameters["IconType"].DefaultValue = "image/png";
                 }
+                fupPicture.Dispose();
             }
 
             // RowUpdating runs before the data source update, so the role list and the session
@@ -392,7 +402,7 @@ namespace Web.App.Sys
         protected void SqlDataSource1_Inserting(object sender, SqlDataSourceCommandEventArgs e)
         {
             SqlParameter param = new SqlParameter("@Icon", System.Data.SqlDbType.Image);
-            param.Value = Session["system_Applications_Icon"];
+            param.Value = Session["system_Applications_Icon"] ?? DBNull.Value;
             e.Command.Parameters.Add(param);
             // Cleared after use so a later insert or update without a file does not carry an
             // earlier upload's bytes.
