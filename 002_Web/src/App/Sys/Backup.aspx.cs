@@ -44,15 +44,15 @@ namespace Web.App.Sys
         protected void DB_Init(object sender, EventArgs e)
         {
             // Each item shows the connection string name with every "Conn" removed and carries the
-            // full connection string as its value, which the click handlers and DB_Size open
-            // directly.
+            // connection string name as its value, which the click handlers and DB_Size look up
+            // before opening.
             DropDownList ddl = sender as DropDownList;
             for (int i = 0; i < ConfigurationManager.ConnectionStrings.Count; i++)
             {
                 ListItem li;
                 li = new ListItem(
                     ConfigurationManager.ConnectionStrings[i].Name.Replace("Conn", ""),
-                    ConfigurationManager.ConnectionStrings[i].ConnectionString
+                    ConfigurationManager.ConnectionStrings[i].Name
                     );
                 ddl.Items.Add(li);
             }
@@ -131,7 +131,7 @@ namespace Web.App.Sys
             string objINIT = (FormView1.FindControl("INIT") as RadioButtonList).SelectedValue;
             string objCOMPRESSION = (FormView1.FindControl("COMPRESSION") as RadioButtonList).SelectedValue;
 
-            SqlConnection conn = new SqlConnection(objDB.SelectedValue);
+            SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings[objDB.SelectedValue].ConnectionString);
             // {0} gets the full path with single quotes doubled for a T-SQL string literal, {1}
             // the INIT choice and {2} the COMPRESSION choice.
             SqlCommand cmd = new SqlCommand(
@@ -168,7 +168,7 @@ namespace Web.App.Sys
         {
             DropDownList objDB = FormView1.FindControl("DB") as DropDownList;
 
-            SqlConnection conn = new SqlConnection(objDB.SelectedValue);
+            SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings[objDB.SelectedValue].ConnectionString);
             // Switching to SIMPLE recovery lets the shrink release log space, and the database
             // always ends in FULL whatever model it had before; the name from DB_NAME() goes
             // through dynamic EXEC because ALTER DATABASE takes a literal name.
@@ -213,7 +213,7 @@ namespace Web.App.Sys
             string objOBJ2 = (FormView2.FindControl("OBJ2") as DropDownList).SelectedValue;
             string objRECOVERY = (FormView2.FindControl("RECOVERY") as RadioButtonList).SelectedValue;
 
-            SqlConnection conn = new SqlConnection(objDB2.SelectedValue);
+            SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings[objDB2.SelectedValue].ConnectionString);
             // Same template scheme as Run_Click: {0} is the quoted path of the chosen backup file
             // and {1} the RECOVERY choice.
             SqlCommand cmd = new SqlCommand(
@@ -280,7 +280,7 @@ namespace Web.App.Sys
 
             DropDownList objDB = FormView1.FindControl("DB") as DropDownList;
 
-            SqlConnection conn = new SqlConnection(objDB.SelectedValue);
+            SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings[objDB.SelectedValue].ConnectionString);
             // sysfiles gives size in 8 KB pages, so size times 8 divided by 1024 is megabytes,
             // truncated per file by integer division: 12800 pages give 12800 * 8 / 1024 = 100.
             SqlCommand cmd = new SqlCommand(
