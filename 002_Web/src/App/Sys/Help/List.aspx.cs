@@ -81,6 +81,7 @@ namespace Web.App.Sys.Help
             for (int i = 0; i < gv.PageCount; i++)
             {
                 ListItem li = new ListItem("第" + (i + 1) + "页/共" + gv.PageCount + "页", i.ToString());
+                li.Selected = (i == gv.PageIndex);
                 ddl.Items.Add(li);
             }
         }
