@@ -86,8 +86,11 @@ namespace Web.App.Sys.Help
                                 {
                                     outbmp.Save(ms, ImageFormat.Jpeg);
                                 }
-                                fileData = ms.GetBuffer();
+                                fileData = ms.ToArray();
+                                g.Dispose();
+                                outbmp.Dispose();
                             }
+                            bmp.Dispose();
                         }
                         comm.Parameters["@File"].Value = fileData;
                         comm.Parameters["@FileName"].Value = oFileName;
