@@ -92,7 +92,7 @@ namespace Web.App.Sys
 
         protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e)
         {
-            string strParentId = "0"; strParentId = TreeView1.SelectedNode.Target;
+            string strParentId = "0"; strParentId = Lib.GetId("system_UserKind", TreeView1.SelectedValue);
             SqlDataSource1.InsertParameters["ParentId"].DefaultValue = strParentId;
             string strFmtCode = ""; strFmtCode = TreeView1.SelectedValue;
             string strCode = Lib.NewCode("system_UserKind", strFmtCode);
@@ -189,14 +189,17 @@ namespace Web.App.Sys
                     graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
                     graphics.SmoothingMode = SmoothingMode.HighQuality;
                     graphics.DrawImage(srcBitmap, recDestination, recSample, GraphicsUnit.Pixel);
+                    graphics.Dispose();
 
                     using (MemoryStream ms = new MemoryStream())
                     {
                         // Save the image.
                         dstBitmap.Save(ms, ImageFormat.Png);
-                        PhotoParam.Value = ms.GetBuffer();
+                        PhotoParam.Value = ms.ToArray();
                     }
+                    dstBitmap.Dispose();
                 }
+                srcBitmap.Dispose();
             }
             e.Command.Parameters.Add(PhotoParam);
         }
