@@ -20,7 +20,7 @@ namespace Web.App.Sys
                 // 获取当前应用中配置的数据库 
                 for (int i = 0; i < ConfigurationManager.ConnectionStrings.Count; i++)
                 {
-                    ListItem list = new ListItem(ConfigurationManager.ConnectionStrings[i].Name, ConfigurationManager.ConnectionStrings[i].ConnectionString);
+                    ListItem list = new ListItem(ConfigurationManager.ConnectionStrings[i].Name, ConfigurationManager.ConnectionStrings[i].Name);
                     ddlConnStr.Items.Add(list);
                 }
                 db_Path.Text = Server.MapPath("../../App_Data");
@@ -35,7 +35,7 @@ namespace Web.App.Sys
         }
         protected void DropDownList1_DataBound(object sender, EventArgs e)
         {
-            if (ViewState["Version"] != null)
+            if (ViewState["Version"] != null && ((DropDownList)sender).Items.FindByValue(ViewState["Version"].ToString()) != null)
                 ((DropDownList)sender).SelectedValue = ViewState["Version"].ToString();            
         }
 
@@ -80,7 +80,7 @@ namespace Web.App.Sys
             {
                 string strMessage = "";
                 string[] strSqlArray = strUpdateString.Split('|');
-                SqlConnection conn = new SqlConnection(ddlConnStr.SelectedValue);
+                SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings[ddlConnStr.SelectedValue].ConnectionString);
                 SqlCommand sqlCmd = new SqlCommand();
                 for (int i = 0; i < strSqlArray.Length; i++)
                 {
