@@ -183,6 +183,7 @@ namespace Web.App.Sys
                         }
                         catch (Exception)
                         {
+                            Membership.DeleteUser(username, true);
                             throw;
                         }
                     }
