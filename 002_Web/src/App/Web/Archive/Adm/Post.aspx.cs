@@ -174,7 +174,7 @@ namespace Web.App.Web.Archive.Adm
                     {
                         if (!string.IsNullOrEmpty(dr_tl["File" + i + "Name"].ToString()))
                         {
-                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + dr_tl["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + dr_tl["File" + i + "Name"].ToString() + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dr_tl["File" + i + "Size"])) + "\"}");
+                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + dr_tl["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(dr_tl["File" + i + "Name"].ToString()) + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dr_tl["File" + i + "Size"])) + "\"}");
                         }
                     }
                 }
@@ -192,11 +192,11 @@ namespace Web.App.Web.Archive.Adm
                             if (string.IsNullOrEmpty(stri))
                             { stri = "document.getElementById('Files').innerHTML =  ' 附件：';"; }
 
-                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + dr["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + dr["File" + i + "Name"].ToString() + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dr["File" + i + "Size"])) + "\"}");
+                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + dr["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(dr["File" + i + "Name"].ToString()) + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dr["File" + i + "Size"])) + "\"}");
                         }
                         else
                         {
-                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + dr["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + dr["File" + i + "Name"].ToString() + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dr["File" + i + "Size"])) + "\"}");
+                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + dr["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(dr["File" + i + "Name"].ToString()) + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dr["File" + i + "Size"])) + "\"}");
                         }
                     }
                 }
