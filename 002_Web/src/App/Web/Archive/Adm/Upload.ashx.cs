@@ -66,7 +66,8 @@ namespace Web.App.Web.Archive.Adm
                         {
                             //压缩  不等比例不 压缩
                             int _width = 700;   //固定值 
-                            Bitmap _bitmap = new Bitmap(new System.IO.MemoryStream(_fileBlob));
+                            System.IO.MemoryStream _src = new System.IO.MemoryStream(_fileBlob);
+                            Bitmap _bitmap = new Bitmap(_src);
                             double _ratio = _bitmap.Height * 1d / _bitmap.Width;
                             int _height = Convert.ToInt32(_width * _ratio);
                             if (_width < _bitmap.Width || _height < _bitmap.Height)
@@ -109,9 +110,13 @@ namespace Web.App.Web.Archive.Adm
                                     _img.Save(_mem, ImageFormat.Jpeg);
                                 }
 
-                                _fileBlob = _mem.GetBuffer(); //文件数据
+                                _fileBlob = _mem.ToArray(); //文件数据
+                                _mem.Dispose();
+                                _graph.Dispose();
+                                _img.Dispose();
                             }
-
+                            _bitmap.Dispose();
+                            _src.Dispose();
                         }
 
 
@@ -120,7 +125,7 @@ namespace Web.App.Web.Archive.Adm
                         _comm.Parameters["@Kind"].Value = _kind ?? "";
                         _comm.Parameters["@FileName"].Value = _fileName ?? "";
                         _comm.Parameters["@FileType"].Value = _file.ContentType ?? "";
-                        _comm.Parameters["@FileSize"].Value = _file.ContentLength;
+                        _comm.Parameters["@FileSize"].Value = _fileBlob.Length;
                         if (_id == "") //没有指定“业务记录”，新建
                         {
                             _comm.Parameters["@Addresser"].Value = _userData["user"].ToString();
