@@ -115,7 +115,7 @@ namespace Web.App.Web.Archive.Admin
         {
             #region parentid code
             string ParentID = "0";//默认为根分类
-            ParentID = TreeView1.SelectedNode.Target;//上级ID
+            if (TreeView1.SelectedNode != null) { ParentID = TreeView1.SelectedNode.Target; }//上级ID
             SqlDataSource1.InsertParameters["ParentId"].DefaultValue = ParentID;
             string parentCode = "";
             parentCode = TreeView1.SelectedValue;//上级分类编号
