@@ -35,6 +35,11 @@ namespace Web.App.Web.Base.Adm
             if (!int.TryParse(fid, out fileIndex) || fileIndex < 0 || fileIndex > 9 || !int.TryParse(id, out recordId)) {
                 return false;
             }
+            string user = HttpContext.Current.User.Identity.Name;
+            string recordKind = Convert.ToString(Lib.GetField("Web_Base", "Kind", "Id = " + recordId));
+            if (!string.Equals(Convert.ToString(Lib.GetField("Web_Base", "Addresser", "Id = " + recordId)), user, StringComparison.OrdinalIgnoreCase) && !HttpContext.Current.User.IsInRole("WebBaseAdmin") && !HttpContext.Current.User.IsInRole("WebAdmin") && !Lib.InRule(Lib.GetField("Web_BaseKind", "RuleManage", "Code = '" + recordKind.Replace("'", "''") + "'"), user, 1)) {
+                return false;
+            }
             return Lib.SetField("Web_Base", "File" + fileIndex + " = NULL, File" + fileIndex + "Name = NULL, File" + fileIndex + "Type = NULL, File" + fileIndex + "Size = 0", "Id = " + recordId);
         }
         [System.Web.Services.WebMethod]
@@ -78,6 +83,11 @@ namespace Web.App.Web.Base.Adm
         }
         protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e) {
             if (hdfId.Value != "") {
+                int draftId;
+                if (!int.TryParse(hdfId.Value, out draftId) || !string.Equals(Convert.ToString(Lib.GetField("Web_Base", "Addresser", "Id = " + draftId)), User.Identity.Name, StringComparison.OrdinalIgnoreCase)) {
+                    e.Cancel = true;
+                    return;
+                }
                 string kind = ((DropDownList)FormView1.FindControl("ddl_Kind")).SelectedValue;
                 SqlDataSource1.UpdateParameters["Subject"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Subject")).Text;
                 SqlDataSource1.UpdateParameters["Title"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Title")).Text;
@@ -89,9 +99,9 @@ namespace Web.App.Web.Base.Adm
                 SqlDataSource1.UpdateParameters["Url"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Url")).Text;
                 SqlDataSource1.UpdateParameters["Source"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Source")).Text;
                 SqlDataSource1.UpdateParameters["Author"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Author")).Text;
-                SqlDataSource1.UpdateParameters["Addresser"].DefaultValue = hdfUser.Value;
-                SqlDataSource1.UpdateParameters["AddresserText"].DefaultValue = hdfUserText.Value;
-                SqlDataSource1.UpdateParameters["original_Id"].DefaultValue = hdfId.Value;
+                SqlDataSource1.UpdateParameters["Addresser"].DefaultValue = User.Identity.Name;
+                SqlDataSource1.UpdateParameters["AddresserText"].DefaultValue = ((Dictionary<string, string>)Session["userData"])["name"].ToString();
+                SqlDataSource1.UpdateParameters["original_Id"].DefaultValue = draftId.ToString();
                 SqlDataSource1.Update();
                 e.Cancel = true;
                 Response.Write("<script>alert('成功：当前文档添加成功！');parent.tabpanel.refresh(\"tab_WebBase\");parent.tabpanel.refresh(\"tab_WebBaseList\");location.href='Post.aspx?kind=" + kind + "';</script>");
@@ -122,7 +132,7 @@ namespace Web.App.Web.Base.Adm
                     hdfId.Value = dr["Id"].ToString();
                     for (int i = 0; i <= 9; i++) {
                         if (!string.IsNullOrEmpty(dr["File" + i + "Name"].ToString())) {
-                            filesJson.Append((filesJson.Length == 0 ? "" : ",") + "{\"id\":\"" + dr["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + dr["File" + i + "Name"].ToString() + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dr["File" + i + "Size"])) + "\"}");
+                            filesJson.Append((filesJson.Length == 0 ? "" : ",") + "{\"id\":\"" + dr["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(dr["File" + i + "Name"].ToString()) + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dr["File" + i + "Size"])) + "\"}");
                         }
                     }
                 }
@@ -135,9 +145,9 @@ namespace Web.App.Web.Base.Adm
                             if (string.IsNullOrEmpty(_clientScriptKind)) {
                                 _clientScriptKind = "document.getElementById('Files').innerHTML =  ' 附件：';";
                             }
-                            filesJson.Append((filesJson.Length == 0 ? "" : ",") + "{\"id\":\"" + dr["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + dr["File" + i + "Name"].ToString() + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dr["File" + i + "Size"])) + "\"}");
+                            filesJson.Append((filesJson.Length == 0 ? "" : ",") + "{\"id\":\"" + dr["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(dr["File" + i + "Name"].ToString()) + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dr["File" + i + "Size"])) + "\"}");
                         } else {
-                            filesJson.Append((filesJson.Length == 0 ? "" : ",") + "{\"id\":\"" + dr["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + dr["File" + i + "Name"].ToString() + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dr["File" + i + "Size"])) + "\"}");
+                            filesJson.Append((filesJson.Length == 0 ? "" : ",") + "{\"id\":\"" + dr["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(dr["File" + i + "Name"].ToString()) + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dr["File" + i + "Size"])) + "\"}");
                         }
                     }
                 }
