@@ -86,14 +86,17 @@ namespace Web.App.Web.Base.Adm {
                                 {
                                     imgNew.Save(msOut, ImageFormat.Jpeg);
                                 }
-                                buffer = msOut.GetBuffer();
+                                buffer = msOut.ToArray();
+                                g.Dispose();
+                                imgNew.Dispose();
                             }
+                            img.Dispose();
                         }
                         cmd.Parameters["@File"].Value = buffer;
                         cmd.Parameters["@Kind"].Value = (object)kind ?? "";
                         cmd.Parameters["@FileName"].Value = fileName;
                         cmd.Parameters["@FileType"].Value = file.ContentType;
-                        cmd.Parameters["@FileSize"].Value = file.ContentLength;
+                        cmd.Parameters["@FileSize"].Value = buffer.Length;
                         if (Id == "")
                         {
                             cmd.Parameters["@Addresser"].Value = Session["user"].ToString();
