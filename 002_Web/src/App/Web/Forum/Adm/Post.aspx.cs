@@ -93,7 +93,7 @@ namespace Web.App.Web.Forum.Adm {
                 SqlDataSource1.Update();
                 e.Cancel = true;
                 //下拉菜单请选择，2个父框架刷新，列表加载，窗口刷新
-                Response.Write("<script>alert('成功：当前留言添加成功！');parent.tabpanel.refresh(\"tab_WebForum\");parent.tabpanel.refresh(\"tabWebForumList\");location.href='Post.aspx?kind=" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(sKind)) + "';</script>");
+                Response.Write("<script>alert('成功：当前留言添加成功！');parent.tabpanel.refresh(\"tab_WebForum\");parent.tabpanel.refresh(\"tab_WebForumList\");location.href='Post.aspx?kind=" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(sKind)) + "';</script>");
                 Response.End();
             }
         }
