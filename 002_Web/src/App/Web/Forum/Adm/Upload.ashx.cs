@@ -53,7 +53,8 @@ namespace Web.App.Web.Forum.Adm {
                         if (file.ContentType.StartsWith("image/")) {
                             //按照高度设置图片尺寸
                             int maxHeight = 700;
-                            Bitmap sourceImg = new Bitmap(new MemoryStream(bFile));
+                            MemoryStream sourceStream = new MemoryStream(bFile);
+                            Bitmap sourceImg = new Bitmap(sourceStream);
                             double sourceScale = sourceImg.Height * 1.0 / sourceImg.Width;
                             var sourceWidth = Convert.ToInt32(maxHeight * sourceScale);
 
@@ -69,6 +70,7 @@ namespace Web.App.Web.Forum.Adm {
                                 g.InterpolationMode = InterpolationMode.HighQualityBicubic;
                                 g.SmoothingMode = SmoothingMode.HighQuality;
                                 g.DrawImage(sourceImg, fullArea, cropArea, GraphicsUnit.Pixel);
+                                g.Dispose();
 
                                 MemoryStream ms = new MemoryStream();
                                 ImageCodecInfo[] encoders = ImageCodecInfo.GetImageEncoders();
@@ -87,8 +89,12 @@ namespace Web.App.Web.Forum.Adm {
                                     mybit.Save(ms, ImageFormat.Jpeg);
                                 }
 
-                                bFile = ms.GetBuffer();
+                                bFile = ms.ToArray();
+                                ms.Dispose();
+                                mybit.Dispose();
                             }
+                            sourceImg.Dispose();
+                            sourceStream.Dispose();
                         }
 
                         myCommand.Parameters["@File"].Value = bFile;
