@@ -46,6 +46,13 @@ namespace Web.App.Web.Info.Adm
             long recordId;
             if (!int.TryParse(fid, out fileIndex) || !long.TryParse(id, out recordId))
                 return false;
+            string user = HttpContext.Current.User.Identity.Name;
+            if (string.IsNullOrEmpty(user) || !string.Equals(user, Convert.ToString(Lib.GetField("Web_Info", "Addresser", "Id = " + recordId)), StringComparison.OrdinalIgnoreCase))
+            {
+                string kind = Convert.ToString(Lib.GetField("Web_Info", "Kind", "Id = " + recordId));
+                if (!HttpContext.Current.User.IsInRole("WebInfoAdmin") && !HttpContext.Current.User.IsInRole("WebAdmin") && !Lib.InRule(Lib.GetField("Web_InfoKind", "RuleManage", "Code = '" + kind.Replace("'", "''") + "'"), user, 1))
+                    return false;
+            }
             return Lib.SetField("Web_Info", "File" + fileIndex + " = NULL, File" + fileIndex + "Name = NULL, File" + fileIndex + "Type = NULL, File" + fileIndex + "Size = 0", "Id = " + recordId);
         }
 
