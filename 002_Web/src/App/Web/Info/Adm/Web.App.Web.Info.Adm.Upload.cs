@@ -80,14 +80,18 @@ namespace Web.App.Web.Info.Adm
                                     EncoderParameters encoderParameters = new EncoderParameters(1);
                                     encoderParameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)80);
                                     imageSmall.Save(ms, encoder, encoderParameters);
+                                    encoderParameters.Dispose();
                                 }
                                 else
                                 {
                                     imageSmall.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
                                 }
-                                file = ms.GetBuffer();
+                                file = ms.ToArray();
+                                ms.Dispose();
+                                graph.Dispose();
+                                imageSmall.Dispose();
                             }
-
+                            image.Dispose();
                         }
                         cmd.Parameters["@File"].Value = file;
                         cmd.Parameters["@FileName"].Value = filename;
@@ -96,9 +100,9 @@ namespace Web.App.Web.Info.Adm
                         {
                             cmd.Parameters.AddWithValue("@Addresser", userData["user"].ToString());
                             cmd.Parameters.AddWithValue("@AddresserText", userData["name"].ToString());
-                            cmd.CommandText = "INSERT INTO Web_Info (Kind,Addresser,AddresserText,File0,File0Name,File0Type,File0Size) VALUES(@Kind,@Addresser,@AddresserText,@File,@FileName,@FileType," + uploadFile.ContentLength + "); SELECT SCOPE_IDENTITY()";
+                            cmd.CommandText = "INSERT INTO Web_Info (Kind,Addresser,AddresserText,File0,File0Name,File0Type,File0Size) VALUES(@Kind,@Addresser,@AddresserText,@File,@FileName,@FileType," + file.Length + "); SELECT SCOPE_IDENTITY()";
                             Id = cmd.ExecuteScalar().ToString();
-                            fileStr.Append((fileStr.Length == 0 ? "" : ",") + "{\"id\":\"" + Id + "\",\"fid\":\"0\",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(filename) + "\",\"fileSize\":\"" + Lib.MaxUnit(uploadFile.ContentLength) + "\"}");
+                            fileStr.Append((fileStr.Length == 0 ? "" : ",") + "{\"id\":\"" + Id + "\",\"fid\":\"0\",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(filename) + "\",\"fileSize\":\"" + Lib.MaxUnit(file.Length) + "\"}");
                         }
                         else
                         {
@@ -109,10 +113,10 @@ namespace Web.App.Web.Info.Adm
                             {
                                 if (string.IsNullOrEmpty(dr["File" + j + "Name"].ToString()))
                                 {
-                                    cmd.CommandText = "UPDATE Web_Info SET Kind = @Kind,File" + j + " = @File,File" + j + "Name = @FileName,File" + j + "Type = @FileType,File" + j + "Size = '" + uploadFile.ContentLength + "' WHERE id = " + Convert.ToInt64(Id);
+                                    cmd.CommandText = "UPDATE Web_Info SET Kind = @Kind,File" + j + " = @File,File" + j + "Name = @FileName,File" + j + "Type = @FileType,File" + j + "Size = '" + file.Length + "' WHERE id = " + Convert.ToInt64(Id);
                                     cmd.ExecuteScalar();
                                     dr["File" + j + "Name"] = uploadFile.FileName;
-                                    fileStr.Append((fileStr.Length == 0 ? "" : ",") + "{\"id\":\"" + Id + "\",\"fid\":" + j + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(filename) + "\",\"fileSize\":\"" + Lib.MaxUnit(uploadFile.ContentLength) + "\"}");
+                                    fileStr.Append((fileStr.Length == 0 ? "" : ",") + "{\"id\":\"" + Id + "\",\"fid\":" + j + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(filename) + "\",\"fileSize\":\"" + Lib.MaxUnit(file.Length) + "\"}");
                                     break;
                                 }
                             }
