@@ -45,6 +45,9 @@ namespace Web.App.Web.Lore.Adm {
             long nId;
             int nFid;
             if (!long.TryParse(id, out nId) || !int.TryParse(fid, out nFid)) return false;
+            string user = HttpContext.Current.User.Identity.Name;
+            if (string.IsNullOrEmpty(user)) return false;
+            if (!string.Equals(Convert.ToString(Lib.GetField("Web_Lore", "Addresser", "Id = " + nId)), user, StringComparison.OrdinalIgnoreCase) && !HttpContext.Current.User.IsInRole("WebLoreAdmin") && !HttpContext.Current.User.IsInRole("WebAdmin") && !InRuleManage(Convert.ToString(Lib.GetField("Web_Lore", "Kind", "Id = " + nId)))) return false;
             return Lib.SetField("Web_Lore", "File" + nFid + " = NULL, File" + nFid + "Name = NULL, File" + nFid + "Type = NULL, File" + nFid + "Size = 0", "Id = " + nId);
         }
 
@@ -142,7 +145,7 @@ namespace Web.App.Web.Lore.Adm {
                 if (row != null) {
                     hdfId.Value = row["Id"].ToString();
                     for (int fid = 0; fid <= 9; fid++)
-                        if (!string.IsNullOrEmpty(row["File" + fid + "Name"].ToString())) JSON_Array.Append((JSON_Array.Length == 0 ? "" : ",") + "{\"id\":\"" + row["id"] + "\",\"fid\":" + fid + ",\"fileName\":\"" + row["File" + fid + "Name"].ToString() + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(row["File" + fid + "Size"])) + "\"}");
+                        if (!string.IsNullOrEmpty(row["File" + fid + "Name"].ToString())) JSON_Array.Append((JSON_Array.Length == 0 ? "" : ",") + "{\"id\":\"" + row["id"] + "\",\"fid\":" + fid + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(row["File" + fid + "Name"].ToString()) + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(row["File" + fid + "Size"])) + "\"}");
                 }
             } else {
                 hdfId.Value = FormView1.DataKey.Value.ToString();
@@ -151,10 +154,10 @@ namespace Web.App.Web.Lore.Adm {
                     if (!string.IsNullOrEmpty(row["File" + fid + "Name"].ToString())) {
                         if (FormView1.CurrentMode == FormViewMode.ReadOnly) {
                             if (string.IsNullOrEmpty(insertFiles)) insertFiles = "document.getElementById('Files').innerHTML =  ' 附件：';";
-                            JSON_Array.Append((JSON_Array.Length == 0 ? "" : ",") + "{\"id\":\"" + row["id"] + "\",\"fid\":" + fid + ",\"fileName\":\"" + row["File" + fid + "Name"].ToString() + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(row["File" + fid + "Size"])) + "\"}");
+                            JSON_Array.Append((JSON_Array.Length == 0 ? "" : ",") + "{\"id\":\"" + row["id"] + "\",\"fid\":" + fid + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(row["File" + fid + "Name"].ToString()) + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(row["File" + fid + "Size"])) + "\"}");
                         }
                         else      
-                            JSON_Array.Append((JSON_Array.Length == 0 ? "" : ",") + "{\"id\":\"" + row["id"] + "\",\"fid\":" + fid + ",\"fileName\":\"" + row["File" + fid + "Name"].ToString() + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(row["File" + fid + "Size"])) + "\"}");
+                            JSON_Array.Append((JSON_Array.Length == 0 ? "" : ",") + "{\"id\":\"" + row["id"] + "\",\"fid\":" + fid + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(row["File" + fid + "Name"].ToString()) + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(row["File" + fid + "Size"])) + "\"}");
                     }
             }
             if (JSON_Array.Length > 0) {
