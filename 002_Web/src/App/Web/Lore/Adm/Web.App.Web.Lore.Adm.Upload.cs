@@ -47,7 +47,8 @@ namespace Web.App.Web.Lore.Adm
                         if (uploadFile.ContentType.StartsWith("image/"))
                         {
                             int maxWidth = 700;
-                            System.Drawing.Image image = new System.Drawing.Bitmap(new MemoryStream(file));
+                            MemoryStream sourceStream = new MemoryStream(file);
+                            System.Drawing.Image image = new System.Drawing.Bitmap(sourceStream);
                             // 计算文件的比例
                             double imageScale = image.Height * 1.00 / image.Width;
                             int resizeHeight = Convert.ToInt32(maxWidth * imageScale);
@@ -80,13 +81,19 @@ namespace Web.App.Web.Lore.Adm
                                     EncoderParameters encoderParameters = new EncoderParameters(1);
                                     encoderParameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)80);
                                     imageSmall.Save(ms, encoder, encoderParameters);
+                                    encoderParameters.Dispose();
                                 }
                                 else
                                 {
                                     imageSmall.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
                                 }
-                                file = ms.GetBuffer();
+                                file = ms.ToArray();
+                                ms.Dispose();
+                                graph.Dispose();
+                                imageSmall.Dispose();
                             }
+                            image.Dispose();
+                            sourceStream.Dispose();
 
                         }
                         cmd.Parameters["@File"].Value = file;
