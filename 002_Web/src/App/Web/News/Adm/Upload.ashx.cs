@@ -109,8 +109,12 @@ namespace Web.App.Web.News.Adm
                                     _img.Save(_mem, ImageFormat.Jpeg);
                                 }
 
-                                _fileBlob = _mem.GetBuffer(); //文件数据
+                                _fileBlob = _mem.ToArray(); //文件数据
+                                _mem.Dispose();
+                                _graph.Dispose();
+                                _img.Dispose();
                             }
+                            _bitmap.Dispose();
 
                         }
 
@@ -120,7 +124,7 @@ namespace Web.App.Web.News.Adm
                         _comm.Parameters["@Kind"].Value = _kind ?? "";
                         _comm.Parameters["@FileName"].Value = _fileName ?? "";
                         _comm.Parameters["@FileType"].Value = _file.ContentType ?? "";
-                        _comm.Parameters["@FileSize"].Value = _file.ContentLength;
+                        _comm.Parameters["@FileSize"].Value = _fileBlob.Length;
                         if (_id == "") //没有指定“业务记录”，新建
                         {
                             _comm.Parameters["@Addresser"].Value = _userData["user"].ToString();
