@@ -66,7 +66,9 @@ namespace Web.App.Web.Serve.Adm
                         {
                             //压缩  不等比例不 压缩
                             int _width = 700;   //固定值 
-                            Bitmap _bitmap = new Bitmap(new System.IO.MemoryStream(_fileBlob));
+                            using (System.IO.MemoryStream _src = new System.IO.MemoryStream(_fileBlob))
+                            using (Bitmap _bitmap = new Bitmap(_src))
+                            {
                             double _ratio = _bitmap.Height * 1d / _bitmap.Width;
                             int _height = Convert.ToInt32(_width * _ratio);
                             if (_width < _bitmap.Width || _height < _bitmap.Height)
@@ -84,6 +86,7 @@ namespace Web.App.Web.Serve.Adm
                                 _graph.InterpolationMode = InterpolationMode.HighQualityBicubic;
                                 _graph.SmoothingMode = SmoothingMode.HighQuality;
                                 _graph.DrawImage(_bitmap, _to, _from, GraphicsUnit.Pixel);
+                                _graph.Dispose();
 
                                 //缓冲区内存流
                                 System.IO.MemoryStream _mem = new System.IO.MemoryStream();
@@ -103,13 +106,17 @@ namespace Web.App.Web.Serve.Adm
                                     EncoderParameters _encpara = new EncoderParameters(1);  //参数数量为1
                                     _encpara.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, 80L);  //压缩品质80%
                                     _img.Save(_mem, _code, _encpara);
+                                    _encpara.Dispose();
                                 }
                                 else
                                 {
                                     _img.Save(_mem, ImageFormat.Jpeg);
                                 }
 
-                                _fileBlob = _mem.GetBuffer(); //文件数据
+                                _fileBlob = _mem.ToArray(); //文件数据
+                                _mem.Dispose();
+                                _img.Dispose();
+                            }
                             }
 
                         }
