@@ -55,7 +55,9 @@ namespace Web.App.Web.Show.Adm
                         if (file.ContentType.StartsWith("image/")) //是否图片
                         {
                             int NewW = 700; //保存图片的最大宽度，按比例缩小其他图片
-                            Bitmap bmp = new Bitmap(new System.IO.MemoryStream(fileDate));
+                            using (MemoryStream src = new System.IO.MemoryStream(fileDate))
+                            using (Bitmap bmp = new Bitmap(src))
+                            {
                             double p = bmp.Height * 1.0 / bmp.Width;
                             int qHeight = Convert.ToInt32(NewW * p);
                             if (NewW < bmp.Width || qHeight < bmp.Height)
@@ -67,14 +69,16 @@ namespace Web.App.Web.Show.Adm
                                 Rectangle SourceRect = new Rectangle(Convert.ToInt32((bmp.Width - wCut) / 2), Convert.ToInt32((bmp.Height - hCut) / 2), (int)wCut, (int)hCut);
                                 Rectangle DestRect = new Rectangle(0, 0, NewW, qHeight);
 
-                                Bitmap newImg = new Bitmap(NewW, qHeight);
-                                Graphics g = Graphics.FromImage(newImg);
+                                using (Bitmap newImg = new Bitmap(NewW, qHeight))
+                                using (Graphics g = Graphics.FromImage(newImg))
+                                {
                                 g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                                 g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
 
                                 g.DrawImage(bmp, DestRect, SourceRect, GraphicsUnit.Pixel);
 
-                                MemoryStream m = new MemoryStream();
+                                using (MemoryStream m = new MemoryStream())
+                                {
                                 ImageCodecInfo info = null;
                                 //获取图片信息设置编码格式
                                 ImageCodecInfo[] nEncoders = ImageCodecInfo.GetImageEncoders();
@@ -92,6 +96,9 @@ namespace Web.App.Web.Show.Adm
                                 else
                                 { newImg.Save(m, ImageFormat.Jpeg); }
                                 fileDate = m.ToArray();
+                                }
+                                }
+                            }
                             }
                         }
 
