@@ -61,7 +61,9 @@ namespace Web.App.Web.Sys.Adm
                         if (file.ContentType.StartsWith("image/"))
                         {
                             int width = 1600;
-                            Bitmap bitmapOld = new Bitmap(new MemoryStream(fileData));
+                            using (MemoryStream streamOld = new MemoryStream(fileData))
+                            using (Bitmap bitmapOld = new Bitmap(streamOld))
+                            {
                             double ratio = bitmapOld.Height * 1.0 / bitmapOld.Width;
                             int height = System.Convert.ToInt32(width * ratio);
                             if (width < bitmapOld.Width || height < bitmapOld.Height)
@@ -74,9 +76,10 @@ namespace Web.App.Web.Sys.Adm
                                 //目象的宽度,目象的高度
                                 Rectangle toR = new Rectangle(0, 0, width, height);
                                 //按指定的大小，从原位图object中的指定位置按指定的长，宽生成新的位图
-                                Bitmap bitmapNew = new Bitmap(width, height);
+                                using (Bitmap bitmapNew = new Bitmap(width, height))
                                 //从一个继承自Image类的对象中创建Graphics对象
-                                Graphics graphicsNew = Graphics.FromImage(bitmapNew);
+                                using (Graphics graphicsNew = Graphics.FromImage(bitmapNew))
+                                {
                                 //制定高质量,低速度呈现平滑程度
                                 graphicsNew.InterpolationMode = InterpolationMode.HighQualityBicubic;
                                 graphicsNew.SmoothingMode = SmoothingMode.HighQuality;
@@ -84,7 +87,8 @@ namespace Web.App.Web.Sys.Adm
                                 //截取一个矩形,放到另一个矩形,GraphicsUnit.Pixel值的数据是图像中的一个单位像素
                                 graphicsNew.DrawImage(bitmapOld, toR, fromR, GraphicsUnit.Pixel);
                                 //保存
-                                MemoryStream stream = new MemoryStream();
+                                using (MemoryStream stream = new MemoryStream())
+                                {
                                 ImageCodecInfo myImageCodecInfo;
                                 ImageCodecInfo[] Info = ImageCodecInfo.GetImageEncoders();
                                 myImageCodecInfo = null;
@@ -105,14 +109,17 @@ namespace Web.App.Web.Sys.Adm
                                 {
                                     bitmapNew.Save(stream, ImageFormat.Jpeg);
                                 }
-                                fileData = (byte[])stream.GetBuffer();
+                                fileData = stream.ToArray();
+                                }
+                                }
+                            }
                             }
                         }
                         cmdInsert.Parameters["@File"].Value = fileData;
                         cmdInsert.Parameters["@Kind"].Value = kind ?? "";
                         cmdInsert.Parameters["@FileName"].Value = fileName;
                         cmdInsert.Parameters["@FileType"].Value = file.ContentType;
-                        cmdInsert.Parameters["@FileSize"].Value = file.ContentLength;
+                        cmdInsert.Parameters["@FileSize"].Value = fileData.Length;
                         //添加
                         if (id == "")
                         {
@@ -125,7 +132,7 @@ namespace Web.App.Web.Sys.Adm
 
                             strBuilder.Append((strBuilder.Length == 0 ? "" : ",")
                                 + "{\"id\":\"" + id + "\",\"fid\":\"0\",\"fileName\":\"" + fileName
-                                + "\",\"fileSize\":\"" + Lib.MaxUnit(file.ContentLength) + "\"}");
+                                + "\",\"fileSize\":\"" + Lib.MaxUnit(fileData.Length) + "\"}");
                             continue;
                         }
                         //编辑
@@ -151,7 +158,7 @@ namespace Web.App.Web.Sys.Adm
 
                                     strBuilder.Append((strBuilder.Length == 0 ? "" : ",")
                                         + "{\"id\":\"" + id + "\",\"fid\":" + j + ",\"fileName\":\"" + fileName
-                                        + "\",\"fileSize\":\"" + Lib.MaxUnit(file.ContentLength) + "\"}");
+                                        + "\",\"fileSize\":\"" + Lib.MaxUnit(fileData.Length) + "\"}");
                                     break;
                                 }
                             }
