@@ -204,7 +204,7 @@ namespace Web.App.Web.Sys.Adm
                         if (!string.IsNullOrEmpty(row["File" + i + "Name"].ToString()))
                         {
                             strBuilder.Append((strBuilder.Length == 0 ? "" : ",")
-                                + "{\"id\":\"" + row["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + row["File" + i + "Name"].ToString()
+                                + "{\"id\":\"" + row["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(row["File" + i + "Name"].ToString())
                                 + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(row["File" + i + "Size"])) + "\"}");
                         }
                     }
@@ -228,13 +228,13 @@ namespace Web.App.Web.Sys.Adm
                             }
 
                             strBuilder.Append((strBuilder.Length == 0 ? "" : ",")
-                                + "{\"id\":\"" + rowView["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + rowView["File" + i + "Name"].ToString()
+                                + "{\"id\":\"" + rowView["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(rowView["File" + i + "Name"].ToString())
                                 + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(rowView["File" + i + "Size"])) + "\"}");
                         }
                         else
                         {
                             strBuilder.Append((strBuilder.Length == 0 ? "" : ",")
-                                + "{\"id\":\"" + rowView["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + rowView["File" + i + "Name"].ToString()
+                                + "{\"id\":\"" + rowView["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(rowView["File" + i + "Name"].ToString())
                                 + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(rowView["File" + i + "Size"])) + "\"}");
                         }
                     }
