@@ -137,7 +137,10 @@ namespace Web.App.Web.Sys.Admin
         protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e)
         {
             string ParentId = "0";
-            ParentId = TreeView1.SelectedNode.Target;
+            if (TreeView1.SelectedNode != null)
+            {
+                ParentId = TreeView1.SelectedNode.Target;
+            }
             SqlDataSource1.InsertParameters["ParentId"].DefaultValue = ParentId;
             string strWhere = "";
             strWhere = TreeView1.SelectedValue;
