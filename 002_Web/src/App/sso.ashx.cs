@@ -41,9 +41,12 @@ namespace Web.App
                 {
                     requestStream.Write(requestBytes, 0, requestBytes.Length);
                 }
-                WebResponse httpRes = httpReq.GetResponse();
-                string myToken = new StreamReader(httpRes.GetResponseStream()).ReadToEnd();
-                httpRes.Close();
+                string myToken;
+                using (WebResponse httpRes = httpReq.GetResponse())
+                using (StreamReader reader = new StreamReader(httpRes.GetResponseStream()))
+                {
+                    myToken = reader.ReadToEnd();
+                }
                 if (myToken.StartsWith("Error:"))
                 {
                     Lib.MyLog("应用日志", 0, "用户“" + strUser + "”隐身登录“" + strUrl + "”失败！（" + myToken + "）", "", context.Request.UserHostAddress, context.User.Identity.Name);
