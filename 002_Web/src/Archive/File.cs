@@ -62,6 +62,9 @@ namespace Web.Archive
 				{
 					Lib.MyLog("系统日志", 2, "Archive.File：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
 					context.Server.ClearError();
+					context.Response.ClearHeaders();
+					context.Response.Clear();
+					context.Response.StatusCode = 500;
 				}
 				finally
 				{
