@@ -70,11 +70,11 @@ namespace Web.Archive
                         // parameter. Horizontal links are separated by spaces, and any other
                         // direction by line breaks.
                         if (direction == "horizontal")
-                            context.Response.Write("document.write('<a href=" + url + " target=\"" + (string.IsNullOrEmpty(sdrReader["Target"].ToString()) ? target : sdrReader["Target"].ToString())
-                                                 + "\" title = " + sdrReader["Name"].ToString().Replace("'", "\"") + ">" + sdrReader["Title"].ToString().Replace("'", "\"") + "</a>&nbsp;');");
+                            context.Response.Write("document.write('<a href=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(url)) + "\" target=\"" + (string.IsNullOrEmpty(sdrReader["Target"].ToString()) ? target : sdrReader["Target"].ToString())
+                                                 + "\" title = \"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(sdrReader["Name"].ToString())) + "\">" + sdrReader["Title"].ToString().Replace("'", "\"") + "</a>&nbsp;');");
                         else
-                            context.Response.Write("document.write('<a href=" + url + " target=\"" + (string.IsNullOrEmpty(sdrReader["Target"].ToString()) ? target : sdrReader["Target"].ToString())
-                                                 + "\" title = " + sdrReader["Name"].ToString().Replace("'", "\"") + ">" + sdrReader["Title"].ToString().Replace("'", "\"") + "</a><br/>');");
+                            context.Response.Write("document.write('<a href=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(url)) + "\" target=\"" + (string.IsNullOrEmpty(sdrReader["Target"].ToString()) ? target : sdrReader["Target"].ToString())
+                                                 + "\" title = \"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(sdrReader["Name"].ToString())) + "\">" + sdrReader["Title"].ToString().Replace("'", "\"") + "</a><br/>');");
                     }
                 }
                 catch (Exception ex)
