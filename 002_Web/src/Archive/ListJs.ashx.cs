@@ -76,10 +76,10 @@ namespace Web.Archive
                         // A row's Url is used as is; otherwise the link goes to the row's Team
                         // page, or to url when Team is empty, with kind and id appended.
                         if (!string.IsNullOrEmpty(dtRssTemp.Rows[i]["Url"].ToString()))// 如果有外部地址
-                            strLink.Append(dtRssTemp.Rows[i]["Url"].ToString());
+                            strLink.Append(EncodeAttribute(dtRssTemp.Rows[i]["Url"].ToString()));
                         else
                             strLink.Append((System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/Archive/" + (string.IsNullOrEmpty(dtRssTemp.Rows[i]["Team"].ToString()) ? url : dtRssTemp.Rows[i]["Team"].ToString()) + "?kind=" + dtRssTemp.Rows[i]["kind"].ToString() + "&id=" + dtRssTemp.Rows[i]["Id"].ToString());
-                        strResult.Append("<li><a href=\"" + strLink + "\" title=" + dtRssTemp.Rows[i]["Subject"].ToString() + " target=\"" + target + "\">" + dtRssTemp.Rows[i]["Title"].ToString() + "</a></li>");
+                        strResult.Append("<li><a href=\"" + strLink + "\" title=\"" + EncodeAttribute(dtRssTemp.Rows[i]["Subject"].ToString()) + "\" target=\"" + target + "\">" + EncodeAttribute(dtRssTemp.Rows[i]["Title"].ToString()) + "</a></li>");
                     }
                     strResult.Append("</ul>");
                     // The whole list goes out in one single-quoted document.write, so the markup
@@ -90,7 +90,7 @@ namespace Web.Archive
                 else
                 {
                     // The category's stored name is written centred above the page of titles.
-                    context.Response.Write("document.write('<div style=\"text-align:center;letter-spacing:10px;\">" + Lib.GetField("Web_ArchiveKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'") + "</div>');");
+                    context.Response.Write("document.write('<div style=\"text-align:center;letter-spacing:10px;\">" + EncodeAttribute(Convert.ToString(Lib.GetField("Web_ArchiveKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'"))) + "</div>');");
                     int iCount = Convert.ToInt32(Lib.GetField("Web_Archive", "COUNT(*) AS Total", "Censor = 1 AND Kind LIKE '" + kind.Replace("'", "''") + "%'"));
                     // Example: 45 articles with amount 30 give ceil(1.5) = 2 pages; a requested
                     // page beyond that falls back to page 1.
@@ -116,17 +116,17 @@ namespace Web.Archive
                             string pages = "";
                             if (context.Request.UrlReferrer != null)
                             {
-                                // The referrer's page parameter text, leading ? or & included, is
-                                // appended to each internal article link; it is empty when the
-                                // referrer has none.
-                                pages = EncodeAttribute(System.Text.RegularExpressions.Regex.Match(context.Request.UrlReferrer.ToString(), @"(\?|&)page=([^&]*)").Value);
+                                // The referrer's page parameter text, with a leading & (a leading ?
+                                // becomes &), is appended to each internal article link; it is
+                                // empty when the referrer has none.
+                                pages = EncodeAttribute(System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Match(context.Request.UrlReferrer.ToString(), @"(\?|&)page=([^&]*)").Value, @"^\?", "&"));
                             }
-                            string strLink = sdrReader["Url"].ToString();
+                            string strLink = EncodeAttribute(sdrReader["Url"].ToString());
                             if (string.IsNullOrEmpty(strLink)) // 如果无外部地址
                                 strLink = (System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/Archive/" + (string.IsNullOrEmpty(sdrReader["Team"].ToString()) ? url : sdrReader["Team"].ToString()) + "?kind=" + sdrReader["kind"].ToString() + "&id=" + sdrReader["Id"].ToString() + pages;
                             // Each title is preceded by an orange character drawn in the Webdings
                             // font.
-                            context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + strLink + "\" title=" + sdrReader["Subject"].ToString() + " target=\"" + target + "\">" + sdrReader["Title"].ToString() + "</a><br>');");
+                            context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + strLink + "\" title=\"" + EncodeAttribute(sdrReader["Subject"].ToString()) + "\" target=\"" + target + "\">" + EncodeAttribute(sdrReader["Title"].ToString()) + "</a><br>');");
                         }
                         // With no referrer this throws inside the try, so the catch logs it and no
                         // pager is written.
