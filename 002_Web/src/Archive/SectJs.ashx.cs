@@ -50,7 +50,7 @@ namespace Web.Archive
                     name = HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(context.Request.QueryString["name"]));
 
                 if (string.IsNullOrEmpty(name))
-                    name = Lib.GetField("Web_ArchiveKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'");
+                    name = HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(Lib.GetField("Web_ArchiveKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'")));
 
                 // The kind is encoded the same way as the other attribute values before it goes
                 // into the heading link.
@@ -75,9 +75,9 @@ namespace Web.Archive
                     // A non-zero FileSize prefixes the red [图] marker in both layouts.
                     if (width == 0)
                         strResult.Append("<li>" + (Convert.ToInt32(dtRssTemp.Rows[i]["FileSize"]) == 0 ? "" : "<span style=\"color:red\">[图]</span>")
-                            + "<a href=\"" + strLink + "\" title=" + dtRssTemp.Rows[i]["Subject"].ToString() + " target=\"" + target + "\">" + dtRssTemp.Rows[i]["Title"].ToString() + "</a></li>");
+                            + "<a href=\"" + strLink + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(dtRssTemp.Rows[i]["Subject"].ToString())) + "\" target=\"" + target + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(dtRssTemp.Rows[i]["Title"].ToString())) + "</a></li>");
                     else
-                        strResult.Append("<li>" + (Convert.ToInt32(dtRssTemp.Rows[i]["FileSize"]) == 0 ? "" : "<span style=\"color:red\">[图]</span>") + "<span class=\"box-date\">" + dtRssTemp.Rows[i]["SendTime"].ToString() + "</span><a href=\"" + strLink + "\" title=" + dtRssTemp.Rows[i]["Subject"].ToString() + " target=\"" + target + "\">" + dtRssTemp.Rows[i]["Title"].ToString() + "</a></li>");
+                        strResult.Append("<li>" + (Convert.ToInt32(dtRssTemp.Rows[i]["FileSize"]) == 0 ? "" : "<span style=\"color:red\">[图]</span>") + "<span class=\"box-date\">" + dtRssTemp.Rows[i]["SendTime"].ToString() + "</span><a href=\"" + strLink + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(dtRssTemp.Rows[i]["Subject"].ToString())) + "\" target=\"" + target + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(dtRssTemp.Rows[i]["Title"].ToString())) + "</a></li>");
                 }
                 strResult.Append("</ul></div>");
                 // Everything is emitted in one single-quoted document.write call, so the generated
