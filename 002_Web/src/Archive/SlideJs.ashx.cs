@@ -95,12 +95,12 @@ namespace Web.Archive
                             strResult = strResult + "<li>" + i.ToString() + "</li>";
                             string img = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Archive/Img.ashx?id=" + sdrReader["Id"].ToString()
                                              + "&fid=0&width=" + width + "&height=" + height;
-                            string href = sdrReader["Url"].ToString();
+                            string href = HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(sdrReader["Url"].ToString()));
                             if (string.IsNullOrEmpty(href)) // 如果无外部地址
                                 href = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Archive/" + url + "?kind=" + sdrReader["kind"].ToString() + "&id=" + sdrReader["Id"].ToString();
                             // The picture's title is the full subject and its alt is the truncated
                             // Title, which the script shows in banner_info.
-                            link += "<a href=\"" + href + "\" target=\"" + target + "\"><img src=\"" + img + "\" title=\"" + sdrReader["Subject"].ToString() + "\" alt=\"" + sdrReader["Title"].ToString() + "\"/></a>";
+                            link += "<a href=\"" + href + "\" target=\"" + target + "\"><img src=\"" + img + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(sdrReader["Subject"].ToString())) + "\" alt=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(sdrReader["Title"].ToString())) + "\"/></a>";
                         }
                         strResult += "</ul>";
                         strResult += "<div id=\"banner_list\">";
