@@ -40,12 +40,12 @@ namespace Web.Archive
                     {
                         // Single quotes in the body become double quotes and CRLF pairs are
                         // removed, so the body fits one single-quoted JavaScript literal.
-                        context.Response.Write("document.title = '" + dr["Subject"] + "';"
-                                              + "document.write('<p><div class=subject>" + dr["Subject"] + "</div><hr/><div align=center>"
-                                              + (string.IsNullOrEmpty(dr["Source"].ToString()) ? "" : "来源：" + dr["Source"] + "&nbsp;&nbsp;&nbsp;&nbsp;")
-                                              + (string.IsNullOrEmpty(dr["Author"].ToString()) ? "" : "作者：" + dr["Author"] + "&nbsp;&nbsp;&nbsp;&nbsp;")
+                        context.Response.Write("document.title = '" + HttpUtility.JavaScriptStringEncode(dr["Subject"].ToString()) + "';"
+                                              + "document.write('<p><div class=subject>" + HttpUtility.JavaScriptStringEncode(dr["Subject"].ToString()) + "</div><hr/><div align=center>"
+                                              + (string.IsNullOrEmpty(dr["Source"].ToString()) ? "" : "来源：" + HttpUtility.JavaScriptStringEncode(dr["Source"].ToString()) + "&nbsp;&nbsp;&nbsp;&nbsp;")
+                                              + (string.IsNullOrEmpty(dr["Author"].ToString()) ? "" : "作者：" + HttpUtility.JavaScriptStringEncode(dr["Author"].ToString()) + "&nbsp;&nbsp;&nbsp;&nbsp;")
                                               + "日期：" + dr["SendTime"] + "&nbsp;&nbsp;&nbsp;&nbsp;浏览量：" + dr["ViewAmount"] + "</div></p>"
-                                              + dr["Body"].ToString().Replace("'", "\"").Replace("\r\n", "") + "');");
+                                              + HttpUtility.JavaScriptStringEncode(dr["Body"].ToString().Replace("'", "\"").Replace("\r\n", "")) + "');");
                         // The ViewAmount shown was read before this call; int.Parse needs a
                         // numeric id.
                         Lib.MyView("Web_Archive", int.Parse(strId), context.User.Identity.Name);
