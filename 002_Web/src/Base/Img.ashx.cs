@@ -43,7 +43,7 @@ namespace Web.Base
                         originalBitmap = new Bitmap(new System.IO.MemoryStream((byte[])rst[0]));
 
                         //若为空退出
-                        if ((width == 0 && height == 0) || (width >= originalBitmap.Width && height >= originalBitmap.Height))
+                        if ((width == 0 && height == 0) || ((width == 0 || width >= originalBitmap.Width) && (height == 0 || height >= originalBitmap.Height)))
                         {
                             context.Response.ClearContent();
                             context.Response.ContentType = rst[1].ToString();
@@ -102,7 +102,7 @@ namespace Web.Base
                         }
 
                         context.Response.ClearContent();
-                        context.Response.ContentType = rst[1].ToString();
+                        context.Response.ContentType = myImageCodecInfo != null ? rst[1].ToString() : "image/jpeg";
                         context.Response.BinaryWrite(ms.ToArray());
                     }
                 }
