@@ -57,7 +57,7 @@ namespace Web.Base
                         if (string.IsNullOrEmpty(urlValue)) urlValue = ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/" + (string.IsNullOrEmpty(dr["Team"].ToString()) ? url : dr["Team"].ToString()) + "?kind=" + dr["kind"].ToString() + "&id=" + dr["Id"].ToString();
 
                         string pageURL = ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/Img.ashx?id=" + dr["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
-                        html += "<a href=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(urlValue)) + "\" target=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(target)) + "\" title = \"" + dr["Subject"].ToString().Replace("'", "\"") + "\"><img src=\"" + pageURL + "\" style=\"border: solid 1px #ffffff;\"/></a>";
+                        html += "<a href=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(urlValue)) + "\" target=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(target)) + "\" title = \"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(dr["Subject"].ToString())) + "\"><img src=\"" + pageURL + "\" style=\"border: solid 1px #ffffff;\"/></a>";
                     }
                     html += "</td><td id=Roll2></td></tr></table></div>";
                     context.Response.Write("document.write('" + html + "');");
