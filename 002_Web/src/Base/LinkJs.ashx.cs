@@ -99,7 +99,7 @@ namespace Web.Base
 
                         i++;
 
-                        if (i % length == 0)
+                        if (length != 0 && i % length == 0)
                         {
                             context.Response.Write("document.write('<br>');");
                         }
