@@ -47,9 +47,10 @@ namespace Web.Base
                     page = Convert.ToInt32(context.Request.QueryString["page"]);
                 }
 
-                if (parames != null && parames["page"] != null)
+                int refPage;
+                if (parames != null && parames["page"] != null && int.TryParse(parames["page"], out refPage))
                 {
-                    page = int.Parse(parames["page"]);
+                    page = refPage;
                 }
 
                 if (context.Request.QueryString["amount"] != null)
@@ -101,7 +102,7 @@ namespace Web.Base
 
                 int total = Convert.ToInt32(Lib.GetField("Web_Base", "COUNT(*) AS Total", "Censor = 1 AND Kind LIKE '" + kind.Replace("'", "''") + "%'")); //总记录数
 
-                int pageCount = Convert.ToInt32(Math.Ceiling((double)total / (double)amount));//总页数
+                int pageCount = amount == 0 ? 0 : Convert.ToInt32(Math.Ceiling((double)total / (double)amount));//总页数
 
                 if (page > pageCount)
                 {
