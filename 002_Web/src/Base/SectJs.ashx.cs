@@ -82,16 +82,15 @@ namespace Web.Base
 
                     if (width == 0)
                     {
-                        BD.Append("<li><a href=\"" + HttpUtility.HtmlAttributeEncode(Ref.ToString()) + "\" title=" + dt.Rows[i]["Subject"].ToString() + " target=\"" + HttpUtility.HtmlAttributeEncode(target) + "\">" + dt.Rows[i]["Title"].ToString() + "</a></li>");
+                        BD.Append("<li><a href=\"" + HttpUtility.HtmlAttributeEncode(Ref.ToString()) + "\" title=\"" + HttpUtility.HtmlAttributeEncode(dt.Rows[i]["Subject"].ToString()) + "\" target=\"" + HttpUtility.HtmlAttributeEncode(target) + "\">" + HttpUtility.HtmlEncode(dt.Rows[i]["Title"].ToString()) + "</a></li>");
                     }
                     else
                     {
-                        BD.Append("<li><span class=\"box-date\">" + dt.Rows[i]["SendTime"].ToString() + "</span><a href=\"" + HttpUtility.HtmlAttributeEncode(Ref.ToString()) + "\" title=" + dt.Rows[i]["Subject"].ToString() + " target=\"" + HttpUtility.HtmlAttributeEncode(target) + "\">" + dt.Rows[i]["Title"].ToString() + "</a></li>");
+                        BD.Append("<li><span class=\"box-date\">" + dt.Rows[i]["SendTime"].ToString() + "</span><a href=\"" + HttpUtility.HtmlAttributeEncode(Ref.ToString()) + "\" title=\"" + HttpUtility.HtmlAttributeEncode(dt.Rows[i]["Subject"].ToString()) + "\" target=\"" + HttpUtility.HtmlAttributeEncode(target) + "\">" + HttpUtility.HtmlEncode(dt.Rows[i]["Title"].ToString()) + "</a></li>");
                     }
                 }
                 BD.Append("</ul></div>");
-                BD.Append("</ul></div>");
-                context.Response.Write("document.write('" + BD + "');");
+                context.Response.Write("document.write('" + HttpUtility.JavaScriptStringEncode(BD.ToString()) + "');");
             }
             #endregion
         }
