@@ -98,7 +98,7 @@ namespace Web.Base
                             {
                                 url0 = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(url)) + "?kind=" + sdr["kind"].ToString() + "&id=" + sdr["Id"].ToString();
                             }
-                            html1 += "<a href=\"" + url0 + "\" target=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(target)) + "\"><img src=\"" + img0 + "\" title=\"" + sdr["Subject"].ToString() + "\" alt=\"" + sdr["Title"].ToString() + "\"/></a>";
+                            html1 += "<a href=\"" + url0 + "\" target=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(target)) + "\"><img src=\"" + img0 + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(sdr["Subject"].ToString())) + "\" alt=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(sdr["Title"].ToString())) + "\"/></a>";
                         }
                         html += "</ul>";
                         html += "<div id=\"banner_list\">";
