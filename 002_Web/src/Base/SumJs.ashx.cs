@@ -22,7 +22,7 @@ namespace Web.Base
                         DataRow dr = Lib.GetFields("Web_Base", "Subject,Body", "Id = '" + o + "' AND Censor = 1");
                         if (dr != null)
                         {
-                            StringBuilder sb = new StringBuilder("<div class=\"box-head\"><div class=\"box-icon\">&nbsp;</div>" + dr["Subject"] + "</div>");
+                            StringBuilder sb = new StringBuilder("<div class=\"box-head\"><div class=\"box-icon\">&nbsp;</div>" + dr["Subject"].ToString().Replace("\\", "\\\\").Replace("'", "\\'") + "</div>");
                             sb.Append("<div class=\"box-body\">" + dr["Body"].ToString().Replace("'", "\"").Replace("\r\n", "") + "</div>");
                             context.Response.Write("document.write('<div class=\"box\">" + sb + "</div>');");
                         }
