@@ -33,7 +33,8 @@ namespace Web.Base
                     DataRow dr = Lib.GetFields("Web_Base", "Subject,Body", "Id = '" + id.Replace("'", "''") + "' AND Censor = 1");
                     if (dr != null)
                     {
-                        context.Response.Write("document.title = '" + dr["Subject"] + "';document.write('<p class=subject>" + dr["Subject"] + "</p>" + dr["Body"].ToString().Replace("'", "\"").Replace("\r\n", "") + "');");
+                        string subject = HttpUtility.JavaScriptStringEncode(dr["Subject"].ToString());
+                        context.Response.Write("document.title = '" + subject + "';document.write('<p class=subject>" + subject + "</p>" + HttpUtility.JavaScriptStringEncode(dr["Body"].ToString().Replace("'", "\"").Replace("\r\n", "")) + "');");
                         Lib.MyView("Web_Base", int.Parse(id), context.User.Identity.Name);
                     }
                 }
