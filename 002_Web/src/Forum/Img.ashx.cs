@@ -51,7 +51,7 @@ namespace Web.Forum
                     if (dr != null && dr[1].ToString().StartsWith("image/"))
                     {
                         sourceImage = new Bitmap(new MemoryStream((byte[])dr[0]));
-                        if ((width == 0 && height == 0) || (width >= sourceImage.Width && height >= sourceImage.Height))
+                        if ((width == 0 && height == 0) || ((width == 0 || width >= sourceImage.Width) && (height == 0 || height >= sourceImage.Height)))
                         {
                             context.Response.ClearContent();
                             context.Response.ContentType = dr[1].ToString();
@@ -101,7 +101,7 @@ namespace Web.Forum
                                 destImage.Save(ms, ImageFormat.Jpeg);
                             }
                             context.Response.ClearContent();
-                            context.Response.ContentType = dr[1].ToString();
+                            context.Response.ContentType = codec != null ? dr[1].ToString() : "image/jpeg";
                             context.Response.BinaryWrite(ms.ToArray());
                         }
                     }
