@@ -77,14 +77,14 @@ namespace Web.Forum
                         {
                             href.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Forum/" + (string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? url : dt.Rows[i]["Team"].ToString()) + "?kind=" + dt.Rows[i]["kind"].ToString() + "&id=" + dt.Rows[i]["Id"].ToString());
                         }
-                        sb.Append("<li><a href=\"" + HttpUtility.HtmlAttributeEncode(href.ToString()) + "\" title=" + dt.Rows[i]["Subject"].ToString() + " target=\"" + HttpUtility.HtmlAttributeEncode(target) + "\">" + dt.Rows[i]["Title"].ToString() + "</a></li>");
+                        sb.Append("<li><a href=\"" + HttpUtility.HtmlAttributeEncode(href.ToString()) + "\" title=\"" + HttpUtility.HtmlAttributeEncode(dt.Rows[i]["Subject"].ToString()) + "\" target=\"" + HttpUtility.HtmlAttributeEncode(target) + "\">" + HttpUtility.HtmlEncode(dt.Rows[i]["Title"].ToString()) + "</a></li>");
                     }
                     sb.Append("</ul>");
                     context.Response.Write("document.write('" + HttpUtility.JavaScriptStringEncode(sb.ToString()) + "');");
                 }
                 else
                 {
-                    context.Response.Write("document.write('<div style=\"text-align:center;letter-spacing:10px;\">" + Lib.GetField("Web_ForumKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'") + "</div>');");
+                    context.Response.Write("document.write('<div style=\"text-align:center;letter-spacing:10px;\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(Convert.ToString(Lib.GetField("Web_ForumKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'")))) + "</div>');");
 
                     int totaln = Convert.ToInt32(Lib.GetField("Web_Forum", "COUNT(*) AS Total", "Censor = 1 AND Kind LIKE '" + kind.Replace("'", "''") + "%'"));
                     int pagen = Convert.ToInt32(Math.Ceiling((double)totaln / amount));
@@ -111,6 +111,10 @@ namespace Web.Forum
                             if (context.Request.UrlReferrer != null)
                             {
                                 pageQuery = System.Text.RegularExpressions.Regex.Match(context.Request.UrlReferrer.ToString(), @"(\?|&)page=([^&]*)").Value;
+                                if (pageQuery.StartsWith("?"))
+                                {
+                                    pageQuery = "&" + pageQuery.Substring(1);
+                                }
                             }
                             string url = dr["Url"].ToString();
                             if (string.IsNullOrEmpty(url))
@@ -118,10 +122,10 @@ namespace Web.Forum
                                 url = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Forum/" + (string.IsNullOrEmpty(dr["Team"].ToString()) ? this.url : dr["Team"].ToString()) + "?kind=" + dr["kind"].ToString() + "&id=" + dr["Id"].ToString() + pageQuery;
                             }
 
-                            context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + AttributeInScript(url) + "\"" + (" title=" + dr["Subject"].ToString() + " target=\"" + AttributeInScript(target) + "\">" + dr["Title"].ToString()) + "</a><br>');");
+                            context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + AttributeInScript(url) + "\"" + (" title=\"" + AttributeInScript(dr["Subject"].ToString()) + "\" target=\"" + AttributeInScript(target) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(dr["Title"].ToString()))) + "</a><br>');");
                         }
 
-                        String query = context.Request.UrlReferrer.ToString();
+                        String query = context.Request.UrlReferrer != null ? context.Request.UrlReferrer.ToString() : "?page=";
                         if (reffer != null)
                         {
                             if (reffer.Count == 0)
