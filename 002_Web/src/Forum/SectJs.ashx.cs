@@ -72,11 +72,11 @@ namespace Web.Forum
 
                     if (width == 0)
                     {
-                        sb.Append("<li><a href=\"" + HttpUtility.HtmlAttributeEncode(href.ToString()) + "\"" + (" title=" + dt.Rows[i]["Subject"].ToString() + " target=\"" + HttpUtility.HtmlAttributeEncode(target) + "\">" + dt.Rows[i]["Title"].ToString()) + "</a></li>");
+                        sb.Append("<li><a href=\"" + HttpUtility.HtmlAttributeEncode(href.ToString()) + "\"" + (" title=\"" + HttpUtility.HtmlAttributeEncode(dt.Rows[i]["Subject"].ToString()) + "\" target=\"" + HttpUtility.HtmlAttributeEncode(target) + "\">" + HttpUtility.HtmlEncode(dt.Rows[i]["Title"].ToString())) + "</a></li>");
                     }
                     else
                     {
-                        sb.Append("<li><span class=\"box-date\">" + dt.Rows[i]["SendTime"].ToString() + "</span><a href=\"" + HttpUtility.HtmlAttributeEncode(href.ToString()) + "\"" + (" title=" + dt.Rows[i]["Subject"].ToString() + " target=\"" + HttpUtility.HtmlAttributeEncode(target) + "\">" + dt.Rows[i]["Title"].ToString()) + "</a></li>");
+                        sb.Append("<li><span class=\"box-date\">" + dt.Rows[i]["SendTime"].ToString() + "</span><a href=\"" + HttpUtility.HtmlAttributeEncode(href.ToString()) + "\"" + (" title=\"" + HttpUtility.HtmlAttributeEncode(dt.Rows[i]["Subject"].ToString()) + "\" target=\"" + HttpUtility.HtmlAttributeEncode(target) + "\">" + HttpUtility.HtmlEncode(dt.Rows[i]["Title"].ToString())) + "</a></li>");
                     }
                 }
                 sb.Append("</ul></div>");
