@@ -56,7 +56,7 @@ namespace Web.Help
                     if (dr != null && dr[1].ToString().StartsWith("image/"))
                     {
                         originalImage = new Bitmap(new System.IO.MemoryStream((byte[])dr[0]));
-                        if ((width == 0 && height == 0) || (width >= originalImage.Width && height >= originalImage.Height))
+                        if ((width == 0 && height == 0) || ((width == 0 || width >= originalImage.Width) && (height == 0 || height >= originalImage.Height)))
                         {
                             context.Response.ClearContent();
                             context.Response.ContentType = dr[1].ToString();
