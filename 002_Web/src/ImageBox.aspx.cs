@@ -25,7 +25,7 @@ public partial class Admin_System_Common_ImageBox : Th.App.Handler.PageState
         {
             if (SystemHelp.ReturnRequest("id") != "")
             {
-                TBLOB _Item = TBLOB.D.Single(_p => _p.Id == int.Parse(Session["Image"].ToString()));
+                TBLOB _Item = TBLOB.D.SingleOrDefault(_p => _p.Id == int.Parse(SystemHelp.ReturnRequest("id")));
                 if (_Item != null)
                 {
                     Hd_Id.Value = SystemHelp.ReturnRequest("id");
