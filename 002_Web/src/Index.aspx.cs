@@ -31,7 +31,8 @@ namespace Web
             object m = Request.QueryString["m"];
             if (m != null)
             {
-                if (Convert.ToInt16(m) == 1)
+                short mv;
+                if (short.TryParse(m.ToString(), out mv) && mv == 1)
                 {
                     Session["Mobile"] = true;
                 }
