@@ -59,7 +59,7 @@ namespace Web.Info
                     {
                         originalBmp = new Bitmap(new MemoryStream((byte[])Info[0]));
                         //只是定义高和宽，不如原图大时，按原图；也没定义高和宽，则按原图；否则按一定的比例缩放和裁切
-                        if ((width == 0 && height == 0) || (width >= originalBmp.Width && height >= originalBmp.Height))
+                        if ((width == 0 && height == 0) || ((width == 0 || width >= originalBmp.Width) && (height == 0 || height >= originalBmp.Height)))
                         {
                             context.Response.ClearContent();
                             context.Response.ContentType = Info[1].ToString();
