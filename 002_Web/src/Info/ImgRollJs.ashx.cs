@@ -81,7 +81,7 @@ namespace Web.Info
                             TUrl = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/" + (string.IsNullOrEmpty(sdr["Team"].ToString()) ? url : sdr["Team"].ToString()) + "?kind=" + sdr["kind"].ToString() + "&id=" + sdr["Id"].ToString();
                         }
                         String TImg = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/Img.ashx?id=" + sdr["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
-                        Imgs += "<a href=\"" + ScriptAttribute(TUrl) + "\" target=\"" + ScriptAttribute(target) + "\" title = \"" + sdr["Subject"].ToString().Replace("'", "\"") + "\"><img src=\"" + TImg + "\" style=\"border: solid 1px #ffffff;\"/></a>";
+                        Imgs += "<a href=\"" + ScriptAttribute(TUrl) + "\" target=\"" + ScriptAttribute(target) + "\" title = \"" + ScriptAttribute(sdr["Subject"].ToString()) + "\"><img src=\"" + TImg + "\" style=\"border: solid 1px #ffffff;\"/></a>";
                     }
                     Imgs += "</nobr></td><td id=Roll2></td></tr></table></div>";
 
