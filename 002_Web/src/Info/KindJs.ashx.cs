@@ -62,11 +62,11 @@ namespace Web.Info
 
                         if (direction == "horizontal")
                         {
-                            context.Response.Write("document.write('<a href=" + TUrl + " target=\"" + ScriptAttribute(string.IsNullOrEmpty(sdr["Target"].ToString()) ? target : sdr["Target"].ToString()) + "\" title = " + sdr["Name"].ToString().Replace("'", "\"") + ">" + sdr["Title"].ToString().Replace("'", "\"") + "</a>&nbsp;');");
+                            context.Response.Write("document.write('<a href=\"" + ScriptAttribute(TUrl) + "\" target=\"" + ScriptAttribute(string.IsNullOrEmpty(sdr["Target"].ToString()) ? target : sdr["Target"].ToString()) + "\" title=\"" + ScriptAttribute(sdr["Name"].ToString()) + "\">" + ScriptAttribute(sdr["Title"].ToString()) + "</a>&nbsp;');");
                         }
                         else
                         {
-                            context.Response.Write("document.write('<a href=" + TUrl + " target=\"" + ScriptAttribute(string.IsNullOrEmpty(sdr["Target"].ToString()) ? target : sdr["Target"].ToString()) + "\" title = " + sdr["Name"].ToString().Replace("'", "\"") + ">" + sdr["Title"].ToString().Replace("'", "\"") + "</a><br/>');");
+                            context.Response.Write("document.write('<a href=\"" + ScriptAttribute(TUrl) + "\" target=\"" + ScriptAttribute(string.IsNullOrEmpty(sdr["Target"].ToString()) ? target : sdr["Target"].ToString()) + "\" title=\"" + ScriptAttribute(sdr["Name"].ToString()) + "\">" + ScriptAttribute(sdr["Title"].ToString()) + "</a><br/>');");
                         }
                     }
                 }
