@@ -81,7 +81,7 @@ namespace Web.Info
                         {
                             href.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/" + (string.IsNullOrEmpty(new_table.Rows[i]["Team"].ToString()) ? this.url : new_table.Rows[i]["Team"].ToString()) + "?kind=" + new_table.Rows[i]["kind"].ToString() + "&id=" + new_table.Rows[i]["Id"].ToString());
                         }
-                        list.Append("<li><a href=\"" + ScriptAttribute(href.ToString()) + "\" title=" + new_table.Rows[i]["Subject"].ToString() + " target=\"" + ScriptAttribute(target) + "\">" + new_table.Rows[i]["Title"].ToString() + "</a></li>");
+                        list.Append("<li><a href=\"" + ScriptAttribute(href.ToString()) + "\" title=\"" + ScriptAttribute(new_table.Rows[i]["Subject"].ToString()) + "\" target=\"" + ScriptAttribute(target) + "\">" + ScriptAttribute(new_table.Rows[i]["Title"].ToString()) + "</a></li>");
                     }
                     list.Append("</ul>");
                     context.Response.Write("document.write('" + list + "');");
@@ -117,10 +117,10 @@ namespace Web.Info
                             {
                                 TUrl = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/" + (string.IsNullOrEmpty(sdr["Team"].ToString()) ? url : sdr["Team"].ToString()) + "?kind=" + sdr["kind"].ToString() + "&id=" + sdr["Id"].ToString() + RequestPage;
                             }
-                            context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + ScriptAttribute(TUrl) + "\" title=" + sdr["Subject"].ToString() + " target=\"" + ScriptAttribute(target) + "\">" + sdr["Title"].ToString() + "</a><br>');");
+                            context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + ScriptAttribute(TUrl) + "\" title=\"" + ScriptAttribute(sdr["Subject"].ToString()) + "\" target=\"" + ScriptAttribute(target) + "\">" + ScriptAttribute(sdr["Title"].ToString()) + "</a><br>');");
                         }
 
-                        String strUrl = context.Request.UrlReferrer.ToString();
+                        String strUrl = context.Request.UrlReferrer != null ? context.Request.UrlReferrer.ToString() : "?page=";
                         if (qscoll != null)
                         {
                             if (qscoll.Count == 0)
@@ -137,8 +137,8 @@ namespace Web.Info
                         }
                         else
                         {
-                            context.Response.Write("document.write('<A HREF=\"" + System.Text.RegularExpressions.Regex.Replace(strUrl, "page=([^&]*)", "page=1") + "\"><span style=font-family:webdings;font-size:larger>9</span></A>');");
-                            context.Response.Write("document.write('<A HREF=\"" + System.Text.RegularExpressions.Regex.Replace(strUrl, "page=([^&]*)", "page=" + (page - 1)) + "\"><span style=font-family:webdings;font-size:larger>7</span></A>');");
+                            context.Response.Write("document.write('<A HREF=\"" + ScriptAttribute(System.Text.RegularExpressions.Regex.Replace(strUrl, "page=([^&]*)", "page=1")) + "\"><span style=font-family:webdings;font-size:larger>9</span></A>');");
+                            context.Response.Write("document.write('<A HREF=\"" + ScriptAttribute(System.Text.RegularExpressions.Regex.Replace(strUrl, "page=([^&]*)", "page=" + (page - 1))) + "\"><span style=font-family:webdings;font-size:larger>7</span></A>');");
                         }
 
                         context.Response.Write("document.write('" + RowAmount + "条 第" + page + "页/共" + PageAmount + "页');");
@@ -151,8 +151,8 @@ namespace Web.Info
                         }
                         else
                         {
-                            context.Response.Write("document.write('<A HREF=\"" + System.Text.RegularExpressions.Regex.Replace(strUrl, "page=([^&]*)", "page=" + (page + 1)) + "\"><span style=font-family:webdings;font-size:larger>8</span></A>');");
-                            context.Response.Write("document.write('<A HREF=\"" + System.Text.RegularExpressions.Regex.Replace(strUrl, "page=([^&]*)", "page=" + PageAmount) + "\"><span style=font-family:webdings;font-size:larger>:</span></A>');");
+                            context.Response.Write("document.write('<A HREF=\"" + ScriptAttribute(System.Text.RegularExpressions.Regex.Replace(strUrl, "page=([^&]*)", "page=" + (page + 1))) + "\"><span style=font-family:webdings;font-size:larger>8</span></A>');");
+                            context.Response.Write("document.write('<A HREF=\"" + ScriptAttribute(System.Text.RegularExpressions.Regex.Replace(strUrl, "page=([^&]*)", "page=" + PageAmount)) + "\"><span style=font-family:webdings;font-size:larger>:</span></A>');");
                         }
 
                         context.Response.Write("document.write('</div>');");
