@@ -54,7 +54,7 @@ namespace Web.Info
                         {
                             TUrl =  (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/View.aspx?kind=" + sdr["kind"].ToString() + "&id=" + sdr["Id"].ToString();
                         }
-                        Str += "document.write('<span style=color:orange;font-family:webdings>4</span><a href=" + TUrl + " target=\"" + ScriptAttribute(target) + "\">" + sdr["Subject"].ToString().Replace("'", "\"") + "</a>&nbsp;');";
+                        Str += "document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + ScriptAttribute(TUrl) + "\" target=\"" + ScriptAttribute(target) + "\">" + sdr["Subject"].ToString().Replace("'", "\"") + "</a>&nbsp;');";
                     }
 
                     context.Response.Write(Str+"document.write('</marquee>');");
