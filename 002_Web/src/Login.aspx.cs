@@ -183,7 +183,11 @@ namespace Web
             string data = "\"\"";
             string error = "";
 
-            if (Membership.ValidateUser(UserName, PassWord))
+            if (!IPAllowed(UserName, HttpContext.Current.Request.UserHostAddress))
+            {
+                error = "当前IP地址不允许登录！";
+            }
+            else if (Membership.ValidateUser(UserName, PassWord))
             {
                 FormsAuthenticationTicket loginTicket = new FormsAuthenticationTicket(1, UserName, DateTime.Now, DateTime.Now.AddYears(1), true, "");
                 string encryLoginTicket = FormsAuthentication.Encrypt(loginTicket);
@@ -197,12 +201,29 @@ namespace Web
             return "{\"data\":" + data + ",\"error\":\"" + error + "\"}";
         }
 
+        private static bool IPAllowed(string UserName, string address)
+        {
+            string IPs = Lib.Value2Sql("system_UserDetail", "AllowIP", "UserName", UserName);
+            if (IPs == null || IPs == "")
+                return true;
+            string[] sArrayIP = address.Split(new Char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
+            if (sArrayIP.Length != 4)
+                return true;
+            IPs = ("," + IPs + ",").Replace(".*,", "." + sArrayIP[sArrayIP.Length - 1] + ",");
+            IPs = IPs.Replace(".*." + sArrayIP[sArrayIP.Length - 1] + ",", "." + sArrayIP[sArrayIP.Length - 2] + "." + sArrayIP[sArrayIP.Length - 1] + ",");
+            IPs = IPs.Replace(".*." + sArrayIP[sArrayIP.Length - 2] + "." + sArrayIP[sArrayIP.Length - 1] + ",", "." + sArrayIP[sArrayIP.Length - 3] + "." + sArrayIP[sArrayIP.Length - 2] + "." + sArrayIP[sArrayIP.Length - 1] + ",");
+            return IPs.Contains("," + address + ",");
+        }
+
         [WebMethod]
         public static string logout()
         {
             MembershipUser mu = Membership.GetUser();
-            mu.LastActivityDate = mu.LastActivityDate.Subtract(new TimeSpan(0, Membership.UserIsOnlineTimeWindow + 1, 0));
-            Membership.UpdateUser(mu);
+            if (mu != null)
+            {
+                mu.LastActivityDate = mu.LastActivityDate.Subtract(new TimeSpan(0, Membership.UserIsOnlineTimeWindow + 1, 0));
+                Membership.UpdateUser(mu);
+            }
             FormsAuthentication.SignOut();
 
             return "{\"data\":\"" + FormsAuthentication.FormsCookieName + "\",\"error\":\"\"}";
