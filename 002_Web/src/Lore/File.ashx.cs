@@ -48,12 +48,13 @@ namespace Web.Lore
                     if (down == null && (fileType.StartsWith("image/") || Array.IndexOf(InlineTypes, fileType) >= 0))
                     {
                         context.Response.ContentType = fileType;
+                        context.Response.AddHeader("content-disposition", "inline;filename=\"" + Lib.ToHexString(fileName) + "\"");
                     }
                     else
                     {
                         context.Response.ContentType = "APPLICATION/OCTET-STREAM";
+                        context.Response.AddHeader("content-disposition", "attachment;filename=\"" + Lib.ToHexString(fileName) + "\"");
                     }
-                    context.Response.AddHeader("content-disposition", "attachment;filename=\"" + Lib.ToHexString(fileName) + "\"");
                     context.Response.BinaryWrite((byte[])reader[column]);
                 }
                 reader.Close();
