@@ -106,8 +106,8 @@ namespace Web.Lore
                                 newBitmap.Save(memoryStream, ImageFormat.Jpeg);
                             }
                             context.Response.ClearContent();
-                            context.Response.ContentType = file[1].ToString();
-                            context.Response.BinaryWrite(memoryStream.GetBuffer());
+                            context.Response.ContentType = imageCodecInfo != null ? file[1].ToString() : "image/jpeg";
+                            context.Response.BinaryWrite(memoryStream.ToArray());
                         }
                     }
                 }
