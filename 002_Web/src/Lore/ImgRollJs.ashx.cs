@@ -80,7 +80,7 @@ namespace Web.Lore
                             href = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/" + (string.IsNullOrEmpty(dr["Team"].ToString()) ? url: dr["Team"].ToString()) + "?kind=" + dr["Kind"] + "&id=" + dr["Id"];
                         }
                         string src = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/Img.ashx?id=" + dr["Id"] + "&fid=0&width=" + width + "&height=" + height + "";
-                        script += "<a href=\"" + EncodeAttribute(href) + "\" target=\"" + EncodeAttribute(target) + "\" title = \"" + dr["Subject"].ToString().Replace("'", "\"") + "\"><img src=\"" + src + "\" style=\"border: solid 1px #ffffff;\"/></a>";
+                        script += "<a href=\"" + EncodeAttribute(href) + "\" target=\"" + EncodeAttribute(target) + "\" title = \"" + EncodeAttribute(dr["Subject"].ToString()) + "\"><img src=\"" + src + "\" style=\"border: solid 1px #ffffff;\"/></a>";
                     }
                     script += "</nobr></td><td id=Roll2></td></tr></table></div>";
                     context.Response.Write("document.write('" + script + "');");
