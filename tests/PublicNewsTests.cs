@@ -117,7 +117,7 @@ namespace Web.Tests
             var anon = new Site();
             string list = Text((await anon.Get("Lore/ListJs.ashx?kind=" + top)).body);
             Assert.Contains(">" + shown + "</a>", list);
-            Assert.Contains($"<a href=\"/Lore/view.aspx?kind={sub}&id={id}\" title={shown}", list);
+            Assert.Contains($"<a href=\"/Lore/view.aspx?kind={sub}&id={id}\" title=\"{shown}\"", list);
             Assert.DoesNotContain(draft, list);
             Assert.Equal("", (await anon.Get("Lore/ViewJs.ashx?id=" + draftId)).body);
             Assert.Contains("<div class=subject>" + shown + "</div>", (await anon.Get("Lore/ViewJs.ashx?id=" + id)).body);

@@ -76,7 +76,7 @@ namespace Web.Lore
                         {
                             href.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/" + (string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? url : dt.Rows[i]["Team"].ToString()) + "?kind=" + dt.Rows[i]["Kind"] + "&id=" + dt.Rows[i]["Id"]);
                         }
-                        temp.Append("<li><a href=\"" + EncodeAttribute(href.ToString()) + "\" title=" + dt.Rows[i]["Subject"] + " target=\"" + EncodeAttribute(target) + "\">" + dt.Rows[i]["Title"] + "</a></li>");
+                        temp.Append("<li><a href=\"" + EncodeAttribute(href.ToString()) + "\" title=\"" + EncodeAttribute(dt.Rows[i]["Subject"].ToString()) + "\" target=\"" + EncodeAttribute(target) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(dt.Rows[i]["Title"].ToString())) + "</a></li>");
                     }
                     temp.Append("</ul>");
                     context.Response.Write("document.write('" + temp + "');");
@@ -84,7 +84,7 @@ namespace Web.Lore
                 else
                 {
                     context.Response.Write("document.write('<div style=\"text-align:center;letter-spacing:10px;\">" +
-                                           Lib.GetField("Web_LoreKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'") +
+                                           HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(Convert.ToString(Lib.GetField("Web_LoreKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'")))) +
                                            "</div>');");
                     int total = Convert.ToInt32(Lib.GetField("Web_Lore", "COUNT(*) AS Total", "Censor = 1 AND Kind LIKE '" + kind.Replace("'", "''") + "%'"));
                     int totalPage = Convert.ToInt32(Math.Ceiling(total * 1.0 / amount));
@@ -107,16 +107,16 @@ namespace Web.Lore
                             string querystring = "";
                             if (context.Request.UrlReferrer != null)
                             {
-                                querystring = Regex.Match(context.Request.UrlReferrer.ToString(), @"(\?|&)page=([^&]*)").Value;
+                                querystring = Regex.Replace(Regex.Match(context.Request.UrlReferrer.ToString(), @"(\?|&)page=([^&]*)").Value, @"^\?", "&");
                             }
                             string href = dr["Url"].ToString();
                             if (string.IsNullOrEmpty(href))
                             {
                                 href = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/" + (string.IsNullOrEmpty(dr["Team"].ToString()) ? url : dr["Team"].ToString()) + "?kind=" + dr["Kind"] + "&id=" + dr["Id"] + querystring;
                             }
-                            context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + EncodeAttribute(href) + "\" title=" + dr["Subject"] + " target=\"" + EncodeAttribute(target) + "\">" + dr["Title"] + "</a><br>');");
+                            context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + EncodeAttribute(href) + "\" title=\"" + EncodeAttribute(dr["Subject"].ToString()) + "\" target=\"" + EncodeAttribute(target) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(dr["Title"].ToString())) + "</a><br>');");
                         }
-                        string refurl = context.Request.UrlReferrer.ToString();
+                        string refurl = context.Request.UrlReferrer != null ? context.Request.UrlReferrer.ToString() : "?page=";
                         if (referrer != null)
                         {
                             if (referrer.Count == 0)
