@@ -53,9 +53,9 @@ namespace Web.Lore
 						stb2.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/" + (string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? Encode(url) : dt.Rows[i]["Team"].ToString()) + "?kind=" + dt.Rows[i]["kind"].ToString() + "&id=" + dt.Rows[i]["Id"].ToString());
 					}
 					if (width == 0) {
-						stb.Append("<li><a href=\"" + stb2 + "\" title=" + dt.Rows[i]["Subject"].ToString() + " target=\"" + Encode(target) + "\">" + dt.Rows[i]["Title"].ToString() + "</a></li>");
+						stb.Append("<li><a href=\"" + stb2 + "\" title=\"" + Encode(dt.Rows[i]["Subject"].ToString()) + "\" target=\"" + Encode(target) + "\">" + Encode(dt.Rows[i]["Title"].ToString()) + "</a></li>");
 					} else {
-						stb.Append("<li><span class=\"box-date\">" + dt.Rows[i]["SendTime"].ToString() + "</span><a href=\"" + stb2 + "\" title=" + dt.Rows[i]["Subject"].ToString() + " target=\"" + Encode(target) + "\">" + dt.Rows[i]["Title"].ToString() + "</a></li>");
+						stb.Append("<li><span class=\"box-date\">" + dt.Rows[i]["SendTime"].ToString() + "</span><a href=\"" + stb2 + "\" title=\"" + Encode(dt.Rows[i]["Subject"].ToString()) + "\" target=\"" + Encode(target) + "\">" + Encode(dt.Rows[i]["Title"].ToString()) + "</a></li>");
 					}
 				}
 				stb.Append("</ul></div>");
