@@ -83,7 +83,7 @@ namespace Web.Lore
 							if (string.IsNullOrEmpty(lnkPath)) {
 								lnkPath = ((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/" + Encode(url) + "?kind=" + myReader["kind"].ToString() + "&id=" + myReader["Id"].ToString());
 							}
-							strTemp2 += "<a href=\"" + lnkPath + "\" target=\"" + Encode(target) + "\"><img src=\"" + picPath + "\" title=\"" + myReader["Subject"].ToString() + "\" alt=\"" + myReader["Title"].ToString() + "\"/></a>";
+							strTemp2 += "<a href=\"" + lnkPath + "\" target=\"" + Encode(target) + "\"><img src=\"" + picPath + "\" title=\"" + Encode(myReader["Subject"].ToString()) + "\" alt=\"" + Encode(myReader["Title"].ToString()) + "\"/></a>";
 						}
 						strTemp += "</ul>";
 						strTemp += "<div id=\"banner_list\">";
