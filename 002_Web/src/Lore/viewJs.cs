@@ -40,7 +40,7 @@ namespace Web.Lore
 					DataRow dr = Lib.GetFields("Web_Lore", "Subject,Body,Source,Author,CONVERT (nvarchar(10), SendTime, 120) AS SendTime,ViewAmount", "Id = '" + id.Replace("'", "''") + "' AND Censor = 1");
 					if (dr != null)
 					{
-						context.Response.Write("document.title = '" + dr["Subject"] + "';document.write('<p><div class=subject>" + dr["Subject"] + "</div><hr/><div align=center>" + (string.IsNullOrEmpty(dr["Source"].ToString()) ? "" : ("来源：" + dr["Source"] + "&nbsp;&nbsp;&nbsp;&nbsp;")) + (string.IsNullOrEmpty(dr["Author"].ToString()) ? "" : ("作者：" + dr["Author"] + "&nbsp;&nbsp;&nbsp;&nbsp;")) + "日期：" + dr["SendTime"] + "&nbsp;&nbsp;&nbsp;&nbsp;浏览量：" + dr["ViewAmount"] + "</div></p>" + dr["Body"].ToString().Replace("'", "\"").Replace("\r\n", "") + "');");
+						context.Response.Write("document.title = '" + HttpUtility.JavaScriptStringEncode(dr["Subject"].ToString()) + "';document.write('<p><div class=subject>" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(dr["Subject"].ToString())) + "</div><hr/><div align=center>" + (string.IsNullOrEmpty(dr["Source"].ToString()) ? "" : ("来源：" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(dr["Source"].ToString())) + "&nbsp;&nbsp;&nbsp;&nbsp;")) + (string.IsNullOrEmpty(dr["Author"].ToString()) ? "" : ("作者：" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(dr["Author"].ToString())) + "&nbsp;&nbsp;&nbsp;&nbsp;")) + "日期：" + dr["SendTime"] + "&nbsp;&nbsp;&nbsp;&nbsp;浏览量：" + dr["ViewAmount"] + "</div></p>" + HttpUtility.JavaScriptStringEncode(dr["Body"].ToString().Replace("'", "\"").Replace("\r\n", "")) + "');");
 						Lib.MyView("Web_Lore", int.Parse(id), context.User.Identity.Name);
 					}
 				}
