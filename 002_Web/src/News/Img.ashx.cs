@@ -69,8 +69,8 @@ namespace Web.News
                             }
                             else { destImg.Save(msImg, ImageFormat.Jpeg); }
                             context.Response.ClearContent();
-                            context.Response.ContentType = row[1].ToString();
-                            context.Response.BinaryWrite(msImg.GetBuffer());
+                            context.Response.ContentType = myImageCodecInfo != null ? row[1].ToString() : "image/jpeg";
+                            context.Response.BinaryWrite(msImg.ToArray());
                         }
                     }
                 }
