@@ -49,7 +49,7 @@ namespace Web.News
                         string s_link = rower["Url"].ToString();
                         if (string.IsNullOrEmpty(s_link)) { s_link = ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/News/" + (string.IsNullOrEmpty(rower["Team"].ToString()) ? url : rower["Team"].ToString()) + "?kind=" + rower["kind"].ToString() + "&id=" + rower["Id"].ToString(); }
                         string s_img = ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/News/Img.ashx?id=" + rower["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
-                        tmpStr = tmpStr + "<a href=\"" + EncodeAttribute(s_link) + "\" target=\"" + EncodeAttribute(target) + "\" title = \"" + rower["Subject"].ToString().Replace("'", "\"") + "\"><img src=\"" + s_img + "\" style=\"border: solid 1px #ffffff;\"/></a>";
+                        tmpStr = tmpStr + "<a href=\"" + EncodeAttribute(s_link) + "\" target=\"" + EncodeAttribute(target) + "\" title = \"" + EncodeAttribute(rower["Subject"].ToString()) + "\"><img src=\"" + s_img + "\" style=\"border: solid 1px #ffffff;\"/></a>";
                     }
                     tmpStr = tmpStr + "</nobr></td><td id=Roll2></td></tr></table></div>";
                     context.Response.Write("document.write('" + tmpStr + "');");
