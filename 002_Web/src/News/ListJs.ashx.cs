@@ -54,7 +54,7 @@ namespace Web.News
                         {
                             topURL.Append(((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/News/" + (string.IsNullOrEmpty(topRow.Rows[i]["Team"].ToString()) ? url : topRow.Rows[i]["Team"].ToString()) + "?kind=" + topRow.Rows[i]["kind"].ToString() + "&id=" + topRow.Rows[i]["Id"].ToString());
                         }
-                        topHtml.Append("<li><a href=\"" + EncodeAttribute(topURL.ToString()) + "\" title=" + topRow.Rows[i]["Subject"].ToString() + " target=\"" + EncodeAttribute(target) + "\">" + topRow.Rows[i]["Title"].ToString() + "</a></li>");
+                        topHtml.Append("<li><a href=\"" + EncodeAttribute(topURL.ToString()) + "\" title=\"" + EncodeAttribute(topRow.Rows[i]["Subject"].ToString()) + "\" target=\"" + EncodeAttribute(target) + "\">" + EncodeAttribute(topRow.Rows[i]["Title"].ToString()) + "</a></li>");
                     }
                     topHtml.Append("</ul>");
                     context.Response.Write("document.write('" + topHtml + "');");
@@ -82,9 +82,9 @@ namespace Web.News
                             }
                             newsUrl = rowNews["Url"].ToString();
                             if (string.IsNullOrEmpty(newsUrl)) { newsUrl = ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/News/" + (string.IsNullOrEmpty(rowNews["Team"].ToString()) ? url : rowNews["Team"].ToString()) + "?kind=" + rowNews["kind"].ToString() + "&id=" + rowNews["Id"].ToString() + newsSymbol; }
-                            context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + EncodeAttribute(newsUrl) + "\" title=" + rowNews["Subject"].ToString() + " target=\"" + EncodeAttribute(target) + "\">" + rowNews["Title"].ToString() + "</a><br>');");
+                            context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + EncodeAttribute(newsUrl) + "\" title=\"" + EncodeAttribute(rowNews["Subject"].ToString()) + "\" target=\"" + EncodeAttribute(target) + "\">" + EncodeAttribute(rowNews["Title"].ToString()) + "</a><br>');");
                         }
-                        string urlStr = context.Request.UrlReferrer.ToString();
+                        string urlStr = context.Request.UrlReferrer != null ? context.Request.UrlReferrer.ToString() : "?page=";
                         if (nvc != null)
                         {
                             if (nvc.Count == 0)
@@ -104,8 +104,8 @@ namespace Web.News
                         }
                         else
                         {
-                            context.Response.Write("document.write('<A HREF=\"" + Regex.Replace(urlStr, @"page=([^&]*)", "page=1") + "\"><span style=font-family:webdings;font-size:larger>9</span></A>');");
-                            context.Response.Write("document.write('<A HREF=\"" + Regex.Replace(urlStr, @"page=([^&]*)", "page=" + (page - 1)) + "\"><span style=font-family:webdings;font-size:larger>7</span></A>');");
+                            context.Response.Write("document.write('<A HREF=\"" + EncodeAttribute(Regex.Replace(urlStr, @"page=([^&]*)", "page=1")) + "\"><span style=font-family:webdings;font-size:larger>9</span></A>');");
+                            context.Response.Write("document.write('<A HREF=\"" + EncodeAttribute(Regex.Replace(urlStr, @"page=([^&]*)", "page=" + (page - 1))) + "\"><span style=font-family:webdings;font-size:larger>7</span></A>');");
                         }
                         context.Response.Write("document.write('" + totalInt + "条 第" + page + "页/共" + totalPageInt + "页');");
                         context.Response.Write("document.write(' ');");
@@ -116,8 +116,8 @@ namespace Web.News
                         }
                         else
                         {
-                            context.Response.Write("document.write('<A HREF=\"" + Regex.Replace(urlStr, @"page=([^&]*)", "page=" + (page + 1)) + "\"><span style=font-family:webdings;font-size:larger>8</span></A>');");
-                            context.Response.Write("document.write('<A HREF=\"" + Regex.Replace(urlStr, @"page=([^&]*)", "page=" + totalPageInt) + "\"><span style=font-family:webdings;font-size:larger>:</span></A>');");
+                            context.Response.Write("document.write('<A HREF=\"" + EncodeAttribute(Regex.Replace(urlStr, @"page=([^&]*)", "page=" + (page + 1))) + "\"><span style=font-family:webdings;font-size:larger>8</span></A>');");
+                            context.Response.Write("document.write('<A HREF=\"" + EncodeAttribute(Regex.Replace(urlStr, @"page=([^&]*)", "page=" + totalPageInt)) + "\"><span style=font-family:webdings;font-size:larger>:</span></A>');");
                         }
                         context.Response.Write("document.write('</div>');");
                     }
