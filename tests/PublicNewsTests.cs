@@ -56,7 +56,7 @@ namespace Web.Tests
                 + $"<script src=\"/News/KindJs.ashx?kind={top}\"></script><script src=\"/News/ImgRollJs.ashx?kind={top}\"></script><script src=\"/News/SlideJs.ashx?kind={top}\"></script>");
             string home = await Open("News/News.aspx");
             string view = $"/News/View.aspx?kind={sub}&id={id}";
-            Assert.Contains("<span class=\"box-date\">" + DateTime.Now.ToString("yyyy-MM-dd") + "</span><a href=\"" + view + "\" title=" + subject, home); // SectJs
+            Assert.Contains("<span class=\"box-date\">" + DateTime.Now.ToString("yyyy-MM-dd") + "</span><a href=\"" + view + "\" title=\"" + subject, home); // SectJs
             Assert.Contains(">" + older + "</a>", home);                                                     // RollJs
             Assert.Contains("/News/List.aspx?kind=" + sub, home);                                             // KindJs
             Assert.Contains($"<img src=\"/News/Img.ashx?id={id}&fid=0&width=80&height=60\"", home);           // ImgRollJs: the picture item only

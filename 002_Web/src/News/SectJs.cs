@@ -76,11 +76,11 @@ namespace Web.News
                     }
                     if (width == 0)
                     {
-                        sb.Append("<li>" + (Convert.ToInt32(dt.Rows[i]["FileSize"]) == 0 ? "" : "<span style=\"color:red\">[图]</span>") + "<a href=\"" + AttrEncode(sb1.ToString()) + "\" title=" + dt.Rows[i]["Subject"].ToString() + " target=\"" + AttrEncode(target) + "\">" + dt.Rows[i]["Title"].ToString() + "</a></li>");
+                        sb.Append("<li>" + (Convert.ToInt32(dt.Rows[i]["FileSize"]) == 0 ? "" : "<span style=\"color:red\">[图]</span>") + "<a href=\"" + AttrEncode(sb1.ToString()) + "\" title=\"" + AttrEncode(dt.Rows[i]["Subject"].ToString()) + "\" target=\"" + AttrEncode(target) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(dt.Rows[i]["Title"].ToString())) + "</a></li>");
                     }
                     else
                     {
-                        sb.Append("<li>" + (Convert.ToInt32(dt.Rows[i]["FileSize"]) == 0 ? "" : "<span style=\"color:red\">[图]</span>") + "<span class=\"box-date\">" + dt.Rows[i]["SendTime"].ToString() + "</span><a href=\"" + AttrEncode(sb1.ToString()) + "\" title=" + dt.Rows[i]["Subject"].ToString() + " target=\"" + AttrEncode(target) + "\">" + dt.Rows[i]["Title"].ToString() + "</a></li>");
+                        sb.Append("<li>" + (Convert.ToInt32(dt.Rows[i]["FileSize"]) == 0 ? "" : "<span style=\"color:red\">[图]</span>") + "<span class=\"box-date\">" + dt.Rows[i]["SendTime"].ToString() + "</span><a href=\"" + AttrEncode(sb1.ToString()) + "\" title=\"" + AttrEncode(dt.Rows[i]["Subject"].ToString()) + "\" target=\"" + AttrEncode(target) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(dt.Rows[i]["Title"].ToString())) + "</a></li>");
                     }
                 }
                 sb.Append("</ul></div>");
