@@ -94,7 +94,7 @@ namespace Web.News
                             {
                                 url = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/News/" + this.url + "?kind=" + sqlDataReader["kind"].ToString() + "&id=" + sqlDataReader["Id"].ToString();
                             }
-                            image += "<a href=\"" + EncodeAttribute(url) + "\" target=\"" + EncodeAttribute(target) + "\"><img src=\"" + img + "\" title=\"" + sqlDataReader["Subject"].ToString() + "\" alt=\"" + sqlDataReader["Title"].ToString() + "\"/></a>";
+                            image += "<a href=\"" + EncodeAttribute(url) + "\" target=\"" + EncodeAttribute(target) + "\"><img src=\"" + img + "\" title=\"" + EncodeAttribute(sqlDataReader["Subject"].ToString()) + "\" alt=\"" + EncodeAttribute(sqlDataReader["Title"].ToString()) + "\"/></a>";
                         }
                         js += "</ul>";
                         js += "<div id=\"banner_list\">";
