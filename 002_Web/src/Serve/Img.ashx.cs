@@ -73,7 +73,7 @@ namespace Web.Serve
                     if (row != null && row[1].ToString().StartsWith("image/"))
                     {
                         bitmap = new Bitmap(new MemoryStream((byte[])row[0]));
-                        if ((width == 0 && height == 0) || width >= bitmap.Width && height >= bitmap.Height)
+                        if ((width == 0 || width >= bitmap.Width) && (height == 0 || height >= bitmap.Height))
                         {
                             context.Response.ClearContent();
                             context.Response.ContentType = row[1].ToString();
