@@ -109,7 +109,7 @@ namespace Web.Serve
                         sqlcn.Open();
                     }
                     SqlDataReader sqlrd = sqlcd.ExecuteReader();
-                    string buf = "<div id=Roll style=overflow:hidden;width:" + width + "px;height:" + height + "px; onmouseover=clearInterval(MyMar); onmouseout=MyMar=setInterval(Marquee,speed);><table border=0 cellpadding=0 cellspacing=0><tr><td id=Roll1><nobr>";
+                    string buf = "<div id=Roll style=overflow:hidden;width:" + rollWidth + "px;height:" + height + "px; onmouseover=clearInterval(MyMar); onmouseout=MyMar=setInterval(Marquee,speed);><table border=0 cellpadding=0 cellspacing=0><tr><td id=Roll1><nobr>";
                     while (sqlrd.Read())
                     {
                         string urlNew = sqlrd["Url"].ToString();
@@ -118,7 +118,7 @@ namespace Web.Serve
                             urlNew = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Serve/" + (string.IsNullOrEmpty(sqlrd["Team"].ToString()) ? url : sqlrd["Team"].ToString()) + "?kind=" + sqlrd["kind"].ToString() + "&id=" + sqlrd["Id"].ToString();
                         }
                         string src = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Serve/Img.ashx?id=" + sqlrd["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height + "";
-                        buf += "<a href=\"" + EncodeAttribute(urlNew) + "\" target=\"" + EncodeAttribute(this.target) + "\" title = \"" + sqlrd["Subject"].ToString().Replace("'", "\"") + "\"><img src=\"" + src + "\" style=\"border: solid 1px #ffffff;\"/></a>";
+                        buf += "<a href=\"" + EncodeAttribute(urlNew) + "\" target=\"" + EncodeAttribute(this.target) + "\" title = \"" + EncodeAttribute(sqlrd["Subject"].ToString()) + "\"><img src=\"" + src + "\" style=\"border: solid 1px #ffffff;\"/></a>";
                     }
                     buf += "</nobr></td><td id=Roll2></td></tr></table></div>";
                     context.Response.Write("document.write('" + buf + "');");
