@@ -88,11 +88,11 @@ namespace Web.Serve
                         urlNew += "?kind=" + sqlrd["code"].ToString();
                         if (direction == "horizontal")
                         {
-                            context.Response.Write("document.write('<a href=\"" + EncodeAttribute(urlNew) + "\" target=\"" + EncodeAttribute(string.IsNullOrEmpty(sqlrd["Target"].ToString()) ? target : sqlrd["Target"].ToString()) + "\" title = " + sqlrd["Name"].ToString().Replace("'", "\"") + ">" + sqlrd["Title"].ToString().Replace("'", "\"") + "</a>&nbsp;');");
+                            context.Response.Write("document.write('<a href=\"" + EncodeAttribute(urlNew) + "\" target=\"" + EncodeAttribute(string.IsNullOrEmpty(sqlrd["Target"].ToString()) ? target : sqlrd["Target"].ToString()) + "\" title=\"" + EncodeAttribute(sqlrd["Name"].ToString()) + "\">" + sqlrd["Title"].ToString().Replace("'", "\"") + "</a>&nbsp;');");
                         }
                         else
                         {
-                            context.Response.Write("document.write('<a href=\"" + EncodeAttribute(urlNew) + "\" target=\"" + EncodeAttribute(string.IsNullOrEmpty(sqlrd["Target"].ToString()) ? target : sqlrd["Target"].ToString()) + "\" title = " + sqlrd["Name"].ToString().Replace("'", "\"") + ">" + sqlrd["Title"].ToString().Replace("'", "\"") + "</a><br/>');");
+                            context.Response.Write("document.write('<a href=\"" + EncodeAttribute(urlNew) + "\" target=\"" + EncodeAttribute(string.IsNullOrEmpty(sqlrd["Target"].ToString()) ? target : sqlrd["Target"].ToString()) + "\" title=\"" + EncodeAttribute(sqlrd["Name"].ToString()) + "\">" + sqlrd["Title"].ToString().Replace("'", "\"") + "</a><br/>');");
                         }
                     }
                 }
