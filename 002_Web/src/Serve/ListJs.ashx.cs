@@ -82,7 +82,7 @@ namespace Web.Serve
                     {
                         link.Append(appPath + "/Serve/" + (string.IsNullOrEmpty(row["Team"].ToString()) ? url : row["Team"].ToString()) + "?kind=" + row["kind"].ToString() + "&id=" + row["Id"].ToString());
                     }
-                    html.Append("<li><a href=\"" + EncodeAttribute(link.ToString()) + "\" title=" + row["Subject"].ToString() + " target=\"" + EncodeAttribute(target) + "\">" + row["Title"].ToString() + "</a></li>");
+                    html.Append("<li><a href=\"" + EncodeAttribute(link.ToString()) + "\" title=\"" + EncodeAttribute(row["Subject"].ToString()) + "\" target=\"" + EncodeAttribute(target) + "\">" + EncodeAttribute(row["Title"].ToString()) + "</a></li>");
                 }
                 html.Append("</ul>");
                 context.Response.Write("document.write('" + html + "');");
@@ -112,17 +112,17 @@ namespace Web.Serve
                     string pageParam = "";
                     if (context.Request.UrlReferrer != null)
                     {
-                        pageParam = Regex.Match(context.Request.UrlReferrer.ToString(), "(\\?|&)page=([^&]*)").Value;
+                        pageParam = Regex.Replace(Regex.Match(context.Request.UrlReferrer.ToString(), "(\\?|&)page=([^&]*)").Value, "^\\?", "&");
                     }
                     string link = reader["Url"].ToString();
                     if (string.IsNullOrEmpty(link))
                     {
                         link = appPath + "/Serve/" + (string.IsNullOrEmpty(reader["Team"].ToString()) ? url : reader["Team"].ToString()) + "?kind=" + reader["kind"].ToString() + "&id=" + reader["Id"].ToString() + pageParam;
                     }
-                    context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + EncodeAttribute(link) + "\" title=" + reader["Subject"].ToString() + " target=\"" + EncodeAttribute(target) + "\">" + reader["Title"].ToString() + "</a><br>');");
+                    context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + EncodeAttribute(link) + "\" title=\"" + EncodeAttribute(reader["Subject"].ToString()) + "\" target=\"" + EncodeAttribute(target) + "\">" + EncodeAttribute(reader["Title"].ToString()) + "</a><br>');");
                 }
 
-                string pagerUrl = context.Request.UrlReferrer.ToString();
+                string pagerUrl = context.Request.UrlReferrer != null ? context.Request.UrlReferrer.ToString() : "?page=";
                 if (referrerQuery != null)
                 {
                     if (referrerQuery.Count == 0)
