@@ -55,7 +55,7 @@ namespace Web.Serve
                     {
                         link = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Serve/View.aspx?kind=" + reader["kind"].ToString() + "&id=" + reader["Id"].ToString();
                     }
-                    script += "document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + EncodeAttribute(link) + "\" target=\"" + EncodeAttribute(target) + "\">" + reader["Subject"].ToString().Replace("'", "\"") + "</a>&nbsp;');";
+                    script += "document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + EncodeAttribute(link) + "\" target=\"" + EncodeAttribute(target) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(reader["Subject"].ToString())) + "</a>&nbsp;');";
                 }
                 context.Response.Write(script + "document.write('</marquee>');");
             }
