@@ -74,11 +74,11 @@ namespace Web.Serve
                 }
                 if (width == 0)
                 {
-                    html.Append("<li><a href=\"" + EncodeAttribute(link.ToString()) + "\" title=" + row["Subject"].ToString() + " target=\"" + EncodeAttribute(target) + "\">" + row["Title"].ToString() + "</a></li>");
+                    html.Append("<li><a href=\"" + EncodeAttribute(link.ToString()) + "\" title=\"" + EncodeAttribute(row["Subject"].ToString()) + "\" target=\"" + EncodeAttribute(target) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(row["Title"].ToString())) + "</a></li>");
                 }
                 else
                 {
-                    html.Append("<li><span class=\"box-date\">" + row["SendTime"].ToString() + "</span><a href=\"" + EncodeAttribute(link.ToString()) + "\" title=" + row["Subject"].ToString() + " target=\"" + EncodeAttribute(target) + "\">" + row["Title"].ToString() + "</a></li>");
+                    html.Append("<li><span class=\"box-date\">" + row["SendTime"].ToString() + "</span><a href=\"" + EncodeAttribute(link.ToString()) + "\" title=\"" + EncodeAttribute(row["Subject"].ToString()) + "\" target=\"" + EncodeAttribute(target) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(row["Title"].ToString())) + "</a></li>");
                 }
             }
             html.Append("</ul></div>");
