@@ -101,7 +101,7 @@ namespace Web.Serve
                         {
                             link = appPath + "/Serve/" + url + "?kind=" + reader["kind"].ToString() + "&id=" + reader["Id"].ToString();
                         }
-                        slides.Append("<a href=\"" + EncodeAttribute(link) + "\" target=\"" + EncodeAttribute(target) + "\"><img src=\"" + imageUrl + "\" title=\"" + reader["Subject"].ToString() + "\" alt=\"" + reader["Title"].ToString() + "\"/></a>");
+                        slides.Append("<a href=\"" + EncodeAttribute(link) + "\" target=\"" + EncodeAttribute(target) + "\"><img src=\"" + imageUrl + "\" title=\"" + EncodeAttribute(reader["Subject"].ToString()) + "\" alt=\"" + EncodeAttribute(reader["Title"].ToString()) + "\"/></a>");
                     }
                     markup.Append("</ul>");
                     markup.Append("<div id=\"banner_list\">");
