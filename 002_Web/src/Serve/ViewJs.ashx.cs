@@ -34,9 +34,9 @@ namespace Web.Serve
                 DataRow row = Lib.GetFields("Web_Serve", "Subject,Body,Source,Author,CONVERT (nvarchar(10), SendTime, 120) AS SendTime,ViewAmount", "Id = '" + id.Replace("'", "''") + "' AND Censor = 1");
                 if (row != null)
                 {
-                    string source = string.IsNullOrEmpty(row["Source"].ToString()) ? "" : "来源：" + row["Source"] + "&nbsp;&nbsp;&nbsp;&nbsp;";
-                    string author = string.IsNullOrEmpty(row["Author"].ToString()) ? "" : "作者：" + row["Author"] + "&nbsp;&nbsp;&nbsp;&nbsp;";
-                    context.Response.Write("document.title = '" + row["Subject"] + "';document.write('<p><div class=subject>" + row["Subject"] + "</div><hr/><div align=center>" + source + author + "日期：" + row["SendTime"] + "&nbsp;&nbsp;&nbsp;&nbsp;浏览量：" + row["ViewAmount"] + "</div></p>" + row["Body"].ToString().Replace("'", "\"").Replace("\r\n", "") + "');");
+                    string source = string.IsNullOrEmpty(row["Source"].ToString()) ? "" : "来源：" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(row["Source"].ToString())) + "&nbsp;&nbsp;&nbsp;&nbsp;";
+                    string author = string.IsNullOrEmpty(row["Author"].ToString()) ? "" : "作者：" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(row["Author"].ToString())) + "&nbsp;&nbsp;&nbsp;&nbsp;";
+                    context.Response.Write("document.title = '" + HttpUtility.JavaScriptStringEncode(row["Subject"].ToString()) + "';document.write('<p><div class=subject>" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(row["Subject"].ToString())) + "</div><hr/><div align=center>" + source + author + "日期：" + row["SendTime"] + "&nbsp;&nbsp;&nbsp;&nbsp;浏览量：" + row["ViewAmount"] + "</div></p>" + row["Body"].ToString().Replace("'", "\"").Replace("\r\n", "") + "');");
                     Lib.MyView("Web_Serve", int.Parse(id), context.User.Identity.Name);
                 }
             }
