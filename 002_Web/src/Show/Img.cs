@@ -100,7 +100,7 @@ namespace Web.Show
                                 drawBitmap.Save(memoryStream, System.Drawing.Imaging.ImageFormat.Jpeg);
                             }
                             context.Response.ClearContent();
-                            context.Response.ContentType = dataRow[1].ToString();
+                            context.Response.ContentType = codecInfo != null ? dataRow[1].ToString() : "image/jpeg";
                             context.Response.BinaryWrite(memoryStream.ToArray());
                         }
                     }
