@@ -79,7 +79,7 @@ namespace Web.Show
                             url = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Show/" + (string.IsNullOrEmpty(sqlDataReader["Team"].ToString()) ? this.url : sqlDataReader["Team"].ToString()) + "?kind=" + sqlDataReader["kind"].ToString() + "&id=" + sqlDataReader["Id"].ToString();
                         }
                         string img = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Show/Img.ashx?id=" + sqlDataReader["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height;
-                        image += "<a href=\"" + EncodeAttribute(url) + "\" target=\"" + EncodeAttribute(target) + "\" title = \"" + sqlDataReader["Subject"].ToString().Replace("'", "\"") + "\"><img src=\"" + img + "\" style=\"border: solid 1px #ffffff;\"/></a>";
+                        image += "<a href=\"" + EncodeAttribute(url) + "\" target=\"" + EncodeAttribute(target) + "\" title = \"" + EncodeAttribute(sqlDataReader["Subject"].ToString()) + "\"><img src=\"" + img + "\" style=\"border: solid 1px #ffffff;\"/></a>";
                     }
                     image += "</nobr></td><td id=Roll2></td></tr></table></div>";
                     context.Response.Write("document.write('" + image + "');");
