@@ -83,7 +83,7 @@ namespace Web.Show
                         {
                             sb1.Append((System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/Show/" + (!string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? dt.Rows[i]["Team"].ToString() : url) + "?kind=" + dt.Rows[i]["kind"].ToString() + "&id=" + dt.Rows[i]["Id"].ToString());
                         }
-                        sb.Append("<li><a href=\"" + AttrEncode(sb1.ToString()) + "\" title=" + dt.Rows[i]["Subject"].ToString() + " target=\"" + AttrEncode(target) + "\">" + dt.Rows[i]["Title"].ToString() + "</a></li>");
+                        sb.Append("<li><a href=\"" + AttrEncode(sb1.ToString()) + "\" title=\"" + AttrEncode(dt.Rows[i]["Subject"].ToString()) + "\" target=\"" + AttrEncode(target) + "\">" + AttrEncode(dt.Rows[i]["Title"].ToString()) + "</a></li>");
                     }
                     sb.Append("</ul>");
                     context.Response.Write("document.write('" + sb + "');");
@@ -112,14 +112,14 @@ namespace Web.Show
                             string  url1 = "";
                             if (context.Request.UrlReferrer != null)
                             {
-                                url1 = Regex.Match(context.Request.UrlReferrer.ToString(), "(\\?|&)page=([^&]*)").Value;
+                                url1 = Regex.Replace(Regex.Match(context.Request.UrlReferrer.ToString(), "(\\?|&)page=([^&]*)").Value, "^\\?", "&");
                             }
                             string url = sdr["Url"].ToString();
                             if (string.IsNullOrEmpty(url))
                             {
                                 url = (System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/Show/" + (!string.IsNullOrEmpty(sdr["Team"].ToString()) ? sdr["Team"].ToString() : this.url) + "?kind=" + sdr["kind"].ToString() + "&id=" + sdr["Id"].ToString() + url1;
                             }
-                            context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + AttrEncode(url) + "\" title=" + sdr["Subject"].ToString() + " target=\"" + AttrEncode(target) + "\">" + sdr["Title"].ToString() + "</a><br>');");
+                            context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + AttrEncode(url) + "\" title=\"" + AttrEncode(sdr["Subject"].ToString()) + "\" target=\"" + AttrEncode(target) + "\">" + AttrEncode(sdr["Title"].ToString()) + "</a><br>');");
                         }
                         string jspath = context.Request.UrlReferrer.ToString();
                         if (arr != null)
