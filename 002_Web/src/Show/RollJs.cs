@@ -55,7 +55,7 @@ namespace Web.Show
                         {
                             url = (System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/Show/View.aspx?kind=" + sdr["kind"].ToString() + "&id=" + sdr["Id"].ToString();
                         }
-                        js += "document.write('<span style=color:orange;font-family:webdings>4</span><a href=" + url + " target=\"" + AttrEncode(target) + "\">" + sdr["Subject"].ToString().Replace("'", "\"") + "</a>&nbsp;');";
+                        js += "document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + AttrEncode(url) + "\" target=\"" + AttrEncode(target) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(sdr["Subject"].ToString())) + "</a>&nbsp;');";
                     }
                     context.Response.Write(js + "document.write('</marquee>');");
                 }
