@@ -106,11 +106,11 @@ namespace Web.Show
                     }
                     if (width == 0)
                     {
-                        sb.Append("<li><a href=\"" + EncodeAttribute(builderUrl.ToString()) + "\" title=\"" + EncodeAttribute(table.Rows[i]["Subject"].ToString()) + "\" target=\"" + EncodeAttribute(this.target) + "\">" + table.Rows[i]["Title"].ToString() + "</a></li>");
+                        sb.Append("<li><a href=\"" + EncodeAttribute(builderUrl.ToString()) + "\" title=\"" + EncodeAttribute(table.Rows[i]["Subject"].ToString()) + "\" target=\"" + EncodeAttribute(this.target) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(table.Rows[i]["Title"].ToString())) + "</a></li>");
                     }
                     else
                     {
-                        sb.Append("<li><span class=\"box-date\">" + table.Rows[i]["SendTime"].ToString() + "</span><a href=\"" + EncodeAttribute(builderUrl.ToString()) + "\" title=\"" + EncodeAttribute(table.Rows[i]["Subject"].ToString()) + "\" target=\"" + EncodeAttribute(this.target) + "\">" + table.Rows[i]["Title"].ToString() + "</a></li>");
+                        sb.Append("<li><span class=\"box-date\">" + table.Rows[i]["SendTime"].ToString() + "</span><a href=\"" + EncodeAttribute(builderUrl.ToString()) + "\" title=\"" + EncodeAttribute(table.Rows[i]["Subject"].ToString()) + "\" target=\"" + EncodeAttribute(this.target) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(table.Rows[i]["Title"].ToString())) + "</a></li>");
                     }
                 }
                 sb.Append("</ul></div>");
