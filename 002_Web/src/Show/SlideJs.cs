@@ -100,7 +100,7 @@ namespace Web.Show
                             {
                                 url = (System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/Show/" + this.url + "?kind=" + sdr["kind"].ToString() + "&id=" + sdr["Id"].ToString();
                             }
-                            content += "<a href=\"" + AttrEncode(url) + "\" target=\"" + AttrEncode(target) + "\"><img src=\"" + src + "\" title=\"" + sdr["Subject"].ToString() + "\" alt=\"" + sdr["Title"].ToString() + "\"/></a>";
+                            content += "<a href=\"" + AttrEncode(url) + "\" target=\"" + AttrEncode(target) + "\"><img src=\"" + src + "\" title=\"" + AttrEncode(sdr["Subject"].ToString()) + "\" alt=\"" + AttrEncode(sdr["Title"].ToString()) + "\"/></a>";
                         }
                         js += "</ul>";
                         js += "<div id=\"banner_list\">";
