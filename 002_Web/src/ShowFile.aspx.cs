@@ -48,7 +48,8 @@ public partial class Admin_System_Common_ShowFile : Th.App.Handler.PageState
                 string Comment = Tools.HTMLDecode(SystemHelp.ReturnRequest("comment"));
                 int RowId;
                 object fileid = null;
-                if (table != null && Regex.IsMatch(table, @"^[A-Za-z_][A-Za-z0-9_]*(\.[A-Za-z_][A-Za-z0-9_]*)?$") && int.TryParse(rowid, out RowId))
+                if (table != null && Regex.IsMatch(table, @"^[A-Za-z_][A-Za-z0-9_]*(\.[A-Za-z_][A-Za-z0-9_]*)?$") && int.TryParse(rowid, out RowId)
+                    && (string.IsNullOrEmpty(Comment) || Regex.IsMatch(Comment, @"^\s*[A-Za-z_][A-Za-z0-9_]*\s*(<=|>=|<>|=|<|>)\s*('[^']*'|-?\d+)(\s+(AND|OR)\s+[A-Za-z_][A-Za-z0-9_]*\s*(<=|>=|<>|=|<|>)\s*('[^']*'|-?\d+))*\s*$", RegexOptions.IgnoreCase)))
                 {
                     string mysql = "SELECT ReferenceId FROM " + table + " WHERE Id=" + RowId;
                     if (Comment != "")
