@@ -56,27 +56,29 @@ namespace Web.Sys
         private void CreateImage(string checkCode,HttpContext context)
         {
             int iwidth = (int)(checkCode.Length * 11.5);
-            System.Drawing.Bitmap image = new System.Drawing.Bitmap(iwidth, 20);
-            System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(image);
-            System.Drawing.Font f = new System.Drawing.Font("Arial", 10, System.Drawing.FontStyle.Bold);
-            System.Drawing.Brush b = new System.Drawing.SolidBrush(System.Drawing.Color.White);
-            g.Clear(System.Drawing.Color.Blue);//背景设为蓝色
-            g.DrawString(checkCode, f, b, 3, 3);
-            System.Drawing.Pen linePen =new System.Drawing.Pen(System.Drawing.Color.Black,0); 
-            Random rand = new Random();
-            //画图片的背景噪音线
-            for (int i = 0; i < 1; i++)
+            using (System.Drawing.Bitmap image = new System.Drawing.Bitmap(iwidth, 20))
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(image))
+            using (System.Drawing.Font f = new System.Drawing.Font("Arial", 10, System.Drawing.FontStyle.Bold))
+            using (System.Drawing.Brush b = new System.Drawing.SolidBrush(System.Drawing.Color.White))
             {
-                int y = rand.Next(image.Height);
-                g.DrawLine(linePen,0,y,image.Width,y);
+                g.Clear(System.Drawing.Color.Blue);//背景设为蓝色
+                g.DrawString(checkCode, f, b, 3, 3);
+                using (System.Drawing.Pen linePen = new System.Drawing.Pen(System.Drawing.Color.Black, 0))
+                {
+                    Random rand = new Random();
+                    //画图片的背景噪音线
+                    for (int i = 0; i < 1; i++)
+                    {
+                        int y = rand.Next(image.Height);
+                        g.DrawLine(linePen, 0, y, image.Width, y);
+                    }
+                }
+                System.IO.MemoryStream ms = new System.IO.MemoryStream();
+                image.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                context.Response.ClearContent();
+                context.Response.ContentType = "image/Jpeg";
+                context.Response.BinaryWrite(ms.ToArray());
             }
-            System.IO.MemoryStream ms = new System.IO.MemoryStream();
-            image.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
-            context.Response.ClearContent();
-            context.Response.ContentType = "image/Jpeg";
-            context.Response.BinaryWrite(ms.ToArray());
-            g.Dispose();
-            image.Dispose();
         }
 
         public bool IsReusable
