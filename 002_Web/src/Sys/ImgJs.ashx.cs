@@ -29,11 +29,13 @@ namespace Web.Sys
             {
                 if (context.Request.QueryString["width"] != null)
                 {
-                    width = Convert.ToInt32(context.Request.QueryString["width"]);
+                    int parsedWidth;
+                    if (int.TryParse(context.Request.QueryString["width"], out parsedWidth)) width = parsedWidth;
                 }
                 if (context.Request.QueryString["height"] != null)
                 {
-                    height = Convert.ToInt32(context.Request.QueryString["height"]);
+                    int parsedHeight;
+                    if (int.TryParse(context.Request.QueryString["height"], out parsedHeight)) height = parsedHeight;
                 }
 
                 try
