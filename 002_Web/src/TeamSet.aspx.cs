@@ -54,7 +54,7 @@ public partial class Admin_System_Common_TeamSet : Th.App.Handler.PageState
 
         string FunctionStr = string.Empty;
 
-        var _Item = system_Address_AddressTeam.D.Single(_p => _p.AddressTeamId == int.Parse(Session["TeamManageTeamId"].ToString())); // 引用群组ID
+        var _Item = system_Address_AddressTeam.D.SingleOrDefault(_p => _p.AddressTeamId == TeamId && _p.AddressId == AddressId && _p.PlaceId == PlaceId); // 引用群组ID
         if (_Item != null)
         {
             // 判断进行过滤
