@@ -1514,7 +1514,7 @@ namespace ASP {
             target.OnClientClick = System.Convert.ToString(("parent.addTab(\"AffairView" + (this.Eval("Id").ToString() + ("\",\"浏览：" + (System.Web.HttpUtility.JavaScriptStringEncode(this.Eval("Subject").ToString().Replace("\"", "''")) + ("\", \"OA/Affair/View.aspx?Id=" + (this.Eval("Id").ToString() + "\", \"\");return false;")))))), System.Globalization.CultureInfo.CurrentCulture);
             if ((this.Page.GetDataItem() != null)) {
                 #line 140 "C:\WebOA\WebOAUIForTest\App\OA\Affair\List.aspx"
-                target.Text = System.Convert.ToString(this.Eval("Subject"), System.Globalization.CultureInfo.CurrentCulture);
+                target.Text = System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("Subject"), System.Globalization.CultureInfo.CurrentCulture));
                 #line default
                 #line hidden
             }

@@ -569,7 +569,7 @@ namespace ASP {
             
             target.OnClientClick = global::System.Convert.ToString(("parent.addTab(\'AffairView" + (global::System.Web.HttpUtility.JavaScriptStringEncode(this.Eval("Id").ToString()) + ("\',\'浏览：" + (global::System.Web.HttpUtility.JavaScriptStringEncode(this.Eval("Subject").ToString()) + ("\', \'OA/Affair/View.aspx?Id=" + (global::System.Web.HttpUtility.JavaScriptStringEncode(global::System.Web.HttpUtility.UrlEncode(this.Eval("Id").ToString())) + "\', \'\');")))))), global::System.Globalization.CultureInfo.CurrentCulture);
             if ((this.Page.GetDataItem() != null)) {
-                @__ctrl.Text = global::System.Convert.ToString(this.Eval("Subject"), global::System.Globalization.CultureInfo.CurrentCulture);
+                @__ctrl.Text = global::System.Web.HttpUtility.HtmlEncode(global::System.Convert.ToString(this.Eval("Subject"), global::System.Globalization.CultureInfo.CurrentCulture));
             }
         }
 
