@@ -97,7 +97,7 @@
                                 <ItemTemplate>
                                     <asp:HyperLink ID="hlkFile0Name" runat="server"
                                         NavigateUrl='<%# Convert.ToBoolean(Eval("Censor").ToString()) || !string.IsNullOrEmpty(Eval("Team").ToString()) ? "" : "File.ashx?id=" + Eval("id") + "&down=1" %>'
-                                        Text='<%# Eval("File0Name") %>'></asp:HyperLink>
+                                        Text='<%# System.Web.HttpUtility.HtmlEncode(Convert.ToString(Eval("File0Name"))) %>'></asp:HyperLink>
                                 </ItemTemplate>
                             </asp:TemplateField>
                             <asp:TemplateField HeaderText="大小" SortExpression="File0Size">
@@ -112,7 +112,7 @@
                             <asp:TemplateField HeaderText="操作">
                                 <ItemTemplate>
                                 <asp:LinkButton ID="lbtOP" runat="server"
-                                    OnClientClick='<%# "parent.addTab(\"FilesPost" + Eval("Id") + "\",\"" + Eval("File0Name") + "\", \"OA/Archive/Post.aspx?id=" + Eval("Id") + (Convert.ToBoolean(Eval("Censor")) || !Web.Lib.InRule(Eval("RuleModify").ToString(), User.Identity.Name, 0) ? "&op=0" : "") + "\", parent.window.path + \"/Plugins/eSheet/images/eSheet.png\");return false;" %>'
+                                    OnClientClick='<%# "parent.addTab(\"FilesPost" + Eval("Id") + "\",\"" + System.Web.HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("File0Name"))) + "\", \"OA/Archive/Post.aspx?id=" + Eval("Id") + (Convert.ToBoolean(Eval("Censor")) || !Web.Lib.InRule(Eval("RuleModify").ToString(), User.Identity.Name, 0) ? "&op=0" : "") + "\", parent.window.path + \"/Plugins/eSheet/images/eSheet.png\");return false;" %>'
                                     Visible='<%# !string.IsNullOrEmpty(Eval("Team").ToString()) %>'
                                     Text='<%# !Convert.ToBoolean(Eval("Censor")) && Web.Lib.InRule(Eval("RuleModify").ToString(), User.Identity.Name, 0) ? "修改" : "阅读" %>'></asp:LinkButton>
                                 <asp:LinkButton ID="lbtDel" runat="server" CommandName="delete" ForeColor="Red" Text="删除"
