@@ -93,7 +93,7 @@ namespace WebOA.App.OA.Files
         {
             DropDownList ddlLock = (DropDownList)sender;
             CheckBox cbx;
-            if (Convert.ToInt32(ddlLock.SelectedValue) != -1)
+            if (ddlLock.SelectedValue != "")
             {
                 for (int i = 0; i < GridView1.Rows.Count; i++)
                 {
