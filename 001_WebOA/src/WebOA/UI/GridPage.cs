@@ -23,6 +23,7 @@ namespace WebOA.UI
         protected void UserName_Init(object sender, EventArgs e)
         {
             ((HiddenField)sender).Value = User.Identity.Name;
+            PreLoad += delegate { ((HiddenField)sender).Value = User.Identity.Name; };
         }
 
         protected virtual void Addresser_Init(object sender, EventArgs e)

@@ -10,6 +10,7 @@
     protected void Addresser_Init(object sender, EventArgs e)
     {
         Addresser.Value = User.Identity.Name;
+        PreLoad += delegate { Addresser.Value = User.Identity.Name; };
     }
 </script>
 <body>

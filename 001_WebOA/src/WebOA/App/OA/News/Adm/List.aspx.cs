@@ -36,6 +36,7 @@ namespace WebOA.App.OA.News.Adm
         protected override void Addresser_Init(object sender, EventArgs e)
         {
             ((HiddenField)sender).Value = Roles.IsUserInRole("OaNewsAdmin") || Roles.IsUserInRole("OaAdmin") ? "*" : User.Identity.Name;
+            PreLoad += delegate { ((HiddenField)sender).Value = Roles.IsUserInRole("OaNewsAdmin") || Roles.IsUserInRole("OaAdmin") ? "*" : User.Identity.Name; };
         }
 
         protected void CleanKeyword(object sender, EventArgs e)
