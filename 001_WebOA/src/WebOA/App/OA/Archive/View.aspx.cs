@@ -53,7 +53,6 @@ namespace WebOA.App.OA.Archive
 
         protected void GridView1_DataBound(object sender, EventArgs e)
         {
-            BindData();
             if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
         }
 

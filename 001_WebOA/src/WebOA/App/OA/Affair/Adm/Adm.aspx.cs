@@ -22,13 +22,13 @@ namespace WebOA.App.OA.Affair.Adm
     public partial class Adm : System.Web.UI.Page
     {
         #region 按钮及事件
+        private int recordCount;
         /// <summary>
         /// Fires after the select runs and receives the row count the select returned.
-        /// GridView1_DataBound fires later in the same bind and overwrites lbl_Total, so this text
-        /// is replaced whenever the grid binds.
         /// </summary>
         protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
         {
+            recordCount = e.AffectedRows;
             lbl_Total.Text = string.Format("----------- 找到{0}条记录", e.AffectedRows);
         }
 
@@ -58,9 +58,7 @@ namespace WebOA.App.OA.Affair.Adm
 
         protected void GridView1_DataBound(object sender, EventArgs e)
         {
-            // Rows.Count only counts the rows on the current page. For example, 45 matches shown
-            // 20 per page give 20 on page 1.
-            lbl_Total.Text = string.Format("----------- 共有{0}条记录", GridView1.Rows.Count);
+            lbl_Total.Text = string.Format("----------- 共有{0}条记录", recordCount);
         }
 
         protected void Addresser_Init(object sender, EventArgs e)
