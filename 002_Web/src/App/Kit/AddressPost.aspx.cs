@@ -33,6 +33,7 @@ namespace Web.App.Kit
                 {
                     case "read":
                         FormView1.DefaultMode = FormViewMode.ReadOnly;
+                        SqlDataSource1.SelectCommand += " AND " + Lib.MyRule("system_Address.RuleRead", User.Identity.Name, 0);
                         break;
                     case "edit":
                         FormView1.DefaultMode = FormViewMode.Edit;
