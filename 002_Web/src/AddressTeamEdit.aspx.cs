@@ -40,7 +40,7 @@ public partial class Admin_System_Address_AddressTeamEdit : Th.App.Handler.PageS
     void LoadDate()
     {
         Hd_Id.Value = SystemHelp.ReturnRequest("id");
-        system_AddressTeam _Item = system_AddressTeam.D.Single(_p => _p.Id == int.Parse(Hd_Id.Value));
+        system_AddressTeam _Item = system_AddressTeam.D.SingleOrDefault(_p => _p.Id == int.Parse(Hd_Id.Value));
         if (_Item != null)
         {
             Hd_Team.Value = _Item.ParentId.ToString();
@@ -96,7 +96,11 @@ public partial class Admin_System_Address_AddressTeamEdit : Th.App.Handler.PageS
         {
             byte[] B = new byte[FileUpload1.PostedFile.ContentLength - 1 + 1];      // 根据指定长度建立 Btye 数组
             St = FileUpload1.PostedFile.InputStream;
-            St.Read(B, 0, B.Length);
+            int ReadTotal = 0, ReadCount;
+            while (ReadTotal < B.Length && (ReadCount = St.Read(B, ReadTotal, B.Length - ReadTotal)) > 0)
+            {
+                ReadTotal += ReadCount;
+            }
             _Item.Image = B;
             _Item.ImageType = HiddenField_ImageType.Value;
         }

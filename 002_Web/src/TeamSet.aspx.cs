@@ -28,7 +28,7 @@ public partial class Admin_System_Common_TeamSet : Th.App.Handler.PageState
         int AddressId = int.Parse(Session["TeamManageAddressId"].ToString()); // 引用岗位ID
         int PlaceId = int.Parse(Session["TeamManagePlaceId"].ToString()); // 引用区域ID
 
-        var _Item = system_Address_AddressTeam.D.Single(_p => _p.AddressTeamId == TeamId && _p.AddressId== AddressId && _p.PlaceId== PlaceId );
+        var _Item = system_Address_AddressTeam.D.SingleOrDefault(_p => _p.AddressTeamId == TeamId && _p.AddressId== AddressId && _p.PlaceId== PlaceId );
 
         if (_Item != null)
         {
