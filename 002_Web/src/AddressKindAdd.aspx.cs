@@ -65,7 +65,11 @@ public partial class Admin_System_Address_AddressKindAdd : Th.App.Handler.PageSt
         {
             byte[] B = new byte[FileUpload1.PostedFile.ContentLength - 1 + 1];      // 根据指定长度建立 Btye 数组
             St = FileUpload1.PostedFile.InputStream;
-            St.Read(B, 0, B.Length);
+            int ReadTotal = 0, ReadCount;
+            while (ReadTotal < B.Length && (ReadCount = St.Read(B, ReadTotal, B.Length - ReadTotal)) > 0)
+            {
+                ReadTotal += ReadCount;
+            }
             _Item.Image = B;
             _Item.ImageType = HiddenField_ImageType.Value;
         }

@@ -49,7 +49,8 @@ namespace Web.App.OA.News.Adm
                     HttpPostedFile file = context.Request.Files[i];
                     string name = Path.GetFileName(file.FileName);
                     byte[] blob = new byte[file.ContentLength];
-                    file.InputStream.Read(blob, 0, blob.Length);
+                    int read = 0, n;
+                    while (read < blob.Length && (n = file.InputStream.Read(blob, read, blob.Length - read)) > 0) read += n;
                     SqlCommand cmd = new SqlCommand("", conn);
                     if (kind) cmd.Parameters.AddWithValue("@Kind", context.Request.Form["kind"] ?? "");
                     cmd.Parameters.AddWithValue("@Addresser", user);

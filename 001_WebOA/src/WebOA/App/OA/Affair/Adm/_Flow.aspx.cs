@@ -45,7 +45,8 @@ namespace WebOA.App.OA.Affair.Adm
             byte[] bytImageData = new byte[intFileLength];
             if (intFileLength > 0)
             {
-                objStream.Read(bytImageData, 0, intFileLength);
+                int read = 0, n;
+                while (read < intFileLength && (n = objStream.Read(bytImageData, read, intFileLength - read)) > 0) read += n;
             }
             e.Command.Parameters["@Image"].Value = bytImageData;
             e.Command.Parameters["@ImageType"].Value = fupImage.FileName == "" ? "" : System.IO.Path.GetExtension(fupImage.FileName);
