@@ -60,11 +60,11 @@ namespace Web.Lore
                         string href = (string.IsNullOrEmpty(dr["Url"].ToString()) ? (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/List.aspx" : dr["Url"].ToString()) + "?kind=" + dr["code"];
                         if (direction == "horizontal")
                         {
-                            context.Response.Write("document.write('<a href=\"" + EncodeAttribute(href) + "\" target=\"" + EncodeAttribute(string.IsNullOrEmpty(dr["Target"].ToString()) ? target : dr["Target"].ToString()) + "\" title = " + dr["Name"].ToString().Replace("'", "\"") + ">" + dr["Title"].ToString().Replace("'", "\"") + "</a>&nbsp;');");
+                            context.Response.Write("document.write('<a href=\"" + EncodeAttribute(href) + "\" target=\"" + EncodeAttribute(string.IsNullOrEmpty(dr["Target"].ToString()) ? target : dr["Target"].ToString()) + "\" title=\"" + EncodeAttribute(dr["Name"].ToString()) + "\">" + EncodeAttribute(dr["Title"].ToString()) + "</a>&nbsp;');");
                         }
                         else
                         {
-                            context.Response.Write("document.write('<a href=\"" + EncodeAttribute(href) + "\" target=\"" + EncodeAttribute(string.IsNullOrEmpty(dr["Target"].ToString()) ? target : dr["Target"].ToString()) + "\" title = " + dr["Name"].ToString().Replace("'", "\"") + ">" + dr["Title"].ToString().Replace("'", "\"") + "</a><br/>');");
+                            context.Response.Write("document.write('<a href=\"" + EncodeAttribute(href) + "\" target=\"" + EncodeAttribute(string.IsNullOrEmpty(dr["Target"].ToString()) ? target : dr["Target"].ToString()) + "\" title=\"" + EncodeAttribute(dr["Name"].ToString()) + "\">" + EncodeAttribute(dr["Title"].ToString()) + "</a><br/>');");
                         }
                     }
                 }

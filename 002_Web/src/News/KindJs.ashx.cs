@@ -44,13 +44,13 @@ namespace Web.News
                         s_link = s_link + "?kind=" + rower["code"].ToString();
                         if (direction == "horizontal")
                         {
-                            context.Response.Write("document.write('<a href=\"" + EncodeAttribute(s_link) + "\" target=\"" + EncodeAttribute(string.IsNullOrEmpty(rower["Target"].ToString()) ? target : rower["Target"].ToString()) + "\" title = " + rower["Name"].ToString().Replace("'", "\"") + ">"
-                                + rower["Title"].ToString().Replace("'", "\"") + "</a>&nbsp;');");
+                            context.Response.Write("document.write('<a href=\"" + EncodeAttribute(s_link) + "\" target=\"" + EncodeAttribute(string.IsNullOrEmpty(rower["Target"].ToString()) ? target : rower["Target"].ToString()) + "\" title=\"" + EncodeAttribute(rower["Name"].ToString()) + "\">"
+                                + EncodeAttribute(rower["Title"].ToString()) + "</a>&nbsp;');");
                         }
                         else
                         {
-                            context.Response.Write("document.write('<a href=\"" + EncodeAttribute(s_link) + "\" target=\"" + EncodeAttribute(string.IsNullOrEmpty(rower["Target"].ToString()) ? target : rower["Target"].ToString()) + "\" title = " + rower["Name"].ToString().Replace("'", "\"") + ">"
-                                + rower["Title"].ToString().Replace("'", "\"") + "</a><br/>');");
+                            context.Response.Write("document.write('<a href=\"" + EncodeAttribute(s_link) + "\" target=\"" + EncodeAttribute(string.IsNullOrEmpty(rower["Target"].ToString()) ? target : rower["Target"].ToString()) + "\" title=\"" + EncodeAttribute(rower["Name"].ToString()) + "\">"
+                                + EncodeAttribute(rower["Title"].ToString()) + "</a><br/>');");
                         }
                     }
                 }
