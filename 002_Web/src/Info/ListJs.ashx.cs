@@ -88,7 +88,7 @@ namespace Web.Info
                 }
                 else
                 {
-                    context.Response.Write("document.write('<div style=\"text-align:center;letter-spacing:10px;\">" + Lib.GetField("Web_InfoKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'") + "</div>');");
+                    context.Response.Write("document.write('<div style=\"text-align:center;letter-spacing:10px;\">" + ScriptAttribute(Lib.GetField("Web_InfoKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'")) + "</div>');");
 
                     int RowAmount = Convert.ToInt32(Lib.GetField("Web_Info", "COUNT(*) AS Total", "Censor = 1 AND Kind LIKE '" + kind.Replace("'", "''") + "%'"));
                     int PageAmount = Convert.ToInt32(Math.Ceiling((RowAmount * 1.0) / amount));
@@ -110,7 +110,7 @@ namespace Web.Info
                             String RequestPage = "";
                             if (context.Request.UrlReferrer != null)
                             {
-                                RequestPage = System.Text.RegularExpressions.Regex.Match(context.Request.UrlReferrer.ToString(), "(\\?|&)page=([^&]*)").Value;
+                                RequestPage = System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Match(context.Request.UrlReferrer.ToString(), "(\\?|&)page=([^&]*)").Value, "^\\?", "&");
                             }
                             String TUrl = sdr["Url"].ToString();
                             if (string.IsNullOrEmpty(TUrl))

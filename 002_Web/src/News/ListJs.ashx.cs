@@ -61,7 +61,7 @@ namespace Web.News
                 }
                 else
                 {
-                    context.Response.Write("document.write('<div style=\"text-align:center;letter-spacing:10px;\">" + Lib.GetField("Web_NewsKind", "Name", "Censor = 1 AND Code = '" + kindSql + "'") + "</div>');");
+                    context.Response.Write("document.write('<div style=\"text-align:center;letter-spacing:10px;\">" + EncodeAttribute(Lib.GetField("Web_NewsKind", "Name", "Censor = 1 AND Code = '" + kindSql + "'")) + "</div>');");
                     int totalInt = Convert.ToInt32(Lib.GetField("Web_News", "COUNT(*) AS Total", "Censor = 1 AND Kind LIKE '" + kindSql + "%'")),
                         totalPageInt = Convert.ToInt32(Math.Ceiling((double)totalInt / amount));
                     if (page > totalPageInt) page = 1;
@@ -78,7 +78,7 @@ namespace Web.News
                             newsSymbol = "";
                             if (context.Request.UrlReferrer != null)
                             {
-                                newsSymbol = Regex.Match(context.Request.UrlReferrer.ToString(), @"(\?|&)page=([^&]*)").Value;
+                                newsSymbol = Regex.Replace(Regex.Match(context.Request.UrlReferrer.ToString(), @"(\?|&)page=([^&]*)").Value, @"^\?", "&");
                             }
                             newsUrl = rowNews["Url"].ToString();
                             if (string.IsNullOrEmpty(newsUrl)) { newsUrl = ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/News/" + (string.IsNullOrEmpty(rowNews["Team"].ToString()) ? url : rowNews["Team"].ToString()) + "?kind=" + rowNews["kind"].ToString() + "&id=" + rowNews["Id"].ToString() + newsSymbol; }
