@@ -48,7 +48,7 @@ namespace Web.Lore
 				{
 					stb2.Clear();
 					if (!string.IsNullOrEmpty(dt.Rows[i]["Url"].ToString())) {
-						stb2.Append(dt.Rows[i]["Url"].ToString());
+						stb2.Append(Encode(dt.Rows[i]["Url"].ToString()));
 					} else {
 						stb2.Append((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/" + (string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? Encode(url) : dt.Rows[i]["Team"].ToString()) + "?kind=" + dt.Rows[i]["kind"].ToString() + "&id=" + dt.Rows[i]["Id"].ToString());
 					}

@@ -79,7 +79,7 @@ namespace Web.Lore
 							strTemp += "<li>" + i.ToString() + "</li>";
 
 							string picPath = ((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/Img.ashx?id=" + myReader["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height);
-							string lnkPath = myReader["Url"].ToString();
+							string lnkPath = Encode(myReader["Url"].ToString());
 							if (string.IsNullOrEmpty(lnkPath)) {
 								lnkPath = ((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/" + Encode(url) + "?kind=" + myReader["kind"].ToString() + "&id=" + myReader["Id"].ToString());
 							}
