@@ -74,7 +74,7 @@ namespace Web.App.Kit
 
                     MemoryStream ms = new MemoryStream();
                     outbmp.Save(ms, ImageFormat.Png);
-                    Session["system_UserDetail_Image"] = ms.GetBuffer();
+                    Session["system_UserDetail_Image"] = ms.ToArray();
                 }
             }
         }
