@@ -111,7 +111,7 @@ namespace Web.Info
                                 thumBmp.Save(ms, ImageFormat.Jpeg);
                             }
                             context.Response.ClearContent();
-                            context.Response.ContentType = Info[1].ToString();
+                            context.Response.ContentType = CurrentCodecInfo != null ? Info[1].ToString() : "image/jpeg";
                             context.Response.BinaryWrite(ms.ToArray());
                         }
                     }
