@@ -415,7 +415,7 @@ namespace Web.App.Sys
         protected void SqlDataSource1_Updating(object sender, SqlDataSourceCommandEventArgs e)
         {
             SqlParameter param = new SqlParameter("@Icon", System.Data.SqlDbType.Image);
-            param.Value = Session["system_Applications_Icon"];
+            param.Value = Session["system_Applications_Icon"] ?? DBNull.Value;
             e.Command.Parameters.Add(param);
             Session["system_Applications_Icon"] = null;
         }
