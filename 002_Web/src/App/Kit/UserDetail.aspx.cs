@@ -75,6 +75,7 @@ namespace Web.App.Kit
                     MemoryStream ms = new MemoryStream();
                     outbmp.Save(ms, ImageFormat.Png);
                     Session["system_UserDetail_Image"] = ms.ToArray();
+                    SqlDataSource1.UpdateParameters["ImageType"].DefaultValue = "image/png";
                 }
             }
         }
