@@ -388,6 +388,7 @@ namespace Web
             {
                 ddl.Items.Add(new ListItem("第" + (i + 1) + "页/共" + count + "页", i.ToString()));
             }
+            ddl.SelectedValue = gv.PageIndex.ToString();
         }
 
         public static void GridViewPageIndexDDLSelectedIndexChanged(object sender, EventArgs e)

@@ -31,6 +31,7 @@ public partial class Sys_List : System.Web.UI.Page
         {
             ddl.Items.Add(new ListItem("第" + (i + 1) + "页/共" + gridView.PageCount + "页", i.ToString()));
         }
+        ddl.SelectedValue = gridView.PageIndex.ToString();
     }
     protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
     {

@@ -84,6 +84,7 @@ namespace Web.App.Kit
             {
                 ddl.Items.Add(new ListItem("第" + (i + 1) + "页/共" + gv.PageCount + "页", i.ToString()));
             }
+            ddl.SelectedValue = gv.PageIndex.ToString();
         }
 
         protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)

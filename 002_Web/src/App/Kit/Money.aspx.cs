@@ -86,6 +86,7 @@ namespace Web.App.Kit
             {
                 ddlPageIndex.Items.Add(new ListItem("第" + (i + 1) + "页/共" + gv1.PageCount + "页", i.ToString()));
             }
+            ddlPageIndex.SelectedValue = gv1.PageIndex.ToString();
         }
 
         //转到指定页的DropDownList

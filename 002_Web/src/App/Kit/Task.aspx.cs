@@ -151,6 +151,7 @@ namespace Web.App.Kit
             {
                 ddlList.Items.Add(new ListItem("第" + (i + 1) + "页/共" + MyGridView.PageCount + "页", i.ToString()));
             }
+            ddlList.SelectedValue = MyGridView.PageIndex.ToString();
         }
  
         protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)

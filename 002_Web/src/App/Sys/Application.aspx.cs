@@ -82,6 +82,7 @@ namespace Web.App.Sys
             {
                 ddl.Items.Add(new ListItem("第" + (i + 1) + "页/共" + gvr.PageCount + "页", i.ToString()));
             }
+            ddl.SelectedValue = gvr.PageIndex.ToString();
         }
 
         /// <summary>

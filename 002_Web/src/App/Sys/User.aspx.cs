@@ -74,6 +74,7 @@ namespace Web.App.Sys
             GridView gv = (((ddl.Parent.Parent).Parent).Parent) as GridView;
             for (int i = 0; i < gv.PageCount; i++)
                 ddl.Items.Add(new ListItem("第" + (i + 1) + "页/共" + gv.PageCount + "页", i.ToString()));
+            ddl.SelectedValue = gv.PageIndex.ToString();
         }
 
         protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)

@@ -97,6 +97,7 @@ namespace Web.App.Web.Sys
             {
                 pager.Items.Add(new ListItem("第" + (i + 1) + "页/共" + row.PageCount + "页", i.ToString()));
             }
+            pager.SelectedValue = row.PageIndex.ToString();
         }
 
         protected void ddlPageIndex_SelectedIndexChanged(Object sender, EventArgs e)

@@ -90,6 +90,7 @@ namespace Web.App.Web.Archive.Adm
             GridView myGridView = ddlPageIndex.Parent.Parent.Parent.Parent as GridView;
             for (int i = 0; i < myGridView.PageCount; i++)
             { ddlPageIndex.Items.Add(new ListItem("第" + (i + 1) + "页/共" + myGridView.PageCount.ToString() + "页", i.ToString())); }
+            ddlPageIndex.SelectedValue = myGridView.PageIndex.ToString();
         }
 
         protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)

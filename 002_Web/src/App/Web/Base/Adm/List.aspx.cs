@@ -54,6 +54,7 @@ namespace Web.App.Web.Base.Adm {
             for (int i = 0; i < _gv.PageCount; i++) {
                 _dl.Items.Add(new ListItem("第" + (i + 1) + "页/共" + _gv.PageCount + "页", i.ToString()));
             }
+            _dl.SelectedValue = _gv.PageIndex.ToString();
         }
         protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e) {
             GridView gv = ((DropDownList)sender).Parent.Parent.Parent.Parent as GridView;

@@ -54,6 +54,7 @@ namespace Web.App.Web.Forum.Adm {
             for (int i = 0; i < gv.PageCount; i++) {
                 ddl.Items.Add(new ListItem("第" + (i + 1) + "页/共" + gv.PageCount + "页", i.ToString()));
             }
+            ddl.SelectedValue = gv.PageIndex.ToString();
         }
         //菜单选择切换
         protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e) {

@@ -67,6 +67,7 @@ namespace Web.App.Web.Info.Adm {
                 // 添加选项，上部分中文文本也可用模板实现；索引i必须为字符串
                 dList.Items.Add(new ListItem("第" + (i + 1) + "页/共" + gProduct.PageCount + "页", i.ToString()));
             }
+            dList.SelectedValue = gProduct.PageIndex.ToString();
         }
 
         protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e) {

@@ -78,6 +78,7 @@ namespace Web.App.Web.Lore.Adm {
             GridView myGridView = (GridView)myDropDownList.Parent.Parent.Parent.Parent;
             for (int i = 0; i < myGridView.PageCount; i++)
                 myDropDownList.Items.Add(new ListItem("第" + (i + 1) + "页/共" + myGridView.PageCount + "页", i.ToString()));
+            myDropDownList.SelectedValue = myGridView.PageIndex.ToString();
         }
         protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e) {
             GridView myGridView = (GridView)((DropDownList)sender).Parent.Parent.Parent.Parent;

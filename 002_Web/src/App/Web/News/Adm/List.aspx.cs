@@ -81,6 +81,7 @@ namespace Web.App.Web.News.Adm
             {
                 ddl.Items.Add(new ListItem("第" + (i + 1) + "页/共" + gridView.PageCount + "页", i.ToString()));
             }
+            ddl.SelectedValue = gridView.PageIndex.ToString();
         }
 
         // DataPager跳转页

@@ -75,6 +75,7 @@ namespace Web.App.Web.Serve.Adm
             {
                 list.Items.Add(new ListItem("第" + (i + 1) + "页/共" + gridView.PageCount + "页", i.ToString()));
             }
+            list.SelectedValue = gridView.PageIndex.ToString();
         }
 
         protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)

@@ -73,6 +73,7 @@ namespace Web.App.Web.Show.Adm
             GridView gv = ddl.Parent.Parent.Parent.Parent as GridView;
             for (int i = 0; i < gv.PageCount; i++)
                 ddl.Items.Add(new ListItem("第" + ((int)(i + 1)).ToString() + "页/共" + gv.PageCount.ToString() + "页", i.ToString()));
+            ddl.SelectedValue = gv.PageIndex.ToString();
         }
 
         protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)

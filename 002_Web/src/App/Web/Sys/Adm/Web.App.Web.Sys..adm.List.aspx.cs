@@ -96,6 +96,7 @@ namespace Web.App.Web.Sys.Adm
             {
                 ddlPageIndex.Items.Add(new ListItem("第" + (i + 1) + "页/共" + gridView.PageCount + "页", i.ToString()));
             }
+            ddlPageIndex.SelectedValue = gridView.PageIndex.ToString();
         }
 
         /// <summary>
