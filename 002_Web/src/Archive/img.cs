@@ -43,7 +43,7 @@ namespace Web.Archive
 					if (dr != null && dr[1].ToString().StartsWith("image/"))
 					{
 						sourceImage = new Bitmap(new MemoryStream((byte[])dr[0]));
-						if ((width == 0 && height == 0) || width >= sourceImage.Width && height >= sourceImage.Height)
+						if ((width == 0 && height == 0) || ((width == 0 || width >= sourceImage.Width) && (height == 0 || height >= sourceImage.Height)))
 						{
 							//显示全尺寸或原图为小图时按原大小显示
 							context.Response.ClearContent();
@@ -84,7 +84,7 @@ namespace Web.Archive
 								tmpImage.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
 							}
 							context.Response.ClearContent();
-							context.Response.ContentType = dr[1].ToString();
+							context.Response.ContentType = imageCodecInfo != null ? dr[1].ToString() : "image/jpeg";
 							context.Response.BinaryWrite(stream.ToArray());
 						}
 					}

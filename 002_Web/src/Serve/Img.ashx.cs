@@ -126,7 +126,7 @@ namespace Web.Serve
                                 bitmapNew.Save(stream, ImageFormat.Jpeg);
                             }
                             context.Response.ClearContent();
-                            context.Response.ContentType = row[1].ToString();
+                            context.Response.ContentType = ImageCodecInfo != null ? row[1].ToString() : "image/jpeg";
                             context.Response.BinaryWrite(stream.ToArray());
                         }
                     }

@@ -103,7 +103,7 @@ namespace Web.Sys
                                 banner.Save(ms, ImageFormat.Jpeg);
                             }
                             context.Response.ClearContent();
-                            context.Response.ContentType = row[1].ToString();
+                            context.Response.ContentType = cc != null ? row[1].ToString() : "image/jpeg";
                             context.Response.BinaryWrite(ms.ToArray());
                         }
                     }
