@@ -54,7 +54,7 @@ namespace Web.Lore
                     if (file != null && file[1].ToString().StartsWith("image/"))
                     {
                         oldBitmap = new Bitmap(new MemoryStream((byte[]) file[0]));
-                        if ((width == 0 && height == 0) || width >= oldBitmap.Width && height >= oldBitmap.Height)
+                        if ((width == 0 && height == 0) || ((width == 0 || width >= oldBitmap.Width) && (height == 0 || height >= oldBitmap.Height)))
                         {
                             context.Response.ClearContent();
                             context.Response.ContentType = file[1].ToString();

@@ -34,7 +34,7 @@ namespace Web.News
                     if (row != null && row[1].ToString().StartsWith("image/"))
                     {
                         sourceImg = new Bitmap(new MemoryStream((byte[])row[0]));
-                        if ((width == 0 && height == 0) || (width >= sourceImg.Width && height >= sourceImg.Height))
+                        if ((width == 0 && height == 0) || ((width == 0 || width >= sourceImg.Width) && (height == 0 || height >= sourceImg.Height)))
                         {
                             context.Response.ClearContent();
                             context.Response.ContentType = row[1].ToString();

@@ -52,7 +52,7 @@ namespace Web.Show
                     if (dataRow != null && dataRow[1].ToString().StartsWith("image/"))
                     {
                         sourceBitmap = new Bitmap(new MemoryStream((byte[])dataRow[0]));
-                        if ((width == 0 && height == 0) || (width >= sourceBitmap.Width && height >= sourceBitmap.Height))
+                        if ((width == 0 && height == 0) || ((width == 0 || width >= sourceBitmap.Width) && (height == 0 || height >= sourceBitmap.Height)))
                         {
                             context.Response.ClearContent();
                             context.Response.ContentType = dataRow[1].ToString();
