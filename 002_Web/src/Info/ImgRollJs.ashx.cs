@@ -72,7 +72,7 @@ namespace Web.Info
                     if (conn.State != ConnectionState.Open) conn.Open();
                     SqlDataReader sdr = cmd.ExecuteReader();
 
-                    String Imgs = "<div id=Roll style=overflow:hidden;width:" + width + "px;height:" + height + "px; onmouseover=clearInterval(MyMar); onmouseout=MyMar=setInterval(Marquee,speed);><table border=0 cellpadding=0 cellspacing=0><tr><td id=Roll1><nobr>";
+                    String Imgs = "<div id=Roll style=overflow:hidden;width:" + rollWidth + "px;height:" + height + "px; onmouseover=clearInterval(MyMar); onmouseout=MyMar=setInterval(Marquee,speed);><table border=0 cellpadding=0 cellspacing=0><tr><td id=Roll1><nobr>";
                     while (sdr.Read())
                     {
                         String TUrl = sdr["Url"].ToString();

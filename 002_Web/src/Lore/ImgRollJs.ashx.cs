@@ -70,7 +70,7 @@ namespace Web.Lore
                         conn.Open();
                     }
                     SqlDataReader dr = comm.ExecuteReader();
-                    string script = "<div id=Roll style=overflow:hidden;width:" + width + "px;height:" + height +
+                    string script = "<div id=Roll style=overflow:hidden;width:" + rollWidth + "px;height:" + height +
                                     "px; onmouseover=clearInterval(MyMar); onmouseout=MyMar=setInterval(Marquee,speed);><table border=0 cellpadding=0 cellspacing=0><tr><td id=Roll1><nobr>";
                     while (dr.Read())
                     {

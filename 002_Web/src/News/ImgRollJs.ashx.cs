@@ -43,7 +43,7 @@ namespace Web.News
                 {
                     if (sqlConn.State != System.Data.ConnectionState.Open) { sqlConn.Open(); }
                     SqlDataReader rower = sqlComm.ExecuteReader();
-                    string tmpStr = "<div id=Roll style=overflow:hidden;width:" + width + "px;height:" + height + "px; onmouseover=clearInterval(MyMar); onmouseout=MyMar=setInterval(Marquee,speed);><table border=0 cellpadding=0 cellspacing=0><tr><td id=Roll1><nobr>";
+                    string tmpStr = "<div id=Roll style=overflow:hidden;width:" + rollWidth + "px;height:" + height + "px; onmouseover=clearInterval(MyMar); onmouseout=MyMar=setInterval(Marquee,speed);><table border=0 cellpadding=0 cellspacing=0><tr><td id=Roll1><nobr>";
                     while (rower.Read())
                     {
                         string s_link = rower["Url"].ToString();
