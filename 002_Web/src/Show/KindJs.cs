@@ -64,11 +64,11 @@ namespace Web.Show
                         string url = (!string.IsNullOrEmpty(sdr["Url"].ToString()) ? sdr["Url"].ToString() : (System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/Show/List.aspx") + "?kind=" + sdr["code"].ToString();
                         if (direction == "horizontal")
                         {
-                            context.Response.Write("document.write('<a href=" + url + " target=\"" + AttrEncode(!string.IsNullOrEmpty(sdr["Target"].ToString()) ? sdr["Target"].ToString() : target) + "\" title = " + sdr["Name"].ToString().Replace("'", "\"") + ">" + sdr["Title"].ToString().Replace("'", "\"") + "</a>&nbsp;');");
+                            context.Response.Write("document.write('<a href=" + url + " target=\"" + AttrEncode(!string.IsNullOrEmpty(sdr["Target"].ToString()) ? sdr["Target"].ToString() : target) + "\" title=\"" + AttrEncode(sdr["Name"].ToString()) + "\">" + sdr["Title"].ToString().Replace("'", "\"") + "</a>&nbsp;');");
                         }
                         else
                         {
-                            context.Response.Write("document.write('<a href=" + url + " target=\"" + AttrEncode(!string.IsNullOrEmpty(sdr["Target"].ToString()) ? sdr["Target"].ToString() : target) + "\" title = " + sdr["Name"].ToString().Replace("'", "\"") + ">" + sdr["Title"].ToString().Replace("'", "\"") + "</a><br/>');");
+                            context.Response.Write("document.write('<a href=" + url + " target=\"" + AttrEncode(!string.IsNullOrEmpty(sdr["Target"].ToString()) ? sdr["Target"].ToString() : target) + "\" title=\"" + AttrEncode(sdr["Name"].ToString()) + "\">" + sdr["Title"].ToString().Replace("'", "\"") + "</a><br/>');");
                         }
                     }
                 }
