@@ -89,7 +89,7 @@ namespace Web.Serve
                 return;
             }
 
-            context.Response.Write("document.write('<div style=\"text-align:center;letter-spacing:10px;\">" + Lib.GetField("Web_ServeKind", "Name", "Censor = 1 AND Code = '" + safeKind + "'") + "</div>');");
+            context.Response.Write("document.write('<div style=\"text-align:center;letter-spacing:10px;\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(Lib.GetField("Web_ServeKind", "Name", "Censor = 1 AND Code = '" + safeKind + "'"))) + "</div>');");
             int total = Convert.ToInt32(Lib.GetField("Web_Serve", "COUNT(*) AS Total", "Censor = 1 AND Kind LIKE '" + safeKind + "%'"));
             int pageCount = Convert.ToInt32(Math.Ceiling((double)total / (double)amount));
             if (page > pageCount)

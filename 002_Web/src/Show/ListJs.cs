@@ -90,7 +90,7 @@ namespace Web.Show
                 }
                 else
                 {
-                    context.Response.Write("document.write('<div style=\"text-align:center;letter-spacing:10px;\">" + Lib.GetField("Web_ShowKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'") + "</div>');");
+                    context.Response.Write("document.write('<div style=\"text-align:center;letter-spacing:10px;\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(Lib.GetField("Web_ShowKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'"))) + "</div>');");
                     int count = Convert.ToInt32(Lib.GetField("Web_Show", "COUNT(*) AS Total", "Censor = 1 AND Kind LIKE '" + kind.Replace("'", "''") + "%'"));
                     int pages = Convert.ToInt32(Math.Ceiling((double)count / (double)amount));
                     if (page > pages)
@@ -121,7 +121,7 @@ namespace Web.Show
                             }
                             context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + AttrEncode(url) + "\" title=\"" + AttrEncode(sdr["Subject"].ToString()) + "\" target=\"" + AttrEncode(target) + "\">" + AttrEncode(sdr["Title"].ToString()) + "</a><br>');");
                         }
-                        string jspath = context.Request.UrlReferrer.ToString();
+                        string jspath = context.Request.UrlReferrer != null ? context.Request.UrlReferrer.ToString() : "?page=";
                         if (arr != null)
                         {
                             if (arr.Count == 0)
