@@ -95,7 +95,7 @@ namespace Web.App.Sys
         protected void FormView1_ItemInserting(object sender,FormViewInsertEventArgs e)
         {
             string sSource = "0";
-            sSource = TreeView1.SelectedNode.Target;   //选中增加到ParentId
+            if (TreeView1.SelectedNode != null) { sSource = TreeView1.SelectedNode.Target; }   //选中增加到ParentId
             SqlDataSource1.InsertParameters["ParentId"].DefaultValue = sSource;
             string sParentCode = "";
             sParentCode = TreeView1.SelectedValue;   //选中当前分类增加下级分类

@@ -136,7 +136,7 @@ namespace Web.App.Sys.Help
         protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e)
         {
             string pCode = "0";
-            pCode = TreeView1.SelectedNode.Target;
+            if (TreeView1.SelectedNode != null) { pCode = TreeView1.SelectedNode.Target; }
             SqlDataSource1.InsertParameters["ParentId"].DefaultValue = pCode;
             string MaxCode = "";
             MaxCode = TreeView1.SelectedValue;

@@ -79,7 +79,7 @@ namespace Web.App.Web.Base.Admin {
         }
         protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e) {
             string target = "0";
-            target = TreeView1.SelectedNode.Target;
+            if (TreeView1.SelectedNode != null) { target = TreeView1.SelectedNode.Target; }
             SqlDataSource1.InsertParameters["ParentId"].DefaultValue = target;
             string code = "";
             code = TreeView1.SelectedValue;

@@ -87,7 +87,7 @@ namespace Web.App.Web.Forum.Admin {
         //插入预处理
         protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e) {
             string sParentId = "0";               //默认根目录
-            sParentId = TreeView1.SelectedNode.Target;  //选中的节点的Id
+            if (TreeView1.SelectedNode != null) { sParentId = TreeView1.SelectedNode.Target; }  //选中的节点的Id
             SqlDataSource1.InsertParameters["ParentId"].DefaultValue = sParentId;
             string sKind = "";
             sKind = TreeView1.SelectedValue;  //选中的节点的值

@@ -90,7 +90,7 @@ namespace Web.App.Web.Info.Admin {
         protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e) {
             // 插入新分类
             string oCode = "0";
-            oCode = TreeView1.SelectedNode.Target;
+            if (TreeView1.SelectedNode != null) { oCode = TreeView1.SelectedNode.Target; }
             SqlDataSource1.InsertParameters["ParentId"].DefaultValue = oCode;
 
             // 生成分类Code

@@ -81,7 +81,7 @@ namespace Web.App.Web.News.Admin {
 
         protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e) {
             string parentId = "0";
-            parentId = TreeView1.SelectedNode.Target;
+            if (TreeView1.SelectedNode != null) { parentId = TreeView1.SelectedNode.Target; }
             SqlDataSource1.InsertParameters["ParentId"].DefaultValue = parentId;
             string sCode = "";
             sCode = TreeView1.SelectedValue;

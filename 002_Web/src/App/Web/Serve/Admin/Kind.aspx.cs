@@ -88,7 +88,7 @@ namespace Web.App.Web.Serve.Admin
         {
             // 父级
             string ppr = "0";
-            ppr = TreeView1.SelectedNode.Target;
+            if (TreeView1.SelectedNode != null) { ppr = TreeView1.SelectedNode.Target; }
             SqlDataSource1.InsertParameters["ParentId"].DefaultValue = ppr;
 
             // 代码            

@@ -95,7 +95,7 @@ namespace Web.App.Web.Show.Admin
         protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e)
         {
             string strId = "0";
-            strId = TreeView1.SelectedNode.Target;
+            if (TreeView1.SelectedNode != null) { strId = TreeView1.SelectedNode.Target; }
             SqlDataSource1.InsertParameters["ParentId"].DefaultValue = strId;
             string strParentCode = "";
             strParentCode = TreeView1.SelectedValue;
