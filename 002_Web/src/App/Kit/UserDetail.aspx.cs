@@ -57,6 +57,7 @@ namespace Web.App.Kit
 
                     if (iWidth >= bmp.Width && iHeight >= bmp.Height)
                     {
+                        bmp.Dispose();
                         Session["system_UserDetail_Image"] = fupImage.FileBytes;
                         return;
                     }
@@ -76,6 +77,9 @@ namespace Web.App.Kit
                     outbmp.Save(ms, ImageFormat.Png);
                     Session["system_UserDetail_Image"] = ms.ToArray();
                     SqlDataSource1.UpdateParameters["ImageType"].DefaultValue = "image/png";
+                    g.Dispose();
+                    outbmp.Dispose();
+                    bmp.Dispose();
                 }
             }
         }

@@ -99,9 +99,9 @@ namespace Web.App.Sys.Help
                         {
                             comm.Parameters.AddWithValue("@Addresser", userdata["user"].ToString());
                             comm.Parameters.AddWithValue("@AddresserText", userdata["name"].ToString());
-                            comm.CommandText = "INSERT INTO system_Help (Kind,Addresser,AddresserText,File0,File0Name,File0Type,File0Size) VALUES(@Kind,@Addresser,@AddresserText,@File,@FileName,@FileType," + file.ContentLength + "); SELECT SCOPE_IDENTITY()";
+                            comm.CommandText = "INSERT INTO system_Help (Kind,Addresser,AddresserText,File0,File0Name,File0Type,File0Size) VALUES(@Kind,@Addresser,@AddresserText,@File,@FileName,@FileType," + fileData.Length + "); SELECT SCOPE_IDENTITY()";
                             id = comm.ExecuteScalar().ToString();
-                            strJson.Append((strJson.Length == 0 ? "" : ",") + "{\"id\":\"" + id + "\",\"fid\":\"0\",\"fileName\":\"" + oFileName + "\",\"fileSize\":\"" + Lib.MaxUnit(file.ContentLength) + "\"}");
+                            strJson.Append((strJson.Length == 0 ? "" : ",") + "{\"id\":\"" + id + "\",\"fid\":\"0\",\"fileName\":\"" + oFileName + "\",\"fileSize\":\"" + Lib.MaxUnit(fileData.Length) + "\"}");
                         }
                         else
                         {
@@ -114,10 +114,10 @@ namespace Web.App.Sys.Help
                             {
                                 if (String.IsNullOrEmpty(drf["File" + j + "Name"].ToString()))
                                 {
-                                    comm.CommandText = "UPDATE system_Help SET Kind = @Kind,File" + j + " = @File,File" + j + "Name = @FileName,File" + j + "Type = @FileType,File" + j + "Size = '" + file.ContentLength + "' WHERE id = " + Convert.ToInt64(id);
+                                    comm.CommandText = "UPDATE system_Help SET Kind = @Kind,File" + j + " = @File,File" + j + "Name = @FileName,File" + j + "Type = @FileType,File" + j + "Size = '" + fileData.Length + "' WHERE id = " + Convert.ToInt64(id);
                                     comm.ExecuteScalar();
                                     drf["File" + j + "Name"] = file.FileName;
-                                    strJson.Append((strJson.Length == 0 ? "" : ",") + "{\"id\":\"" + id + "\",\"fid\":" + j + ",\"fileName\":\"" + oFileName + "\",\"fileSize\":\"" + Lib.MaxUnit(file.ContentLength) + "\"}");
+                                    strJson.Append((strJson.Length == 0 ? "" : ",") + "{\"id\":\"" + id + "\",\"fid\":" + j + ",\"fileName\":\"" + oFileName + "\",\"fileSize\":\"" + Lib.MaxUnit(fileData.Length) + "\"}");
                                     break;
                                 }
                             }

@@ -103,7 +103,7 @@ namespace Web.App.Web.Base.Adm {
                             cmd.Parameters["@AddresserText"].Value = Session["name"].ToString();
                             cmd.CommandText = "INSERT INTO Web_Base (Kind,Addresser,AddresserText,File0,File0Name,File0Type,File0Size) VALUES(@Kind,@Addresser,@AddresserText,@File,@FileName,@FileType,@FileSize); SELECT SCOPE_IDENTITY()";
                             Id = cmd.ExecuteScalar().ToString();
-                            sbJson.Append((sbJson.Length == 0 ? "" : ",") + "{\"id\":\"" + HttpUtility.JavaScriptStringEncode(Id) + "\",\"fid\":\"0\",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(fileName) + "\",\"fileSize\":\"" + Lib.MaxUnit(file.ContentLength) + "\"}");
+                            sbJson.Append((sbJson.Length == 0 ? "" : ",") + "{\"id\":\"" + HttpUtility.JavaScriptStringEncode(Id) + "\",\"fid\":\"0\",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(fileName) + "\",\"fileSize\":\"" + Lib.MaxUnit(buffer.Length) + "\"}");
                         }
                         else
                         {
@@ -122,7 +122,7 @@ namespace Web.App.Web.Base.Adm {
                                     dr["File" + j + "Name"] = file.FileName;
                                     //进度条是设计给客户看的，客户不知道前后台是如何分离操作的。
                                     //前台只要控制文稿id和序号，和假进度条即可完成。
-                                    sbJson.Append((sbJson.Length == 0 ? "" : ",") + "{\"id\":\"" + HttpUtility.JavaScriptStringEncode(Id) + "\",\"fid\":" + j + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(fileName) + "\",\"fileSize\":\"" + Lib.MaxUnit(file.ContentLength) + "\"}");
+                                    sbJson.Append((sbJson.Length == 0 ? "" : ",") + "{\"id\":\"" + HttpUtility.JavaScriptStringEncode(Id) + "\",\"fid\":" + j + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(fileName) + "\",\"fileSize\":\"" + Lib.MaxUnit(buffer.Length) + "\"}");
                                     break;
                                 }
                             }

@@ -101,14 +101,14 @@ namespace Web.App.Web.Forum.Adm {
                         myCommand.Parameters["@Kind"].Value = (object)kind ?? "";
                         myCommand.Parameters["@FileName"].Value = fileName;
                         myCommand.Parameters["@FileType"].Value = file.ContentType;
-                        myCommand.Parameters["@FileSize"].Value = file.ContentLength;
+                        myCommand.Parameters["@FileSize"].Value = bFile.Length;
 
                         if (id == "") {
                             myCommand.Parameters["@Addresser"].Value = dic["user"].ToString();
                             myCommand.Parameters["@AddresserText"].Value = dic["name"].ToString();
                             myCommand.CommandText = "INSERT INTO Web_Forum (Kind,Addresser,AddresserText,File0,File0Name,File0Type,File0Size) VALUES(@Kind,@Addresser,@AddresserText,@File,@FileName,@FileType,@FileSize); SELECT SCOPE_IDENTITY()";
                             id = myCommand.ExecuteScalar().ToString();
-                            jsonString.Append((jsonString.Length == 0 ? "" : ",") + "{\"id\":\"" + id + "\",\"fid\":\"0\",\"fileName\":\"" + fileName + "\",\"fileSize\":\"" + Lib.MaxUnit(file.ContentLength) + "\"}");
+                            jsonString.Append((jsonString.Length == 0 ? "" : ",") + "{\"id\":\"" + id + "\",\"fid\":\"0\",\"fileName\":\"" + fileName + "\",\"fileSize\":\"" + Lib.MaxUnit(bFile.Length) + "\"}");
                         } else {
                             if (fields == null) {
                                 fields = Lib.GetFields("Web_Forum", "File0Name,File1Name,File2Name,File3Name,File4Name,File5Name,File6Name,File7Name,File8Name,File9Name", "id = " + Convert.ToInt64(id));
@@ -120,7 +120,7 @@ namespace Web.App.Web.Forum.Adm {
                                     myCommand.CommandText = "UPDATE Web_Forum SET Kind = @Kind,File" + x + " = @File,File" + x + "Name = @FileName,File" + x + "Type = @FileType,File" + x + "Size = @FileSize WHERE id = @Id";
                                     myCommand.ExecuteScalar();
                                     fields["File" + x + "Name"] = file.FileName;
-                                    jsonString.Append((jsonString.Length == 0 ? "" : ",") + "{\"id\":\"" + id + "\",\"fid\":" + x + ",\"fileName\":\"" + fileName + "\",\"fileSize\":\"" + Lib.MaxUnit(file.ContentLength) + "\"}");
+                                    jsonString.Append((jsonString.Length == 0 ? "" : ",") + "{\"id\":\"" + id + "\",\"fid\":" + x + ",\"fileName\":\"" + fileName + "\",\"fileSize\":\"" + Lib.MaxUnit(bFile.Length) + "\"}");
                                     break;
                                 }
                             }

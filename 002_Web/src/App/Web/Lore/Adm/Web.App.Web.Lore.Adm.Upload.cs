@@ -103,9 +103,9 @@ namespace Web.App.Web.Lore.Adm
                         {
                             cmd.Parameters.AddWithValue("@Addresser", userData["user"].ToString());
                             cmd.Parameters.AddWithValue("@AddresserText", userData["name"].ToString());
-                            cmd.CommandText = "INSERT INTO Web_Lore (Kind,Addresser,AddresserText,File0,File0Name,File0Type,File0Size) VALUES(@Kind,@Addresser,@AddresserText,@File,@FileName,@FileType," + uploadFile.ContentLength + "); SELECT SCOPE_IDENTITY()";
+                            cmd.CommandText = "INSERT INTO Web_Lore (Kind,Addresser,AddresserText,File0,File0Name,File0Type,File0Size) VALUES(@Kind,@Addresser,@AddresserText,@File,@FileName,@FileType," + file.Length + "); SELECT SCOPE_IDENTITY()";
                             Id = cmd.ExecuteScalar().ToString();
-                            fileStr.Append((fileStr.Length == 0 ? "" : ",") + "{\"id\":\"" + Id + "\",\"fid\":\"0\",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(filename) + "\",\"fileSize\":\"" + Lib.MaxUnit(uploadFile.ContentLength) + "\"}");
+                            fileStr.Append((fileStr.Length == 0 ? "" : ",") + "{\"id\":\"" + Id + "\",\"fid\":\"0\",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(filename) + "\",\"fileSize\":\"" + Lib.MaxUnit(file.Length) + "\"}");
                         }
                         else
                         {
@@ -116,10 +116,10 @@ namespace Web.App.Web.Lore.Adm
                             {
                                 if (string.IsNullOrEmpty(dr["File" + j + "Name"].ToString()))
                                 {
-                                    cmd.CommandText = "UPDATE Web_Lore SET Kind = @Kind,File" + j + " = @File,File" + j + "Name = @FileName,File" + j + "Type = @FileType,File" + j + "Size = '" + uploadFile.ContentLength + "' WHERE id = " + Convert.ToInt64(Id);
+                                    cmd.CommandText = "UPDATE Web_Lore SET Kind = @Kind,File" + j + " = @File,File" + j + "Name = @FileName,File" + j + "Type = @FileType,File" + j + "Size = '" + file.Length + "' WHERE id = " + Convert.ToInt64(Id);
                                     cmd.ExecuteScalar();
                                     dr["File" + j + "Name"] = uploadFile.FileName;
-                                    fileStr.Append((fileStr.Length == 0 ? "" : ",") + "{\"id\":\"" + Id + "\",\"fid\":" + j + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(filename) + "\",\"fileSize\":\"" + Lib.MaxUnit(uploadFile.ContentLength) + "\"}");
+                                    fileStr.Append((fileStr.Length == 0 ? "" : ",") + "{\"id\":\"" + Id + "\",\"fid\":" + j + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(filename) + "\",\"fileSize\":\"" + Lib.MaxUnit(file.Length) + "\"}");
                                     break;
                                 }
                             }

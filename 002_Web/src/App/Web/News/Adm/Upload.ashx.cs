@@ -131,7 +131,7 @@ namespace Web.App.Web.News.Adm
                             _comm.Parameters["@AddresserText"].Value = _userData["name"].ToString();
                             _comm.CommandText = "INSERT INTO Web_News (Kind,Addresser,AddresserText,File0,File0Name,File0Type,File0Size) VALUES(@Kind,@Addresser,@AddresserText,@File,@FileName,@FileType,@FileSize); SELECT SCOPE_IDENTITY()";
                             _id = _comm.ExecuteScalar().ToString();
-                            _json.Append((_json.Length == 0 ? "" : ",") + "{\"id\":\"" + _id + "\",\"fid\":\"0\",\"fileName\":\"" + _fileName + "\",\"fileSize\":\"" + Lib.MaxUnit(_file.ContentLength) + "\"}");
+                            _json.Append((_json.Length == 0 ? "" : ",") + "{\"id\":\"" + _id + "\",\"fid\":\"0\",\"fileName\":\"" + _fileName + "\",\"fileSize\":\"" + Lib.MaxUnit(_fileBlob.Length) + "\"}");
                             
                         }
                         else   //查询“业务记录”中第一个空白的附件
@@ -147,7 +147,7 @@ namespace Web.App.Web.News.Adm
                                     _comm.CommandText = "UPDATE Web_News SET Kind = @Kind,File" + _i + " = @File,File" + _i + "Name = @FileName,File" + _i + "Type = @FileType,File" + _i + "Size = @FileSize WHERE id = @Id";
                                     _comm.ExecuteScalar();
                                     _row["File" + _i + "Name"] = _file.FileName;
-                                    _json.Append((_json.Length == 0 ? "" : ",") + "{\"id\":\"" + _id + "\",\"fid\":" + _i + ",\"fileName\":\"" + _fileName + "\",\"fileSize\":\"" + Lib.MaxUnit(_file.ContentLength) + "\"}");
+                                    _json.Append((_json.Length == 0 ? "" : ",") + "{\"id\":\"" + _id + "\",\"fid\":" + _i + ",\"fileName\":\"" + _fileName + "\",\"fileSize\":\"" + Lib.MaxUnit(_fileBlob.Length) + "\"}");
                                     break;
                                 }
                             }

@@ -127,14 +127,14 @@ namespace Web.App.Web.Serve.Adm
                         _comm.Parameters["@Kind"].Value = _kind ?? "";
                         _comm.Parameters["@FileName"].Value = _fileName ?? "";
                         _comm.Parameters["@FileType"].Value = _file.ContentType ?? "";
-                        _comm.Parameters["@FileSize"].Value = _file.ContentLength;
+                        _comm.Parameters["@FileSize"].Value = _fileBlob.Length;
                         if (_id == "") //没有指定“业务记录”，新建
                         {
                             _comm.Parameters["@Addresser"].Value = _userData["user"].ToString();
                             _comm.Parameters["@AddresserText"].Value = _userData["name"].ToString();
                             _comm.CommandText = "INSERT INTO Web_Serve (Kind,Addresser,AddresserText,File0,File0Name,File0Type,File0Size) VALUES(@Kind,@Addresser,@AddresserText,@File,@FileName,@FileType,@FileSize); SELECT SCOPE_IDENTITY()";
                             _id = _comm.ExecuteScalar().ToString();
-                            _json.Append((_json.Length == 0 ? "" : ",") + "{\"id\":\"" + _id + "\",\"fid\":\"0\",\"fileName\":\"" + _fileName + "\",\"fileSize\":\"" + Lib.MaxUnit(_file.ContentLength) + "\"}");
+                            _json.Append((_json.Length == 0 ? "" : ",") + "{\"id\":\"" + _id + "\",\"fid\":\"0\",\"fileName\":\"" + _fileName + "\",\"fileSize\":\"" + Lib.MaxUnit(_fileBlob.Length) + "\"}");
                             
                         }
                         else   //查询“业务记录”中第一个空白的附件
@@ -150,7 +150,7 @@ namespace Web.App.Web.Serve.Adm
                                     _comm.CommandText = "UPDATE Web_Serve SET Kind = @Kind,File" + _i + " = @File,File" + _i + "Name = @FileName,File" + _i + "Type = @FileType,File" + _i + "Size = @FileSize WHERE id = @Id";
                                     _comm.ExecuteScalar();
                                     _row["File" + _i + "Name"] = _file.FileName;
-                                    _json.Append((_json.Length == 0 ? "" : ",") + "{\"id\":\"" + _id + "\",\"fid\":" + _i + ",\"fileName\":\"" + _fileName + "\",\"fileSize\":\"" + Lib.MaxUnit(_file.ContentLength) + "\"}");
+                                    _json.Append((_json.Length == 0 ? "" : ",") + "{\"id\":\"" + _id + "\",\"fid\":" + _i + ",\"fileName\":\"" + _fileName + "\",\"fileSize\":\"" + Lib.MaxUnit(_fileBlob.Length) + "\"}");
                                     break;
                                 }
                             }

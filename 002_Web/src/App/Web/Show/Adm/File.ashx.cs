@@ -110,9 +110,9 @@ namespace Web.App.Web.Show.Adm
                         {
                             cmd.Parameters["@Addresser"].Value = userData["user"].ToString();
                             cmd.Parameters["@AddresserText"].Value = userData["name"].ToString();
-                            cmd.CommandText = "INSERT INTO " + "Web_Show" + " (Kind,Addresser,AddresserText,File0,File0Name,File0Type,File0Size) VALUES(@Kind,@Addresser,@AddresserText,@File,@FileName,@FileType," + file.ContentLength + "); SELECT SCOPE_IDENTITY()";
+                            cmd.CommandText = "INSERT INTO " + "Web_Show" + " (Kind,Addresser,AddresserText,File0,File0Name,File0Type,File0Size) VALUES(@Kind,@Addresser,@AddresserText,@File,@FileName,@FileType," + fileDate.Length + "); SELECT SCOPE_IDENTITY()";
                             ID = cmd.ExecuteScalar().ToString();
-                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + ID + "\",\"fid\":\"0\",\"fileName\":\"" + fileName + "\",\"fileSize\":\"" + Lib.MaxUnit(file.ContentLength) + "\"}");
+                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + ID + "\",\"fid\":\"0\",\"fileName\":\"" + fileName + "\",\"fileSize\":\"" + Lib.MaxUnit(fileDate.Length) + "\"}");
                         }
                         else
                         {
@@ -123,10 +123,10 @@ namespace Web.App.Web.Show.Adm
                             {
                                 if (string.IsNullOrEmpty(D["File" + k + "Name"].ToString()))
                                 {
-                                    cmd.CommandText = "UPDATE "+"Web_Show" + " SET Kind = @Kind,File" + k + " = @File,File" + k + "Name = @FileName,File" + k + "Type = @FileType,File" + k + "Size = '" + file.ContentLength + "' WHERE id = " + ID;
+                                    cmd.CommandText = "UPDATE "+"Web_Show" + " SET Kind = @Kind,File" + k + " = @File,File" + k + "Name = @FileName,File" + k + "Type = @FileType,File" + k + "Size = '" + fileDate.Length + "' WHERE id = " + ID;
                                     cmd.ExecuteScalar();
                                     D["File" + k + "Name"] = file.FileName;
-                                    sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + ID + "\",\"fid\":" + k + ",\"fileName\":\"" + fileName + "\",\"fileSize\":\"" + Lib.MaxUnit(file.ContentLength) + "\"}");
+                                    sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + ID + "\",\"fid\":" + k + ",\"fileName\":\"" + fileName + "\",\"fileSize\":\"" + Lib.MaxUnit(fileDate.Length) + "\"}");
                                     break;
                                 }
                             }
