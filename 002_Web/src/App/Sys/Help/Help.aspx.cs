@@ -48,6 +48,7 @@ namespace Web.App.Sys.Help
             {
                 return false;
             }
+            if (!string.Equals(Convert.ToString(Lib.GetField("system_Help", "Addresser", "Id = " + fileId)), HttpContext.Current.User.Identity.Name, StringComparison.OrdinalIgnoreCase) && !HttpContext.Current.User.IsInRole("System") && !InRuleManage(Convert.ToString(Lib.GetField("system_Help", "Kind", "Id = " + fileId)))) { return false; }
             return global::Web.Lib.SetField("system_Help", "File" + fileNo + " = NULL, File" + fileNo + "Name = NULL, File" + fileNo + "Type = NULL, File" + fileNo + "Size = 0", "Id = " + fileId);
         }
 
@@ -116,6 +117,8 @@ namespace Web.App.Sys.Help
         {
             if (hdfId.Value != "")
             {
+                int draftId;
+                if (!int.TryParse(hdfId.Value, out draftId) || !string.Equals(Convert.ToString(Lib.GetField("system_Help", "Addresser", "Id = " + draftId)), User.Identity.Name, StringComparison.OrdinalIgnoreCase)) { e.Cancel = true; return; }
                 string Kind = (FormView1.FindControl("ddl_Kind") as DropDownList).SelectedValue;
                 SqlDataSource1.UpdateParameters["Subject"].DefaultValue = (FormView1.FindControl("tbx_Subject") as TextBox).Text;
                 SqlDataSource1.UpdateParameters["Title"].DefaultValue = (FormView1.FindControl("tbx_Title") as TextBox).Text;
@@ -127,9 +130,9 @@ namespace Web.App.Sys.Help
                 SqlDataSource1.UpdateParameters["Url"].DefaultValue = (FormView1.FindControl("tbx_Url") as TextBox).Text;
                 SqlDataSource1.UpdateParameters["Source"].DefaultValue = (FormView1.FindControl("tbx_Source") as TextBox).Text;
                 SqlDataSource1.UpdateParameters["Author"].DefaultValue = (FormView1.FindControl("tbx_Author") as TextBox).Text;
-                SqlDataSource1.UpdateParameters["Addresser"].DefaultValue = hdfUser.Value;
-                SqlDataSource1.UpdateParameters["AddresserText"].DefaultValue = hdfUserText.Value;
-                SqlDataSource1.UpdateParameters["original_Id"].DefaultValue = hdfId.Value;
+                SqlDataSource1.UpdateParameters["Addresser"].DefaultValue = User.Identity.Name;
+                SqlDataSource1.UpdateParameters["AddresserText"].DefaultValue = ((Dictionary<string, string>)Session["userData"])["name"].ToString();
+                SqlDataSource1.UpdateParameters["original_Id"].DefaultValue = draftId.ToString();
                 SqlDataSource1.Update();
                 e.Cancel = true;
                 Response.Write("<script>alert('成功：当前文档添加成功！');parent.tabpanel.refresh(\"tab_SysHelp\");location.href='Post.aspx?kind=" + Kind + "';</script>");
@@ -170,7 +173,7 @@ namespace Web.App.Sys.Help
                     for (int i = 0; i <= 9; i++)
                     {
                         if (!string.IsNullOrEmpty(dr["File" + i + "Name"].ToString()))
-                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + dr["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + dr["File" + i + "Name"].ToString() + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dr["File" + i + "Size"])) + "\"}");
+                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + dr["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(dr["File" + i + "Name"].ToString()) + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dr["File" + i + "Size"])) + "\"}");
                     }
                 }
             }
@@ -188,11 +191,11 @@ namespace Web.App.Sys.Help
                             {
                                 otherFile = "document.getElementById('Files').innerHTML =  ' 附件：';";//有浏览状态附件执行脚本
                             }
-                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + drv["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + drv["File" + i + "Name"].ToString() + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(drv["File" + i + "Size"])) + "\"}");
+                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + drv["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(drv["File" + i + "Name"].ToString()) + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(drv["File" + i + "Size"])) + "\"}");
                         }
                         else
                         {
-                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + drv["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + drv["File" + i + "Name"].ToString() + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(drv["File" + i + "Size"])) + "\"}");
+                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + drv["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(drv["File" + i + "Name"].ToString()) + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(drv["File" + i + "Size"])) + "\"}");
                         }
                     }
                 }

@@ -40,6 +40,7 @@ namespace Web.App.Web.Archive.Adm
         {
             int idValue, fidValue;
             if (!int.TryParse(id, out idValue) || !int.TryParse(fid, out fidValue)) { return false; }
+            if (!string.Equals(Convert.ToString(Lib.GetField("Web_Archive", "Addresser", "Id = " + idValue)), HttpContext.Current.User.Identity.Name, StringComparison.OrdinalIgnoreCase) && !HttpContext.Current.User.IsInRole("WebArchiveAdmin") && !HttpContext.Current.User.IsInRole("WebAdmin") && !InRuleManage(Convert.ToString(Lib.GetField("Web_Archive", "Kind", "Id = " + idValue)))) { return false; }
             return Lib.SetField("Web_Archive", "File" + fidValue + " = NULL, File" + fidValue + "Name = NULL, File" + fidValue + "Type = NULL, File" + fidValue + "Size = 0", "Id = " + idValue);
         }
 
@@ -114,6 +115,8 @@ namespace Web.App.Web.Archive.Adm
             //更新上传文件
             if (hdfId.Value != "")
             {
+                int draftId;
+                if (!int.TryParse(hdfId.Value, out draftId) || !string.Equals(Convert.ToString(Lib.GetField("Web_Archive", "Addresser", "Id = " + draftId)), User.Identity.Name, StringComparison.OrdinalIgnoreCase)) { e.Cancel = true; return; }
                 string strKind = ddl_Kind.SelectedValue;
                 SqlDataSource1.UpdateParameters["Subject"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Subject")).Text;
                 SqlDataSource1.UpdateParameters["Title"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Title")).Text;
@@ -125,9 +128,9 @@ namespace Web.App.Web.Archive.Adm
                 SqlDataSource1.UpdateParameters["Url"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Url")).Text;
                 SqlDataSource1.UpdateParameters["Source"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Source")).Text;
                 SqlDataSource1.UpdateParameters["Author"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Author")).Text;
-                SqlDataSource1.UpdateParameters["Addresser"].DefaultValue = hdfUser.Value;
-                SqlDataSource1.UpdateParameters["AddresserText"].DefaultValue = hdfUserText.Value;
-                SqlDataSource1.UpdateParameters["original_Id"].DefaultValue = hdfId.Value;
+                SqlDataSource1.UpdateParameters["Addresser"].DefaultValue = User.Identity.Name;
+                SqlDataSource1.UpdateParameters["AddresserText"].DefaultValue = ((Dictionary<string, string>)Session["userData"])["name"].ToString();
+                SqlDataSource1.UpdateParameters["original_Id"].DefaultValue = draftId.ToString();
                 SqlDataSource1.Update();
                 e.Cancel = true;//阻止执行“插入”操作
                 Response.Write("<script>alert('成功：当前信息添加成功！');parent.tabpanel.refresh(\"tab_WebArchive\");parent.tabpanel.refresh(\"tab_WebArchiveList\");location.href='Post.aspx?kind=" + strKind + "';</script>");

@@ -40,6 +40,7 @@ namespace Web.App.Web.Forum.Adm {
             if (!long.TryParse(id, out idValue) || !int.TryParse(fid, out fidValue) || fidValue < 0 || fidValue > 9) {
                 return false;
             }
+            if (!string.Equals(Convert.ToString(Lib.GetField("Web_Forum", "Addresser", "Id = " + idValue)), HttpContext.Current.User.Identity.Name, StringComparison.OrdinalIgnoreCase) && !HttpContext.Current.User.IsInRole("WebAdmin") && !Lib.InRule(Lib.GetField("Web_ForumKind", "RuleManage", "Code = '" + Convert.ToString(Lib.GetField("Web_Forum", "Kind", "Id = " + idValue)).Replace("'", "''") + "'"), HttpContext.Current.User.Identity.Name, 1)) { return false; }
             return Lib.SetField("Web_Forum", "File" + fidValue + " = NULL, File" + fidValue + "Name = NULL, File" + fidValue + "Type = NULL, File" + fidValue + "Size = 0", "Id = " + idValue);
         }
         //在多视图改模式
@@ -81,15 +82,17 @@ namespace Web.App.Web.Forum.Adm {
         //已有附件草稿时改为更新该记录
         protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e) {
             if (hdfId.Value != "") {
+                int draftId;
+                if (!int.TryParse(hdfId.Value, out draftId) || !string.Equals(Convert.ToString(Lib.GetField("Web_Forum", "Addresser", "Id = " + draftId)), User.Identity.Name, StringComparison.OrdinalIgnoreCase)) { e.Cancel = true; return; }
                 string sKind = ((DropDownList)FormView1.FindControl("ddl_Kind")).SelectedValue;
                 SqlDataSource1.UpdateParameters["Subject"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Subject")).Text;
                 SqlDataSource1.UpdateParameters["Kind"].DefaultValue = sKind;
                 SqlDataSource1.UpdateParameters["OrderNo"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_OrderNo")).Text;
                 SqlDataSource1.UpdateParameters["Censor"].DefaultValue = ((CheckBox)FormView1.FindControl("cbx_Censor")).Checked.ToString();
                 SqlDataSource1.UpdateParameters["Body"].DefaultValue = ((TextBox)FormView1.FindControl("tbxBody")).Text;
-                SqlDataSource1.UpdateParameters["Addresser"].DefaultValue = ((HiddenField)FormView1.FindControl("hdf_Addresser")).Value;
-                SqlDataSource1.UpdateParameters["AddresserText"].DefaultValue = ((HiddenField)FormView1.FindControl("hdf_AddresserText")).Value;
-                SqlDataSource1.UpdateParameters["original_Id"].DefaultValue = hdfId.Value;
+                SqlDataSource1.UpdateParameters["Addresser"].DefaultValue = User.Identity.Name;
+                SqlDataSource1.UpdateParameters["AddresserText"].DefaultValue = ((Dictionary<string, string>)Session["userData"])["name"].ToString();
+                SqlDataSource1.UpdateParameters["original_Id"].DefaultValue = draftId.ToString();
                 SqlDataSource1.Update();
                 e.Cancel = true;
                 //下拉菜单请选择，2个父框架刷新，列表加载，窗口刷新

@@ -23,6 +23,7 @@ namespace Web.App.Web.News.Adm
         {
             int nId, nFid;
             if (!int.TryParse(id, out nId) || !int.TryParse(fid, out nFid)) { return false; }
+            if (!string.Equals(Convert.ToString(Lib.GetField("Web_News", "Addresser", "Id = " + nId)), HttpContext.Current.User.Identity.Name, StringComparison.OrdinalIgnoreCase) && !HttpContext.Current.User.IsInRole("WebNewsAdmin") && !HttpContext.Current.User.IsInRole("WebAdmin") && !InRuleManage(Convert.ToString(Lib.GetField("Web_News", "Kind", "Id = " + nId)))) { return false; }
             return Lib.SetField("Web_News", "File" + nFid + " = NULL, File" + nFid + "Name = NULL, File" + nFid + "Type = NULL, File" + nFid + "Size = 0", "Id = " + nId);
         }
 
@@ -100,6 +101,8 @@ namespace Web.App.Web.News.Adm
         {
             if (hdfId.Value != "")
             {
+                int draftId;
+                if (!int.TryParse(hdfId.Value, out draftId) || !string.Equals(Convert.ToString(Lib.GetField("Web_News", "Addresser", "Id = " + draftId)), User.Identity.Name, StringComparison.OrdinalIgnoreCase)) { e.Cancel = true; return; }
                 // 由于缓存页面数据，当重复点击插入按钮时，所做的操作由更新来代替
                 string kind = ((DropDownList)FormView1.FindControl("ddl_Kind")).SelectedValue;
                 SqlDataSource1.UpdateParameters["Subject"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Subject")).Text;
@@ -112,9 +115,9 @@ namespace Web.App.Web.News.Adm
                 SqlDataSource1.UpdateParameters["Url"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Url")).Text;
                 SqlDataSource1.UpdateParameters["Source"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Source")).Text;
                 SqlDataSource1.UpdateParameters["Author"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Author")).Text;
-                SqlDataSource1.UpdateParameters["Addresser"].DefaultValue = hdfUser.Value;
-                SqlDataSource1.UpdateParameters["AddresserText"].DefaultValue = hdfUserText.Value;
-                SqlDataSource1.UpdateParameters["original_Id"].DefaultValue = hdfId.Value;
+                SqlDataSource1.UpdateParameters["Addresser"].DefaultValue = User.Identity.Name;
+                SqlDataSource1.UpdateParameters["AddresserText"].DefaultValue = ((Dictionary<string, string>)Session["userData"])["name"].ToString();
+                SqlDataSource1.UpdateParameters["original_Id"].DefaultValue = draftId.ToString();
                 SqlDataSource1.Update();
                 e.Cancel = true;
                 Response.Write("<script>alert('成功：当前信息添加成功！');parent.tabpanel.refresh(\"tab_WebNews\");parent.tabpanel.refresh(\"tab_WebNewsList\");location.href='Post.aspx?kind=" + kind + "';</script>");
@@ -159,7 +162,7 @@ namespace Web.App.Web.News.Adm
                     {
                         if (!string.IsNullOrEmpty(dtRow["File" + i + "Name"].ToString()))
                         {
-                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + dtRow["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + dtRow["File" + i + "Name"] + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dtRow["File" + i + "Size"])) + "\"}");
+                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + dtRow["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(dtRow["File" + i + "Name"].ToString()) + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dtRow["File" + i + "Size"])) + "\"}");
                         }
                     }
                 }
@@ -175,9 +178,9 @@ namespace Web.App.Web.News.Adm
                         if (FormView1.CurrentMode == FormViewMode.ReadOnly)
                         {
                             if (string.IsNullOrEmpty(jsCode)) { jsCode = "document.getElementById('Files').innerHTML =  ' 附件：';"; }
-                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + dtRow["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + dtRow["File" + i + "Name"] + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dtRow["File" + i + "Size"])) + "\"}");
+                            sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + dtRow["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(dtRow["File" + i + "Name"].ToString()) + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dtRow["File" + i + "Size"])) + "\"}");
                         }
-                        else { sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + dtRow["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + dtRow["File" + i + "Name"] + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dtRow["File" + i + "Size"])) + "\"}"); }
+                        else { sb.Append((sb.Length == 0 ? "" : ",") + "{\"id\":\"" + dtRow["id"] + "\",\"fid\":" + i + ",\"fileName\":\"" + HttpUtility.JavaScriptStringEncode(dtRow["File" + i + "Name"].ToString()) + "\",\"fileSize\":\"" + Lib.MaxUnit(Convert.ToInt64(dtRow["File" + i + "Size"])) + "\"}"); }
                     }
                 }                
             }
