@@ -149,7 +149,7 @@ namespace Web.App.Web.Archive.Adm
         protected void FormView1_ItemUpdated(object sender, FormViewUpdatedEventArgs e)
         {
             //刷新列表
-            Response.Write("<script>alert('成功：当前信息更新成功！');parent.tabpanel.refresh(\"tab_Web_Archive\");parent.tabpanel.refresh(\"tab_WebArchiveList\");location.href=location.href;</script>");
+            Response.Write("<script>alert('成功：当前信息更新成功！');parent.tabpanel.refresh(\"tab_WebArchive\");parent.tabpanel.refresh(\"tab_WebArchiveList\");location.href=location.href;</script>");
             Response.End();
         }
 
