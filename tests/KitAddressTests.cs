@@ -70,6 +70,20 @@ namespace Web.Tests
         }
 
         [Fact]
+        public async Task AContactOthersKeepIsNotReadOverwrittenOrPicked()
+        {
+            var site = await Admin();
+            string name = Unique("私人");
+            string id = await SetData(site, new { id = "", trueName = name, kind = "0001", ruleWrite = "someone", ruleRead = "someone" });
+            Assert.NotEqual("", id);
+            Assert.DoesNotContain(name, (await site.Call("App/Kit/Address.aspx/getData", JsonSerializer.Serialize(new { id }))).d);
+            Assert.Contains("\"error\":\"数据保存失败！\"", (await site.Call("App/Kit/Address.aspx/setData", JsonSerializer.Serialize(new { json = JsonSerializer.Serialize(new { id, memo = "x" }) }))).d);
+            Assert.DoesNotContain(name, (await site.Call("App/com/SelectContact.aspx/getList", "{\"kind\":\"0001\"}")).d);
+            Assert.DoesNotContain(name, (await site.Call("App/com/SelectContact.aspx/search", JsonSerializer.Serialize(new { search = name }))).d);
+            Assert.Contains("联系人不存在。", (await site.Get("App/Kit/AddressPost.aspx?id=" + id)).body);
+        }
+
+        [Fact]
         public async Task SelectContactAnswersTheTickedContact()
         {
             var site = await Admin();

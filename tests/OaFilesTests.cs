@@ -151,6 +151,18 @@ namespace Web.Tests
         }
 
         [Fact]
+        public async Task TheSharedArchivesShowTheirDocumentsWithoutTheNoResultNote()
+        {
+            var admin = await Admin();
+            string id = Id();
+            await PostArchive(admin, await AddArchiveKind(admin, "注" + id), "注" + id, "n.txt", "note " + id);
+            const string W = "App/OA/Archive/View.aspx";
+            var view = (await admin.PostForm(W, (await admin.Get(W)).body, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", "sel|0" } })).body;
+            Assert.Contains("$cbxCheck\"", view);
+            Assert.DoesNotContain("没有找到文档", view);
+        }
+
+        [Fact]
         public async Task AnArchiveIsServedToTheDownloadersOfItsKindOnly()
         {
             var admin = await Admin();

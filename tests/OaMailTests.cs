@@ -118,6 +118,29 @@ namespace Web.Tests
         }
 
         [Fact]
+        public async Task TheMailSettingsEditedWithoutRetypingThePasswordKeepIt()
+        {
+            var admin = await Admin();
+            const string K = "App/Kit/MailSettings.aspx";
+            var page = (await admin.Get(K)).body;
+            string mode = page.Contains("FormView1$InsertButton") ? "InsertButton" : "UpdateButton";
+            Assert.Contains("邮箱设置成功", (await admin.PostForm(K, page, new Dictionary<string, string> { { "FormView1$NameTextBox", "Admin" },
+                { "FormView1$EmailTextBox", "outer@example.test" }, { "FormView1$UserNameTextBox", "outer" }, { "FormView1$tbxPassword", "outer123" },
+                { "FormView1$POP3TextBox", "127.0.0.1" }, { "FormView1$POP3_PortTextBox", Port("POP3_PORT", "1110") },
+                { "FormView1$SMTPTextBox", "127.0.0.1" }, { "FormView1$SMTP_PortTextBox", Port("SMTP_PORT", "2525") },
+                { "FormView1$TimeoutTextBox", "30" }, { "FormView1$" + mode, "保存" } })).body);
+
+            // OA/Mail/Setting.aspx: the organization changed, the password box left empty as the page shows it.
+            const string S = "App/OA/Mail/Setting.aspx";
+            var form = (await admin.PostForm(S, (await admin.Get(S)).body, new Dictionary<string, string> { { "__EVENTTARGET", "FormView1$LinkButton1" } })).body;
+            var fields = new Dictionary<string, string> { { "FormView1$OrganizationTextBox", "组织" }, { "FormView1$Button1", "保存" } };
+            foreach (string box in new[] { "NameTextBox", "POP3TextBox", "EmailTextBox", "SMTPTextBox", "UserNameTextBox", "POP3_PortTextBox", "SMTP_PortTextBox", "TimeoutTextBox" })
+                fields["FormView1$" + box] = Value(form, "FormView1$" + box);
+            await admin.PostForm(S, form, fields);
+            Assert.DoesNotContain("接收失败", (await admin.Get("App/OA/Mail/OutMail.aspx")).body);
+        }
+
+        [Fact]
         public async Task AnOutsideMailGoesOutOverSmtpAndComesInFromPop3()
         {
             var admin = await Admin();

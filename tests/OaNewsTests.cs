@@ -77,6 +77,19 @@ namespace Web.Tests
         }
 
         [Fact]
+        public async Task AKindAddedWithoutTheSmsBoxShowsItClearWhenOpened()
+        {
+            var admin = await Admin();
+            string name = "类别" + Id();
+            await AddKind(admin, name, "", "");
+            const string P = "App/OA/News/Admin/Kind.aspx";
+            var page = (await admin.Get(P)).body;
+            page = (await admin.PostForm(P, page, new Dictionary<string, string> { { "__EVENTTARGET", "TreeView1" }, { "__EVENTARGUMENT", Node(page, name) } })).body;
+            Assert.Contains("value=\"" + name + "\"", page);
+            Assert.Contains("name=\"FormView1$cbx_Priority\" />", page);
+        }
+
+        [Fact]
         public async Task AKindThatHoldsNoticesIsNotDeleted()
         {
             var admin = await Admin();

@@ -125,5 +125,26 @@ namespace Web.Tests
             Assert.Empty(await img.res.Content.ReadAsByteArrayAsync());
             Assert.Equal("note", (await anon.Get($"Lore/File.ashx?id={id}&fid=0")).body);
         }
+        [Fact]
+        public async Task AnApostropheInASubjectKeepsTheListScriptWhole()
+        {
+            var site = await Admin();
+            var (top, sub) = await AddKinds(site, "Lore");
+            string shown = "It's " + Unique("知");
+            await AddItem(site, "Lore", sub, shown, "note.txt", "text/plain", Encoding.UTF8.GetBytes("note"));
+            string js = (await new Site().Get("Lore/ListJs.ashx?kind=" + top)).body;
+            Assert.DoesNotContain("It's", js);
+            Assert.Contains($"title=\"{shown}\" target=\"_blank\">{shown}</a>", Text(js));
+        }
+
+        [Fact]
+        public async Task LoreListLinksKeepTheIdWhereThePageLeadsTheListAddress()
+        {
+            var site = await Admin();
+            var (top, sub) = await AddKinds(site, "Lore");
+            string id = await AddItem(site, "Lore", sub, Unique("知"), "note.txt", "text/plain", Encoding.UTF8.GetBytes("note"));
+            string list = Text(await Script("Lore/ListJs.ashx?kind=" + top, "Lore/List.aspx?page=1&kind=" + top));
+            Assert.Contains($"/Lore/view.aspx?kind={sub}&id={id}&page=1\"", list);
+        }
     }
 }

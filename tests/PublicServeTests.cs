@@ -93,6 +93,26 @@ namespace Web.Tests
             Assert.Empty(await Anon.GetByteArrayAsync($"{s}/Img.ashx?id={id}&fid=1"));
         }
 
+        // ImgJs asks a width only: a picture narrower than that comes whole, not scaled up.
+        [Theory]
+        [InlineData("Serve")]
+        [InlineData("Show")]
+        public async Task ImgAnswersANarrowerPictureWhole(string s)
+        {
+            var (_, _, id) = await Item(await Admin(), s, Unique("项"), true);
+            Assert.Equal(Png, await Anon.GetByteArrayAsync($"{s}/Img.ashx?id={id}&fid=0&width=640"));
+        }
+
+        // ListJs opened with a page but no referrer (Anon sends none) still writes its pager.
+        [Theory]
+        [InlineData("Serve")]
+        [InlineData("Show")]
+        public async Task ListJsWritesItsPagerWithoutAReferrer(string s)
+        {
+            var (parent, _, _) = await Item(await Admin(), s, Unique("项"), true);
+            Assert.Contains("1条 第1页/共1页", await Anon.GetStringAsync($"{s}/ListJs.ashx?kind={parent}&page=1"));
+        }
+
         static string Decode(string url) => System.Net.WebUtility.HtmlDecode(url);
     }
 }

@@ -51,6 +51,14 @@ namespace Web.Tests
         }
 
         [Fact]
+        public async Task TheHomePageTakesAnEmptyMobileSwitchAsTheDesktop()
+        {
+            var (res, body) = await new Site().Get("Index.aspx?m=");
+            Assert.Equal(HttpStatusCode.OK, res.StatusCode);
+            Assert.Contains("<div class=\"head\">", body);
+        }
+
+        [Fact]
         public async Task AVisitIsCountedAndShownInTheTrafficStatistics()
         {
             string mark = Unique("v");

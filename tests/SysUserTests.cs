@@ -37,6 +37,21 @@ namespace Web.Tests
         }
 
         [Fact]
+        public async Task AUserWhoseDetailsAreRefusedIsNotLeftBehind()
+        {
+            var admin = await Admin();
+            string user = "d" + Id();
+            var page = (await admin.Get("App/Sys/User.aspx")).body;
+            string f = Row(page, "tbx_TrueName");
+            var (res, _) = await admin.PostForm("App/Sys/User.aspx", page, new Dictionary<string, string> {
+                { f + "$tbx_TrueName", "测试" + user }, { f + "$tbx_UserName", user }, { f + "$tbx_Password", "secret1" }, { f + "$tbx_UserNo", "T1" },
+                { f + "$ddl_Kind", "0001" }, { f + "$cbx_IsApproved", "on" }, { f + "$tbx_MailSpace", "ten" }, { f + "$tbx_FileSpace", "10" },
+                { f + "$tbx_FileSize", "1" }, { f + "$tbx_MsgAmount", "1" }, { f + "$btn_Save", "添加" } });
+            Assert.Equal(HttpStatusCode.InternalServerError, res.StatusCode);
+            try { await AddUser(admin, user); } finally { await DeleteUsers(admin, user); }
+        }
+
+        [Fact]
         public async Task ALockedUserIsRefusedAtSignInUntilTheAdministratorUnlocksIt()
         {
             var admin = await Admin();

@@ -89,5 +89,24 @@ namespace Web.Tests
             list = await site.PostForm("App/Web/Lore/Adm/List.aspx", list.body, new Dictionary<string, string> { { "tbx_Keyword", subject }, { "btnSearch", "搜索" } });
             Assert.Equal("1", Rows(list.body));
         }
+
+        // An image wider than 700 px is stored shrunk: the whole PNG and no bytes after it.
+        [Fact]
+        public async Task AWideImageIsStoredShrunkWithoutTrailingBytes()
+        {
+            var site = await Admin();
+            var wide = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAyAAAAABCAAAAAADA5W6AAAAEElEQVR42mNgGAWjYBTgBAADIQABpqhwTgAAAABJRU5ErkJggg==");
+            var up = await site.PostMultipart("App/Web/Archive/Adm/Upload.ashx", "", new Dictionary<string, string> { { "id", "" }, { "kind", "0001" } },
+                "file0", "wide.png", "image/png", wide);
+            string id = Regex.Match(up.body, "^\\[\\{\"id\":\"(\\d+)\"").Groups[1].Value;
+            Assert.NotEqual("", id);
+            var stored = await Anon.GetByteArrayAsync("Archive/File.ashx?id=" + id + "&fid=0");
+            // The draft is saved as an item, so that no later Post page takes it up.
+            var post = await site.Get("App/Web/Archive/Adm/Post.aspx?kind=0001");
+            await site.PostForm("App/Web/Archive/Adm/Post.aspx?kind=0001", post.body, new Dictionary<string, string> {
+                { "hdfId", id }, { "FormView1$ddl_Kind", "0001" }, { "FormView1$tbx_Subject", Unique("宽图") }, { "FormView1$tbx_OrderNo", "1" }, { "FormView1$InsertButton", "发布" } });
+            Assert.NotEqual(wide, stored);
+            Assert.Equal(new byte[] { 0x49, 0x45, 0x4E, 0x44, 0xAE, 0x42, 0x60, 0x82 }, stored[^8..]);
+        }
     }
 }
