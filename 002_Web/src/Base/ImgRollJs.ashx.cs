@@ -48,7 +48,7 @@ namespace Web.Base
 
                     SqlDataReader dr = cmd.ExecuteReader();
 
-                    string html = "<div id=Roll style=overflow:hidden;width:" + width + "px;height:" + height + "px; onmouseover=clearInterval(MyMar); onmouseout=MyMar=setInterval(Marquee,speed);>" +
+                    string html = "<div id=Roll style=overflow:hidden;width:" + rollWidth + "px;height:" + height + "px; onmouseover=clearInterval(MyMar); onmouseout=MyMar=setInterval(Marquee,speed);>" +
                     "<table border=0 cellpadding=0 cellspacing=0><tr><td id=Roll1><nobr>";
 
                     while (dr.Read())
