@@ -74,11 +74,11 @@ namespace Web.Base
 
                         if (direction == "horizontal")
                         {
-                            context.Response.Write("document.write('<a href=" + url + " target=\"" + HttpUtility.HtmlAttributeEncode(string.IsNullOrEmpty(dr["Target"].ToString()) ? this.target : dr["Target"].ToString()) + "\" title = " + dr["Name"].ToString().Replace("'", "\"") + ">" + dr["Title"].ToString().Replace("'", "\"") + "</a>&nbsp;');");
+                            context.Response.Write("document.write('<a href=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(url)) + "\" target=\"" + HttpUtility.HtmlAttributeEncode(string.IsNullOrEmpty(dr["Target"].ToString()) ? this.target : dr["Target"].ToString()) + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(dr["Name"].ToString())) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(dr["Title"].ToString())) + "</a>&nbsp;');");
                         }
                         else
                         {
-                            context.Response.Write("document.write('<a href=" + url + " target=\"" + HttpUtility.HtmlAttributeEncode(string.IsNullOrEmpty(dr["Target"].ToString()) ? this.target : dr["Target"].ToString()) + "\" title = " + dr["Name"].ToString().Replace("'", "\"") + ">" + dr["Title"].ToString().Replace("'", "\"") + "</a><br/>');");
+                            context.Response.Write("document.write('<a href=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(url)) + "\" target=\"" + HttpUtility.HtmlAttributeEncode(string.IsNullOrEmpty(dr["Target"].ToString()) ? this.target : dr["Target"].ToString()) + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(dr["Name"].ToString())) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(dr["Title"].ToString())) + "</a><br/>');");
                         }
                     }
                 }

@@ -45,7 +45,7 @@ namespace Web.Forum
                     while (sdr.Read())
                     {
                         string url = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Forum/View.aspx?kind=" + sdr["code"].ToString();
-                        context.Response.Write("document.write('&nbsp;&nbsp;<span style=font-family:webdings>4</span><a href=" + url + " target=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(target)) + "\" title = " + sdr["Name"].ToString().Replace("'", "\"") + ">" + sdr["Title"].ToString().Replace("'", "\"") + "</a><span style=font-family:webdings>3</span>&nbsp;&nbsp;');");
+                        context.Response.Write("document.write('&nbsp;&nbsp;<span style=font-family:webdings>4</span><a href=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(url)) + "\" target=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(target)) + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(sdr["Name"].ToString())) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(sdr["Title"].ToString())) + "</a><span style=font-family:webdings>3</span>&nbsp;&nbsp;');");
                     }
                 }
                 catch (Exception ex)
