@@ -52,10 +52,10 @@ namespace Web.Tests
             var src = Regex.Matches(home, "<script src=\"(/Archive/\\w+Js\\.ashx[^\"]*)\"");
             Assert.Equal(3, src.Count);
             string kindJs = await Script(Src(src[0].Groups[1].Value), "Archive/Main.aspx");
-            Assert.Contains("<a href=/Archive/List.aspx?kind=" + child + " target=\"_blank\" title = " + childName + ">", kindJs);
+            Assert.Contains("<a href=\"/Archive/List.aspx?kind=" + child + "\" target=\"_blank\" title = \"" + childName + "\">", kindJs);
             string view = $"/Archive/View.aspx?kind={child}&id={id}";
             string sect = await Script(Src(src[1].Groups[1].Value), "Archive/Main.aspx");
-            Assert.Contains("<li><span style=\"color:red\">[图]</span><span class=\"box-date\">" + DateTime.Today.ToString("yyyy-MM-dd") + "</span><a href=\"" + view + "\" title=" + subject, sect);
+            Assert.Contains("<li><span style=\"color:red\">[图]</span><span class=\"box-date\">" + DateTime.Today.ToString("yyyy-MM-dd") + "</span><a href=\"" + view + "\" title=\"" + subject + "\"", sect);
             Assert.Contains(">" + parentName + "</div>", sect);
             Assert.Contains("<a href=" + view + " target=\"_blank\">" + subject + "</a>", await Script(Src(src[2].Groups[1].Value), "Archive/Main.aspx"));
 
@@ -65,18 +65,18 @@ namespace Web.Tests
             Assert.Contains("<script src=\"/Archive/ListJs.ashx?page=1\"></script>", listBody);
             string listJs = await Script("Archive/ListJs.ashx?page=1", listPage);
             Assert.Contains(">" + childName + "</div>", listJs);
-            Assert.Contains("<a href=\"" + view + "\" title=" + subject, listJs);
+            Assert.Contains("<a href=\"" + view + "\" title=\"" + subject + "\"", listJs);
             Assert.Contains("1条 第1页/共1页", listJs);
 
             // The View page shows the item (id from the referrer) and counts each view.
             var (_, viewBody) = await pub.Get(view.TrimStart('/'));
             Assert.Contains("<script src=\"/Archive/ViewJs.ashx\"></script>", viewBody);
-            string first = await Script("Archive/ViewJs.ashx", view);
+            string first = Regex.Unescape(await Script("Archive/ViewJs.ashx", view));
             Assert.Contains("document.title = '" + subject + "';", first);
             Assert.Contains("来源：本站&nbsp;&nbsp;&nbsp;&nbsp;作者：李四&nbsp;&nbsp;&nbsp;&nbsp;", first);
             Assert.Contains("<p>正文" + subject + "</p>", first);
             int seen = int.Parse(Regex.Match(first, "浏览量：(\\d+)").Groups[1].Value);
-            Assert.Contains("浏览量：" + (seen + 1) + "<", await Script("Archive/ViewJs.ashx", view));
+            Assert.Contains("浏览量：" + (seen + 1) + "<", Regex.Unescape(await Script("Archive/ViewJs.ashx", view)));
 
             // The picture banner (id from the Imgs page) points at Img.ashx, which answers the picture whole or resized; File.ashx the attachment.
             string imgJs = await Script("Archive/ImgJs.ashx", $"Archive/Imgs.aspx?kind={child}&id={id}");

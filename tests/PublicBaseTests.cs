@@ -45,9 +45,9 @@ namespace Web.Tests
             var visitor = new Site();
             var (_, home) = await visitor.Get("Base/Base.aspx");
             Assert.Contains("<script src=\"/Base/SectJs.ashx?kind=" + kind + "\"></script>", home);
-            string sect = await Script("Base/SectJs.ashx?kind=" + kind, "Base/Base.aspx");
+            string sect = Regex.Unescape(await Script("Base/SectJs.ashx?kind=" + kind, "Base/Base.aspx"));
             Assert.Contains(kindName, sect);
-            Assert.Contains("title=" + subject + " ", sect);
+            Assert.Contains("title=\"" + subject + "\"", sect);
             string view = Regex.Match(sect, "href=\"(/Base/View\\.aspx\\?kind=" + kind + "&amp;id=" + id + ")\"").Groups[1].Value.Replace("&amp;", "&");
             Assert.NotEqual("", view);
 
@@ -55,7 +55,7 @@ namespace Web.Tests
             var (res, page) = await visitor.Get(view.TrimStart('/'));
             Assert.Equal(200, (int)res.StatusCode);
             Assert.Contains("<script src=\"/Base/ViewJs.ashx\"></script>", page);
-            Assert.Contains("<p class=subject>" + subject + "</p><p>公司正文</p>", await Script("Base/ViewJs.ashx", view));
+            Assert.Contains("<p class=subject>" + subject + "</p><p>公司正文</p>", Regex.Unescape(await Script("Base/ViewJs.ashx", view)));
             const string list = "App/Web/Base/Adm/List.aspx";
             var (_, body) = await admin.Get(list);
             (_, body) = await admin.PostForm(list, body, new Dictionary<string, string> { { "tbx_Keyword", subject }, { "btnSearch", "搜索" } });

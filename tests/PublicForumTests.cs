@@ -67,17 +67,17 @@ namespace Web.Tests
             await SaveLayout(admin, "00100002", "论坛内容", "<script src=\"/Forum/ViewJs.ashx\"></script>");
 
             // Without signing in.
-            Assert.Contains("<a href=/Forum/View.aspx?kind=" + kind + " target=\"_self\" title = " + kindName + ">", await Script("Forum/KindJs.ashx?kind=" + kind, null));
+            Assert.Contains("<a href=\"/Forum/View.aspx?kind=" + kind + "\" target=\"_self\" title=\"" + kindName + "\">", await Script("Forum/KindJs.ashx?kind=" + kind, null));
             foreach (string widget in new[] { "ListJs", "SectJs" })
             {
                 string js = Regex.Unescape(await Script($"Forum/{widget}.ashx?kind={kind}", null));
-                Assert.Contains($"href=\"/Forum/View.aspx?kind={kind}&amp;id={id}\" title={shown}", js);
+                Assert.Contains($"href=\"/Forum/View.aspx?kind={kind}&amp;id={id}\" title=\"{shown}\"", js);
                 Assert.DoesNotContain(waiting, js);
             }
             string detail = $"Forum/View.aspx?kind={kind}&id={id}";
             var visitor = new Site();
             Assert.Contains("<script src=\"/Forum/ViewJs.ashx\"></script>", (await visitor.Get(detail)).body);
-            string first = await Script("Forum/ViewJs.ashx", detail), second = await Script("Forum/ViewJs.ashx", detail);
+            string first = Regex.Unescape(await Script("Forum/ViewJs.ashx", detail)), second = await Script("Forum/ViewJs.ashx", detail);
             Assert.Contains("document.title = '" + shown + "'", first);
             Assert.Contains("浏览量：0　　类别：" + kindName, first);
             Assert.Contains("正文" + shown + "<div class=title>回复信息：</div>" + reply + "<p align=right>回复于", first);
