@@ -128,9 +128,7 @@ namespace Web.Archive
                             // font.
                             context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + strLink + "\" title=\"" + EncodeAttribute(sdrReader["Subject"].ToString()) + "\" target=\"" + target + "\">" + EncodeAttribute(sdrReader["Title"].ToString()) + "</a><br>');");
                         }
-                        // With no referrer this throws inside the try, so the catch logs it and no
-                        // pager is written.
-                        string strHref = context.Request.UrlReferrer.ToString();
+                        string strHref = context.Request.UrlReferrer != null ? context.Request.UrlReferrer.ToString() : "?page=";
                         if (nvcParams != null)
                         {
                             // The base URL must end with a page parameter for the replacements

@@ -126,7 +126,7 @@ namespace Web.Base
 
                         if (context.Request.UrlReferrer != null)
                         {
-                            parame = Regex.Match(context.Request.UrlReferrer.ToString(), @"(\?|&)page=([^&]*)").Value;
+                            parame = Regex.Replace(Regex.Match(context.Request.UrlReferrer.ToString(), @"(\?|&)page=([^&]*)").Value, @"^\?", "&");
                         }
 
                         string rslt = dr["Url"].ToString();
@@ -142,7 +142,7 @@ namespace Web.Base
                             " target=\"" + HttpUtility.HtmlAttributeEncode(target) + "\">" + dr["Title"].ToString() + "</a><br>');");
                     }
 
-                    string pageUrl = context.Request.UrlReferrer.ToString();
+                    string pageUrl = context.Request.UrlReferrer != null ? context.Request.UrlReferrer.ToString() : "?page=";
 
                     if (parames != null)
                     {
