@@ -52,7 +52,7 @@ namespace Web.Archive
 						{
 							context.Response.ContentType = "APPLICATION/OCTET-STREAM";
 						}
-						context.Response.AddHeader("content-disposition", "attachment;filename=\"" + Lib.ToHexString(strFilename) + "\"");
+						context.Response.AddHeader("content-disposition", (context.Response.ContentType == "APPLICATION/OCTET-STREAM" ? "attachment" : "inline") + ";filename=\"" + Lib.ToHexString(strFilename) + "\"");
 						context.Response.BinaryWrite((byte[])result["File" + fileIndex]);
 					}
 					result.Close();

@@ -49,7 +49,7 @@ namespace Web.Base
                                 context.Response.ContentType = "APPLICATION/OCTET-STREAM";
                             }
                         }
-                        context.Response.AddHeader("content-disposition", "attachment;filename=\"" + Lib.ToHexString(fileName) + "\"");
+                        context.Response.AddHeader("content-disposition", (context.Response.ContentType == "APPLICATION/OCTET-STREAM" ? "attachment" : "inline") + ";filename=\"" + Lib.ToHexString(fileName) + "\"");
                         context.Response.BinaryWrite((byte[])rdr["File" + fid.ToString() + ""]);
                     }
 

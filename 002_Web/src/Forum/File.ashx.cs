@@ -53,7 +53,7 @@ namespace Web.Forum
                         {
                             context.Response.ContentType = "APPLICATION/OCTET-STREAM";
                         }
-                        context.Response.AddHeader("content-disposition", "attachment;filename=\"" + Lib.ToHexString(filename) + "\"");
+                        context.Response.AddHeader("content-disposition", (context.Response.ContentType == "APPLICATION/OCTET-STREAM" ? "attachment" : "inline") + ";filename=\"" + Lib.ToHexString(filename) + "\"");
                         context.Response.BinaryWrite((byte[])sdr["File" + fid.ToString()]);
                     }
                     sdr.Close();

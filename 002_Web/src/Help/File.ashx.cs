@@ -50,7 +50,7 @@ namespace Web.Help
                         {
                             context.Response.ContentType = "APPLICATION/OCTET-STREAM";
                         }
-                        context.Response.AddHeader("content-disposition", "attachment;filename=\"" + Lib.ToHexString(fName) + "\"");
+                        context.Response.AddHeader("content-disposition", (context.Response.ContentType == "APPLICATION/OCTET-STREAM" ? "attachment" : "inline") + ";filename=\"" + Lib.ToHexString(fName) + "\"");
                         context.Response.BinaryWrite((byte[])(reader["File" + fid.ToString()]));
                     }
                     reader.Close();

@@ -43,7 +43,7 @@ namespace Web.Info
                         }
                         else
                             context.Response.ContentType = "APPLICATION/OCTET-STREAM";
-                        context.Response.AddHeader("content-disposition", "attachment;filename=\"" + Lib.ToHexString(fileName) + "\"");
+                        context.Response.AddHeader("content-disposition", (context.Response.ContentType == "APPLICATION/OCTET-STREAM" ? "attachment" : "inline") + ";filename=\"" + Lib.ToHexString(fileName) + "\"");
                         byte[] b = (byte[])logDr["File" + fid.ToString()];
                         context.Response.BinaryWrite(b);
                     }

@@ -33,7 +33,7 @@ namespace Web.News
                         { context.Response.ContentType = fileType; }
                         else
                         { context.Response.ContentType = "APPLICATION/OCTET-STREAM"; }
-                        context.Response.AddHeader("content-disposition", "attachment;filename=\"" + Lib.ToHexString(fileName) + "\"");
+                        context.Response.AddHeader("content-disposition", (context.Response.ContentType == "APPLICATION/OCTET-STREAM" ? "attachment" : "inline") + ";filename=\"" + Lib.ToHexString(fileName) + "\"");
                         context.Response.BinaryWrite((byte[])sqlReader["File" + fid.ToString()]);
                     }
                     sqlReader.Close(); sqlReader.Dispose();

@@ -50,7 +50,7 @@ namespace Web.Serve
                         {
                             context.Response.ContentType = "APPLICATION/OCTET-STREAM";
                         }
-                        context.Response.AddHeader("content-disposition", "attachment;filename=\"" + Lib.ToHexString(fileName) + "\"");
+                        context.Response.AddHeader("content-disposition", (context.Response.ContentType == "APPLICATION/OCTET-STREAM" ? "attachment" : "inline") + ";filename=\"" + Lib.ToHexString(fileName) + "\"");
                         context.Response.BinaryWrite((byte[])sqlDataReader["File" + fid.ToString()]);
                     }
                     sqlDataReader.Close();

@@ -40,7 +40,7 @@ namespace Web.Sys
                         {
                             context.Response.ContentType = "APPLICATION/OCTET-STREAM";
                         }
-                        context.Response.AddHeader("content-disposition", "attachment;filename=\"" + Lib.ToHexString(fn) + "\"");
+                        context.Response.AddHeader("content-disposition", (context.Response.ContentType == "APPLICATION/OCTET-STREAM" ? "attachment" : "inline") + ";filename=\"" + Lib.ToHexString(fn) + "\"");
                         context.Response.BinaryWrite((byte[])sdr["File" + f_id.ToString()]);
                     }
                     sdr.Close();
