@@ -63,9 +63,9 @@ namespace Web.App.Sys.Help
                         {
                             context.Response.ContentType = "APPLICATION/OCTET-STREAM";
                         }
-                        // The disposition is attachment in both cases; the stored name goes
-                        // through Lib.ToHexString before it is placed in the header.
-                        context.Response.AddHeader("content-disposition", "attachment;filename=\"" + Lib.ToHexString(FileName) + "\"");
+                        // The disposition is inline for a type shown and attachment otherwise; the stored
+                        // name goes through Lib.ToHexString before it is placed in the header.
+                        context.Response.AddHeader("content-disposition", (context.Response.ContentType == "APPLICATION/OCTET-STREAM" ? "attachment" : "inline") + ";filename=\"" + Lib.ToHexString(FileName) + "\"");
                         // The file column is read as a byte array and written whole into the
                         // response.
                         context.Response.BinaryWrite((Byte[])dr["File" + FileId.ToString()]);
