@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" ValidateRequest="false" CodeBehind="Help.aspx.cs" Inherits="Web.App.Sys.Help.Post" %>
+<%@ Page Language="C#" AutoEventWireup="true" ValidateRequest="false" CodeBehind="Post.aspx.cs" Inherits="Web.App.Sys.Help.Post" %>
 <!DOCTYPE html>
 <html>
 <head runat="server">

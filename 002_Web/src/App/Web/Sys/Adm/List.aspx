@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Web.App.Web.Sys..adm.List.aspx.cs" Inherits="Web.App.Web.Sys.Adm.List" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="List.aspx.cs" Inherits="Web.App.Web.Sys.Adm.List" %>
 <!DOCTYPE html>
 <html>
 <head runat="server">

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" ValidateRequest="false" CodeBehind="Web.App.Web.Sys..adm.Post.aspx.cs" Inherits="Web.App.Web.Sys.Adm.Post" %>
+<%@ Page Language="C#" AutoEventWireup="true" ValidateRequest="false" CodeBehind="Post.aspx.cs" Inherits="Web.App.Web.Sys.Adm.Post" %>
 <!DOCTYPE html>
 <html>
 <head runat="server">

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Web.App.Web.Sys..Kind.aspx.cs" Inherits="Web.App.Web.Sys.Admin.Kind" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Kind.aspx.cs" Inherits="Web.App.Web.Sys.Admin.Kind" %>
 <!DOCTYPE html>
 <html>
 <head runat="server">
