@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="../List.aspx.cs" Inherits="Forum_List" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="List.aspx.cs" Inherits="Forum_List" %>
 <!DOCTYPE html>
 <html>
 <head runat="server">

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="../List.2.aspx.cs" Inherits="Sys_List" MasterPageFile="~/Help.Master" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="List.aspx.cs" Inherits="Sys_List" MasterPageFile="~/Help.Master" %>
 <asp:Content ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
     <p>
         <asp:TextBox ID="tbxKey" runat="server" />
