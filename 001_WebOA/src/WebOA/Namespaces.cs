@@ -1,6 +1,5 @@
 // Namespaces that usings of the OA part name but that hold no type of this program.
 namespace WebOAUI { }                // News/item.aspx.cs (BasePage and AppUtility are in WebOA.UI)
-namespace System.Web.HtmlControls { } // News/item.aspx.designer.cs, ASP News/List (the types are in System.Web.UI.HtmlControls)
 // Lore/Admin/Kind.aspx.cs (LoreKindServer is in WebOA.BLL.OA.Lore, MyFunc in WebOA)
 namespace WebOA.BLL.OA.System.Server { }
 namespace WebOA.BLL.OA.System.App { }

@@ -8,7 +8,6 @@ namespace WebOA.App.OA.News {
     using global::System.Web;
     using global::System.Web.Caching;
     using global::System.Web.DynamicData;
-    using global::System.Web.HtmlControls;
     using global::System.Web.Security;
     using global::System.Web.SessionState;
     using global::System.Web.UI;
