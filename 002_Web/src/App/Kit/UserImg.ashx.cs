@@ -37,7 +37,7 @@ namespace Web.App.Kit
                     MemoryStream srcStream = new MemoryStream((byte[])dr[1]);
                     Bitmap image = new Bitmap(srcStream);
                     int width = curSize * image.Width / image.Height;//计算缩放后的宽度
-                    Bitmap myImage = new Bitmap((Image)image, width, curSize);//根据计算后的宽度高度生成图片
+                    Bitmap myImage = new Bitmap(image, width, curSize);//根据计算后的宽度高度生成图片
                     image.Dispose();
                     srcStream.Dispose();
 

@@ -93,7 +93,7 @@ namespace Web.App.Web.Base.Adm {
                             img.Dispose();
                         }
                         cmd.Parameters["@File"].Value = buffer;
-                        cmd.Parameters["@Kind"].Value = (object)kind ?? "";
+                        cmd.Parameters["@Kind"].Value = kind ?? "";
                         cmd.Parameters["@FileName"].Value = fileName;
                         cmd.Parameters["@FileType"].Value = file.ContentType;
                         cmd.Parameters["@FileSize"].Value = buffer.Length;

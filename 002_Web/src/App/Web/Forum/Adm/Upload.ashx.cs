@@ -98,7 +98,7 @@ namespace Web.App.Web.Forum.Adm {
                         }
 
                         myCommand.Parameters["@File"].Value = bFile;
-                        myCommand.Parameters["@Kind"].Value = (object)kind ?? "";
+                        myCommand.Parameters["@Kind"].Value = kind ?? "";
                         myCommand.Parameters["@FileName"].Value = fileName;
                         myCommand.Parameters["@FileType"].Value = file.ContentType;
                         myCommand.Parameters["@FileSize"].Value = bFile.Length;
