@@ -120,8 +120,7 @@ namespace Web.Lore
                 }
                 catch (Exception e)
                 {
-                    string context1 = "Lore.ImgJs：" + e.Message.Replace("'", "''");
-                    Lib.MyLog("系统日志", 2, context1, "", e.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", 2, "Lore.ImgJs：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
             }

@@ -88,8 +88,7 @@ namespace Web.Lore
                 }
                 catch (Exception e)
                 {
-                    string context1 = "Lore.ImageRollJs：" + e.Message.Replace("'", "''");
-                    Lib.MyLog("系统日志", 2, context1, "", e.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", 2, "Lore.ImageRollJs：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
                 finally

@@ -70,8 +70,7 @@ namespace Web.Lore
                 }
                 catch (Exception e)
                 {
-                    string context1 = "Lore.KindJs：" + e.Message.Replace("'", "''");
-                    Lib.MyLog("系统日志", 2, context1, "", e.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", 2, "Lore.KindJs：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
                 finally
