@@ -18,9 +18,9 @@ namespace Web
         {
             if (!IsPostBack)
             {
-                if (User.Identity.IsAuthenticated) //자동登录
+                if (User.Identity.IsAuthenticated) //自动登录
                 {
-                    bool flag = true; //标记IP允许登录
+                    bool ipAllowed = true; //标记IP允许登录
                     //判断IP是否允许登录 begin
                     string IPs = Lib.GetField("system_UserDetail", "AllowIP", "UserName='" + User.Identity.Name.Replace("'", "''") + "'");
                     if (IPs != null && IPs != "")
@@ -34,7 +34,7 @@ namespace Web
 
                             if (!IPs.Contains("," + Request.UserHostAddress + ","))
                             {
-                                flag = false;
+                                ipAllowed = false;
                                 this.ClientScript.RegisterClientScriptBlock(this.GetType(), "", "<script>alert('失败：当前IP地址不允许登录！');</script>");
                                 if (Request.Cookies["Mobile"] != null && Convert.ToBoolean(Request.Cookies["Mobile"].Value))
                                     Lib.MyLog("应用日志", 0, "用户“" + User.Identity.Name + "”通过手机自动登录失败！（当前IP不允许登录）", "", Request.UserHostAddress, User.Identity.Name);
@@ -46,7 +46,7 @@ namespace Web
                         }
                     }
                     //判断IP是否允许登录 end
-                    if (flag)
+                    if (ipAllowed)
                     {
                         if (Request.Cookies["Mobile"] != null && Convert.ToBoolean(Request.Cookies["Mobile"].Value))
                         {
@@ -94,7 +94,7 @@ namespace Web
             if (UserName != "") //如果用户名为空则页面不响应
             {
                 //验证是否允许登录 begin
-                bool flag = true;
+                bool ipAllowed = true;
                 string IPs = Lib.GetField("system_UserDetail", "AllowIP", "UserName='" + UserName.Replace("'", "''") + "'");
                 if (IPs != null && IPs != "")
                 {
@@ -107,7 +107,7 @@ namespace Web
 
                         if (!IPs.Contains("," + Request.UserHostAddress + ","))
                         {
-                            flag = false;
+                            ipAllowed = false;
                             this.ClientScript.RegisterClientScriptBlock(this.GetType(), "", "<script>alert('失败：当前IP地址不允许登录！');</script>");
                             if (cbx_Mobile.Checked)
                                 Lib.MyLog("应用日志", 0, "用户“" + UserName + "”通过手机手动登录失败！（当前IP不允许登录）", "", Request.UserHostAddress, UserName);
@@ -117,7 +117,7 @@ namespace Web
                     }
                 }
                 //验证是否允许登录 end
-                if (flag)
+                if (ipAllowed)
                 {
                     if (Membership.ValidateUser(UserName, tbx_Password.Text))
                     {
