@@ -52,7 +52,7 @@ namespace Web.App
                 }
                 catch (Exception e)
                 {
-                    Lib.MyLog("系统日志", 2, "App.Licenses：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "App.Licenses：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
                 finally

@@ -91,7 +91,7 @@ namespace Web.Archive
 				}
 				catch (Exception ex)
 				{
-					Lib.MyLog("系统日志", 2, "Archive.Img：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+					Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Archive.Img：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
 					context.Server.ClearError();
 				}
 				finally
@@ -209,7 +209,7 @@ namespace Web.Archive
 					}
 				}
 				catch (Exception ex) {
-					Lib.MyLog("系统日志", 2, "Archive.ImgJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+					Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Archive.ImgJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
 					context.Server.ClearError();
 				}
 			}

@@ -75,7 +75,7 @@ namespace Web.Archive
 				}
 				catch (Exception ex)
 				{
-					Lib.MyLog("系统日志", 2, "Archive.ImageRollJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+					Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Archive.ImageRollJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
 					context.Server.ClearError();
 				}
 				finally

@@ -108,7 +108,7 @@ namespace Web.Base
                 }
                 catch (Exception ex)
                 {
-                    Lib.MyLog("系统日志", 2, "Base.Img：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Base.Img：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
                 finally

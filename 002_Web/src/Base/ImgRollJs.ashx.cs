@@ -68,7 +68,7 @@ namespace Web.Base
                 }
                 catch (Exception ex)
                 {
-                    Lib.MyLog("系统日志", 2, "Base.ImgRollJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Base.ImgRollJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
                 finally

@@ -84,7 +84,7 @@ namespace Web.Base
                 }
                 catch (Exception err)
                 {
-                    Lib.MyLog("系统日志", 2, "News.KindJs：" + err.Message.Replace("'", "''"), "", err.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "News.KindJs：" + err.Message.Replace("'", "''"), "", err.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
                 finally

@@ -185,7 +185,7 @@ namespace Web.Base
                 }
                 catch (Exception err)
                 {
-                    Lib.MyLog("系统日志", 2, "Base.ListJs：" + err.Message.Replace("'", "''"), "", err.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Base.ListJs：" + err.Message.Replace("'", "''"), "", err.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
                 finally

@@ -76,7 +76,7 @@ namespace Web.Base
                 }
                 catch (Exception err)
                 {
-                    Lib.MyLog("系统日志", 2, "Base.RollJs：" + err.Message.Replace("'", "''"), "", err.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Base.RollJs：" + err.Message.Replace("'", "''"), "", err.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
                 finally

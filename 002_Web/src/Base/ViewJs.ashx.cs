@@ -41,7 +41,7 @@ namespace Web.Base
                 catch (Exception ex)
                 {
                     //系统日志
-                    Lib.MyLog("系统日志", 2, "Base.ViewJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Base.ViewJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
                     //错误处理
                     context.Server.ClearError();
                 }

@@ -109,7 +109,7 @@ namespace Web.Forum
                 catch (Exception ex)
                 {
                     //系统日志
-                    Lib.MyLog("系统日志", 2, "Forum.Img：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Forum.Img：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
                     //错误处理
                     context.Server.ClearError();
                 }

@@ -51,7 +51,7 @@ namespace Web.Forum
                 catch (Exception ex)
                 {
                     //系统日志
-                    Lib.MyLog("系统日志", 2, "Forum.KindJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Forum.KindJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
                     //错误处理
                     context.Server.ClearError();
                 }

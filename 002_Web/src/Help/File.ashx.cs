@@ -58,7 +58,7 @@ namespace Web.Help
                 }
                 catch (Exception ex)
                 {
-                    Lib.MyLog("系统日志", 2, "Help.File：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Help.File：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
                 finally

@@ -52,7 +52,7 @@ namespace Web.Info
                 }
                 catch (Exception e)
                 {
-                    Lib.MyLog("系统日志", 2, "Info.File：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Info.File：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
                 finally

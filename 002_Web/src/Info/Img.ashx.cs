@@ -118,7 +118,7 @@ namespace Web.Info
                 }
                 catch (Exception ex)
                 {
-                    Lib.MyLog("系统日志", 2, "Info.Img：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Info.Img：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
 

@@ -127,7 +127,7 @@ namespace Web.Info
                 }
                 catch (Exception Ex)
                 {
-                    Lib.MyLog("系统日志", 2, "Info.ImgJs：" + Ex.Message.Replace("'", "''"), "", Ex.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Info.ImgJs：" + Ex.Message.Replace("'", "''"), "", Ex.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
             }

@@ -90,7 +90,7 @@ namespace Web.Info
                 }
                 catch (Exception Ex)
                 {
-                    Lib.MyLog("系统日志", 2, "Info.ImageRollJs：" + Ex.Message.Replace("'", "''"), "", Ex.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Info.ImageRollJs：" + Ex.Message.Replace("'", "''"), "", Ex.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
 

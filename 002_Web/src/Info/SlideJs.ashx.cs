@@ -158,7 +158,7 @@ namespace Web.Info
                 }
                 catch (Exception err)
                 {
-                    Lib.MyLog("系统日志", 2, "Info.SlideJs：" + err.Message.Replace("'", "''"), "", err.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Info.SlideJs：" + err.Message.Replace("'", "''"), "", err.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
                 finally

@@ -62,7 +62,7 @@ namespace Web.Lore
             }
             catch (Exception ex)
             {
-                Lib.MyLog("系统日志", 2, "Lore.File：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+                Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Lore.File：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
                 context.Server.ClearError();
             }
             finally

@@ -88,7 +88,7 @@ namespace Web.Lore
                 }
                 catch (Exception e)
                 {
-                    Lib.MyLog("系统日志", 2, "Lore.ImageRollJs：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Lore.ImageRollJs：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
                 finally

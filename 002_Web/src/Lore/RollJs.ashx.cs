@@ -59,7 +59,7 @@ namespace Web.Lore
                 }
                 catch (Exception e)
                 {
-                    Lib.MyLog("系统日志", 2, "Lore.RollJs：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Lore.RollJs：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
                 finally

@@ -123,7 +123,7 @@ namespace Web.News
                     }
                     catch (Exception ex)
                     {
-                        Lib.MyLog("系统日志", 2, "Base.ListJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+                        Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Base.ListJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
                         context.Server.ClearError();
                     }
                     finally

@@ -60,7 +60,7 @@ namespace Web.News
                 }
                 catch (Exception e)
                 {
-                    Lib.MyLog("系统日志", 2, "News.RollJs：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "News.RollJs：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
                 finally

@@ -129,7 +129,7 @@ namespace Web.News
                 }
                 catch (Exception e)
                 {
-                    Lib.MyLog("系统日志", 2, "News.SlideJs：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "News.SlideJs：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
                 finally

@@ -58,7 +58,7 @@ namespace Web.Serve
                 }
                 catch (Exception e)
                 {
-                    Lib.MyLog("系统日志", 2, "Serve.File：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Serve.File：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
                 finally

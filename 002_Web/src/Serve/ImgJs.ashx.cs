@@ -121,7 +121,7 @@ namespace Web.Serve
                 }
                 catch (Exception ex)
                 {
-                    Lib.MyLog("系统日志", 2, "Serve.ImgJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Serve.ImgJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
             }

@@ -61,7 +61,7 @@ namespace Web.Serve
             }
             catch (Exception ex)
             {
-                Lib.MyLog("系统日志", 2, "Serve.RollJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+                Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Serve.RollJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
                 context.Server.ClearError();
             }
             finally

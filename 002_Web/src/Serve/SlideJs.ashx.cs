@@ -137,7 +137,7 @@ namespace Web.Serve
             }
             catch (Exception ex)
             {
-                Lib.MyLog("系统日志", 2, "Serve.SlideJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+                Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Serve.SlideJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
                 context.Server.ClearError();
             }
             finally

@@ -42,7 +42,7 @@ namespace Web.Serve
             }
             catch (Exception ex)
             {
-                Lib.MyLog("系统日志", 2, "Serve.ViewJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+                Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Serve.ViewJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
                 context.Server.ClearError();
             }
         }

@@ -68,7 +68,7 @@ namespace Web.Show
             }
             catch (Exception ex)
             {
-                Lib.MyLog("系统日志", 2, "Show.File：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+                Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Show.File：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
                 context.Server.ClearError();
             }
             finally

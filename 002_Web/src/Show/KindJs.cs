@@ -74,7 +74,7 @@ namespace Web.Show
                 }
                 catch (Exception e)
                 {
-                    Lib.MyLog("系统日志", 2, "Show.KindJs：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Show.KindJs：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
                 finally

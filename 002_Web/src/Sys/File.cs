@@ -48,7 +48,7 @@ namespace Web.Sys
                 }
                 catch (Exception e)
                 {
-                    Lib.MyLog("系统日志", 2, "Sys.File：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Sys.File：" + e.Message.Replace("'", "''"), "", e.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
                 }
                 finally

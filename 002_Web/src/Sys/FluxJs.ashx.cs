@@ -54,7 +54,7 @@ namespace Web.Sys
             }
             catch (Exception ex)
             {
-                Lib.MyLog("系统日志", 2, "Web.Sys.Flux：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+                Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Web.Sys.Flux：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
 
                 throw;
             }

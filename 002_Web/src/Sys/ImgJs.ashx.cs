@@ -78,7 +78,7 @@ namespace Web.Sys
                 }
                 catch (Exception ex)
                 {
-                    Lib.MyLog("系统日志", 2, "Sys.ImgJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
+                    Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Sys.ImgJs：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
 
                     context.Server.ClearError();
                 }
