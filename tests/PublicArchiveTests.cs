@@ -57,7 +57,7 @@ namespace Web.Tests
             string sect = await Script(Src(src[1].Groups[1].Value), "Archive/Main.aspx");
             Assert.Contains("<li><span style=\"color:red\">[图]</span><span class=\"box-date\">" + DateTime.Today.ToString("yyyy-MM-dd") + "</span><a href=\"" + view + "\" title=\"" + subject + "\"", sect);
             Assert.Contains(">" + parentName + "</div>", sect);
-            Assert.Contains("<a href=" + view + " target=\"_blank\">" + subject + "</a>", await Script(Src(src[2].Groups[1].Value), "Archive/Main.aspx"));
+            Assert.Contains("<a href=\"" + view.Replace("&", "&amp;") + "\" target=\"_blank\">" + subject + "</a>", await Script(Src(src[2].Groups[1].Value), "Archive/Main.aspx"));
 
             // The kind's link opens the List page, whose paged list (kind from the referrer) links the item.
             string listPage = "Archive/List.aspx?kind=" + child;

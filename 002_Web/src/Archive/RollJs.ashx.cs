@@ -60,7 +60,7 @@ namespace Web.Archive
                             strLink = (System.Web.HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : System.Web.HttpRuntime.AppDomainAppVirtualPath) + "/Archive/View.aspx?kind=" + sdrReader["kind"].ToString() + "&id=" + sdrReader["Id"].ToString();
                         // Full subjects are shown untruncated, with single quotes turned into
                         // double quotes so the JavaScript literal stays closed.
-                        strResult += "document.write('<span style=color:orange;font-family:webdings>4</span><a href=" + strLink + " target=\"" + target + "\">" + sdrReader["Subject"].ToString().Replace("'", "\"") + "</a>&nbsp;');";
+                        strResult += "document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(strLink)) + "\" target=\"" + target + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(sdrReader["Subject"].ToString())) + "</a>&nbsp;');";
                     }
                     context.Response.Write(strResult + "document.write('</marquee>');");
                 }

@@ -68,7 +68,7 @@ namespace Web.Base
                         }
 
                         rtValue += "document.write('<span style=color:orange;font-family:webdings>4</span>" +
-                            "<a href=" + url + " target=\"" + HttpUtility.HtmlAttributeEncode(this.target) + "\">" + dr["Subject"].ToString().Replace("'", "\"") + "</a>" +
+                            "<a href=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(url)) + "\" target=\"" + HttpUtility.HtmlAttributeEncode(this.target) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(dr["Subject"].ToString())) + "</a>" +
                             "&nbsp;');";
                     }
 

@@ -53,7 +53,7 @@ namespace Web.Lore
                         {
                             href = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/view.aspx?kind=" + dr["Kind"] + "&id=" + dr["Id"];
                         }
-                        script += "document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + EncodeAttribute(href) + "\" target=\"" + EncodeAttribute(target) + "\">" + dr["Subject"].ToString().Replace("'", "\"") + "</a>&nbsp;');";
+                        script += "document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + EncodeAttribute(href) + "\" target=\"" + EncodeAttribute(target) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(dr["Subject"].ToString())) + "</a>&nbsp;');";
                     }
                     context.Response.Write(script + "document.write('</marquee>');");
                 }

@@ -54,7 +54,7 @@ namespace Web.News
                         {
                             uRL = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/News/View.aspx?kind=" + sqlDataReader["kind"].ToString() + "&id=" + sqlDataReader["Id"].ToString();
                         }
-                        sbuilder.Append("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + EncodeAttribute(uRL) + "\" target=\"" + EncodeAttribute(target) + "\">" + sqlDataReader["Subject"].ToString().Replace("'", "\"") + "</a>&nbsp;');");
+                        sbuilder.Append("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + EncodeAttribute(uRL) + "\" target=\"" + EncodeAttribute(target) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(sqlDataReader["Subject"].ToString())) + "</a>&nbsp;');");
                     }
                     context.Response.Write(sbuilder + "document.write('</marquee>');");
                 }
