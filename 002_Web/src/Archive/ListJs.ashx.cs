@@ -51,8 +51,9 @@ namespace Web.Archive
                     page = Convert.ToInt32(context.Request.QueryString["page"]);
                 // This runs after the query-string check, so a page in the referrer's query takes
                 // precedence over one in the handler's own query.
-                if (nvcParams != null && nvcParams["page"] != null)
-                    page = int.Parse(nvcParams["page"]);
+                int refPage;
+                if (nvcParams != null && nvcParams["page"] != null && int.TryParse(nvcParams["page"], out refPage))
+                    page = refPage;
                 if (context.Request.QueryString["amount"] != null)
                     amount = Convert.ToInt32(context.Request.QueryString["amount"]);
                 if (context.Request.QueryString["length"] != null)
@@ -94,7 +95,7 @@ namespace Web.Archive
                     int iCount = Convert.ToInt32(Lib.GetField("Web_Archive", "COUNT(*) AS Total", "Censor = 1 AND Kind LIKE '" + kind.Replace("'", "''") + "%'"));
                     // Example: 45 articles with amount 30 give ceil(1.5) = 2 pages; a requested
                     // page beyond that falls back to page 1.
-                    int iPage = Convert.ToInt32(Math.Ceiling((double)iCount / (double)amount));
+                    int iPage = amount == 0 ? 0 : Convert.ToInt32(Math.Ceiling((double)iCount / (double)amount));
                     if (page > iPage)
                         page = 1;
 

@@ -90,7 +90,7 @@ namespace Web.Base
                             (string.IsNullOrEmpty(dt.Rows[i]["Team"].ToString()) ? url : dt.Rows[i]["Team"].ToString()) + "?kind=" + dt.Rows[i]["kind"].ToString() + "&id=" + dt.Rows[i]["Id"].ToString());
                         }
 
-                        BD.Append("<li><a href=\"" + HttpUtility.HtmlAttributeEncode(Ref.ToString()) + "\" title=" + dt.Rows[i]["Subject"].ToString() + " target=\"" + HttpUtility.HtmlAttributeEncode(target) + "\">" + dt.Rows[i]["Title"].ToString() + "</a></li>");
+                        BD.Append("<li><a href=\"" + HttpUtility.HtmlAttributeEncode(Ref.ToString()) + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(dt.Rows[i]["Subject"].ToString())) + "\" target=\"" + HttpUtility.HtmlAttributeEncode(target) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(dt.Rows[i]["Title"].ToString())) + "</a></li>");
                     }
 
                     BD.Append("</ul>");
@@ -98,7 +98,7 @@ namespace Web.Base
                     return;
                 }
 
-                context.Response.Write("document.write('<div style=\"text-align:center;letter-spacing:10px;\">" + Lib.GetField("Web_BaseKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'") + "</div>');");
+                context.Response.Write("document.write('<div style=\"text-align:center;letter-spacing:10px;\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(Lib.GetField("Web_BaseKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'"))) + "</div>');");
 
                 int total = Convert.ToInt32(Lib.GetField("Web_Base", "COUNT(*) AS Total", "Censor = 1 AND Kind LIKE '" + kind.Replace("'", "''") + "%'")); //总记录数
 
@@ -138,8 +138,8 @@ namespace Web.Base
                             dr["kind"].ToString() + "&id=" + dr["Id"].ToString() + parame;
                         }
 
-                        context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + HttpUtility.HtmlAttributeEncode(rslt) + "\" title=" + dr["Subject"].ToString() +
-                            " target=\"" + HttpUtility.HtmlAttributeEncode(target) + "\">" + dr["Title"].ToString() + "</a><br>');");
+                        context.Response.Write("document.write('<span style=color:orange;font-family:webdings>4</span><a href=\"" + HttpUtility.HtmlAttributeEncode(rslt) + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(dr["Subject"].ToString())) +
+                            "\" target=\"" + HttpUtility.HtmlAttributeEncode(target) + "\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(dr["Title"].ToString())) + "</a><br>');");
                     }
 
                     string pageUrl = context.Request.UrlReferrer != null ? context.Request.UrlReferrer.ToString() : "?page=";

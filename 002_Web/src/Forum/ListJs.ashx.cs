@@ -39,9 +39,10 @@ namespace Web.Forum
                 {
                     page = Convert.ToInt32(context.Request.QueryString["page"]);
                 }
-                if (reffer != null && reffer["page"] != null)
+                int refPage;
+                if (reffer != null && reffer["page"] != null && int.TryParse(reffer["page"], out refPage))
                 {
-                    page = int.Parse(reffer["page"]);
+                    page = refPage;
                 }
 
                 if (context.Request.QueryString["amount"] != null)
@@ -87,7 +88,7 @@ namespace Web.Forum
                     context.Response.Write("document.write('<div style=\"text-align:center;letter-spacing:10px;\">" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(Convert.ToString(Lib.GetField("Web_ForumKind", "Name", "Censor = 1 AND Code = '" + kind.Replace("'", "''") + "'")))) + "</div>');");
 
                     int totaln = Convert.ToInt32(Lib.GetField("Web_Forum", "COUNT(*) AS Total", "Censor = 1 AND Kind LIKE '" + kind.Replace("'", "''") + "%'"));
-                    int pagen = Convert.ToInt32(Math.Ceiling((double)totaln / amount));
+                    int pagen = amount == 0 ? 0 : Convert.ToInt32(Math.Ceiling((double)totaln / amount));
 
                     if (page > pagen)
                     {
