@@ -175,7 +175,7 @@ namespace Web.Archive
 							{
 								j++;
 								strTemp += "<li>" + j.ToString() + "</li>";
-								strTemp2 += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Archive/Img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + dr["Subject"].ToString() + "\" alt=\"" + dr["File" + i + "Name"].ToString() + "\"/>";
+								strTemp2 += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Archive/Img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(dr["Subject"].ToString())) + "\" alt=\"" + dr["File" + i + "Name"].ToString() + "\"/>";
 							}
 						}
 						strTemp += "</ul>";

@@ -66,7 +66,7 @@ namespace Web.Archive
 							lnkPath = ((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Archive/" + (string.IsNullOrEmpty(myReader["Team"].ToString()) ? Encode(url) : myReader["Team"].ToString()) + "?kind=" + myReader["kind"].ToString() + "&id=" + myReader["Id"].ToString());
 						}
 						string picPath = ((HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Archive/Img.ashx?id=" + myReader["Id"].ToString() + "&fid=0&width=" + width + "&height=" + height);
-						sTmp += "<a href=\"" + lnkPath + "\" target=\"" + Encode(target) + "\" title = \"" + myReader["Subject"].ToString().Replace("'", "\"") + "\"><img src=\"" + picPath + "\" style=\"border: solid 1px #ffffff;\"/></a>";
+						sTmp += "<a href=\"" + lnkPath + "\" target=\"" + Encode(target) + "\" title = \"" + Encode(myReader["Subject"].ToString()) + "\"><img src=\"" + picPath + "\" style=\"border: solid 1px #ffffff;\"/></a>";
 					}
 					sTmp += "</nobr></td><td id=Roll2></td></tr></table></div>";
 					context.Response.Write("document.write('" + sTmp + "');");

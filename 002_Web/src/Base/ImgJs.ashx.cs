@@ -72,7 +72,7 @@ namespace Web.Base
                                 n++;
                                 html += "<li>" + n.ToString() + "</li>";
 
-                                list += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/Img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + ds["Subject"].ToString() + "\" alt=\"" + ds["File" + i + "Name"].ToString() + "\"/>";
+                                list += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/Img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(ds["Subject"].ToString())) + "\" alt=\"" + ds["File" + i + "Name"].ToString() + "\"/>";
                             }
                         }
 

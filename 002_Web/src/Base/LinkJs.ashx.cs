@@ -80,12 +80,12 @@ namespace Web.Base
                     while (dr.Read())
                     {
 
-                        string rslt = "<span style=color:orange;font-family:webdings>4</span>" + dr["Subject"].ToString();
+                        string rslt = "<span style=color:orange;font-family:webdings>4</span>" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(dr["Subject"].ToString()));
                         string url = dr["Url"].ToString();
 
                         if (!string.IsNullOrEmpty(dr["File0Name"].ToString()))
                         {
-                            rslt = "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/Img.ashx?id=" + dr["id"].ToString() + "&fid=0&width=" + this.width + "&height=" + this.height + "\" title=\"" + dr["Subject"].ToString() + "\">";
+                            rslt = "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/Img.ashx?id=" + dr["id"].ToString() + "&fid=0&width=" + this.width + "&height=" + this.height + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(dr["Subject"].ToString())) + "\">";
                         }
 
                         if (string.IsNullOrEmpty(url))
@@ -94,7 +94,7 @@ namespace Web.Base
                         }
                         else
                         {
-                            context.Response.Write("document.write('<a href=" + url + " title=" + dr["Subject"].ToString() + " target=\"" + HttpUtility.HtmlAttributeEncode(this.target) + "\">" + rslt + "</a>');");
+                            context.Response.Write("document.write('<a href=" + url + " title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(dr["Subject"].ToString())) + "\" target=\"" + HttpUtility.HtmlAttributeEncode(this.target) + "\">" + rslt + "</a>');");
                         }
 
                         i++;

@@ -110,7 +110,7 @@ namespace Web.Help
                                 bmp.Save(ms, ImageFormat.Jpeg);//默认格式
                             }
                             context.Response.ClearContent();
-                            context.Response.ContentType = dr[1].ToString();
+                            context.Response.ContentType = ici != null ? dr[1].ToString() : "image/jpeg";
                             context.Response.BinaryWrite(ms.ToArray());
 
 
