@@ -23,7 +23,7 @@ namespace Web.Base
                         if (dr != null)
                         {
                             StringBuilder sb = new StringBuilder("<div class=\"box-head\"><div class=\"box-icon\">&nbsp;</div>" + dr["Subject"].ToString().Replace("\\", "\\\\").Replace("'", "\\'") + "</div>");
-                            sb.Append("<div class=\"box-body\">" + dr["Body"].ToString().Replace("'", "\"").Replace("\r\n", "") + "</div>");
+                            sb.Append("<div class=\"box-body\">" + HttpUtility.JavaScriptStringEncode(dr["Body"].ToString().Replace("'", "\"").Replace("\r\n", "")) + "</div>");
                             context.Response.Write("document.write('<div class=\"box\">" + sb + "</div>');");
                         }
                     }
