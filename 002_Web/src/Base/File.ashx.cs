@@ -60,6 +60,9 @@ namespace Web.Base
                 {
                     Lib.MyLog("系统日志", (int)Lib.LogEmurations.系统错误, "Base.File：" + ex.Message.Replace("'", "''"), "", ex.Source.Replace("'", "''"), "System");
                     context.Server.ClearError();
+                    context.Response.ClearHeaders();
+                    context.Response.Clear();
+                    context.Response.StatusCode = 500;
                 }
                 finally
                 {
