@@ -112,5 +112,21 @@ namespace Web.Tests
             Assert.Empty(await Anon.GetByteArrayAsync($"Archive/Img.ashx?id={shownId}&fid=0"));
             Assert.Equal("b", await Anon.GetStringAsync($"Archive/File.ashx?id={shownId}&fid=0"));
         }
+
+        // An apostrophe in a subject leaves the list and section scripts whole.
+        [Fact]
+        public async Task AnApostropheInASubjectKeepsTheListAndSectionScriptsWhole()
+        {
+            var site = await Admin();
+            var (kind, _) = await AddKind(site, Unique("资料"));
+            string subject = "It's " + Unique("文章");
+            await PostItem(site, kind, subject, true, "a.txt", "text/plain", Encoding.UTF8.GetBytes("a"));
+            foreach (string widget in new[] { "ListJs", "SectJs" })
+            {
+                string js = await Script($"Archive/{widget}.ashx?kind={kind}", "Archive/Main.aspx");
+                Assert.DoesNotContain("It's", js);
+                Assert.Contains("title=\"" + subject + "\"", WebUtility.HtmlDecode(Regex.Unescape(js)));
+            }
+        }
     }
 }

@@ -83,7 +83,7 @@ namespace Web.Tests
             string links = await Script("Base/LinkJs.ashx?kind=" + kind + "&height=20", "Base/Base.aspx");
             Assert.Contains("<img src=\"/Base/Img.ashx?id=" + idOld + "&fid=0&width=0&height=20\" title=\"" + older + "\">", links);
             Assert.Contains("<img src=\"/Base/Img.ashx?id=" + idNew + "&fid=0&width=0&height=20\" title=\"" + newer + "\">", links);
-            string sum = await Script("Base/SumJs.ashx?kind=" + kind, "Base/Base.aspx");
+            string sum = Regex.Unescape(await Script("Base/SumJs.ashx?kind=" + kind, "Base/Base.aspx"));
             Assert.Contains(newer + "</div><div class=\"box-body\"><p>新的简介</p></div>", sum);
             Assert.DoesNotContain(older, sum);
             Assert.DoesNotContain(hidden, links + sum);
@@ -91,6 +91,18 @@ namespace Web.Tests
 
             // On a picture page opened with the kind only, the pictures are those of the kind's latest item.
             Assert.Contains("<img src=\"/Base/Img.ashx?id=" + idNew + "&fid=0&height=120\" title=\"" + newer + "\"", await Script("Base/ImgsJs.ashx", "Base/Imgs.aspx?kind=" + kind));
+        }
+
+        // A list page opened with an empty page value (List.aspx?kind=...&page=) gets its list, not a server error.
+        [Fact]
+        public async Task ListJsTakesAListPageWithAnEmptyPageValue()
+        {
+            var admin = await Admin();
+            string kind = await AddKind(admin, Unique("资料")), subject = Unique("简介");
+            await AddItem(admin, kind, subject, "<p>正文</p>", true);
+            string list = await Script("Base/ListJs.ashx?page=1", "Base/List.aspx?kind=" + kind + "&page=");
+            Assert.Contains(subject, list);
+            Assert.Contains("1条 第1页/共1页", list);
         }
     }
 }
