@@ -293,9 +293,6 @@ namespace ASP {
             @__ctrl.ID = "Addresser";
             @__ctrl.Init -= new System.EventHandler(this.Addresser_Init);
             @__ctrl.Init += new System.EventHandler(this.Addresser_Init);
-            // Posted data is loaded after Init, so the server-side value is set again at PreLoad
-            // before any select reads it.
-            this.PreLoad += delegate(object sender, System.EventArgs e) { this.Addresser_Init(@__ctrl, e); };
             return @__ctrl;
         }
 
