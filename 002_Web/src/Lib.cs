@@ -43,6 +43,12 @@ namespace Web
             return Convert.ToString(Scalar(table, "SELECT " + field + " FROM " + table + " WHERE " + where));
         }
 
+        // Whether user posted the row id of table; user names compare in any case, as the sign-in takes them.
+        public static bool IsAddresser(string table, object id, string user)
+        {
+            return string.Equals(GetField(table, "Addresser", "Id = " + id), user, StringComparison.OrdinalIgnoreCase);
+        }
+
         public static DataRow GetFields(string table, string fields, string where)
         {
             DataTable dt = GetTable(table, fields, where);

@@ -48,7 +48,7 @@ namespace Web.App.Sys.Help
             {
                 return false;
             }
-            if (!string.Equals(Convert.ToString(Lib.GetField("system_Help", "Addresser", "Id = " + fileId)), HttpContext.Current.User.Identity.Name, StringComparison.OrdinalIgnoreCase) && !HttpContext.Current.User.IsInRole("System") && !InRuleManage(Convert.ToString(Lib.GetField("system_Help", "Kind", "Id = " + fileId)))) { return false; }
+            if (!Lib.IsAddresser("system_Help", fileId, HttpContext.Current.User.Identity.Name) && !HttpContext.Current.User.IsInRole("System") && !InRuleManage(Convert.ToString(Lib.GetField("system_Help", "Kind", "Id = " + fileId)))) { return false; }
             return global::Web.Lib.SetField("system_Help", "File" + fileNo + " = NULL, File" + fileNo + "Name = NULL, File" + fileNo + "Type = NULL, File" + fileNo + "Size = 0", "Id = " + fileId);
         }
 
@@ -118,7 +118,7 @@ namespace Web.App.Sys.Help
             if (hdfId.Value != "")
             {
                 int draftId;
-                if (!int.TryParse(hdfId.Value, out draftId) || !string.Equals(Convert.ToString(Lib.GetField("system_Help", "Addresser", "Id = " + draftId)), User.Identity.Name, StringComparison.OrdinalIgnoreCase)) { e.Cancel = true; return; }
+                if (!int.TryParse(hdfId.Value, out draftId) || !Lib.IsAddresser("system_Help", draftId, User.Identity.Name)) { e.Cancel = true; return; }
                 string Kind = (FormView1.FindControl("ddl_Kind") as DropDownList).SelectedValue;
                 SqlDataSource1.UpdateParameters["Subject"].DefaultValue = (FormView1.FindControl("tbx_Subject") as TextBox).Text;
                 SqlDataSource1.UpdateParameters["Title"].DefaultValue = (FormView1.FindControl("tbx_Title") as TextBox).Text;

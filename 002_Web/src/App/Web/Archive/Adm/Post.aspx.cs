@@ -40,7 +40,7 @@ namespace Web.App.Web.Archive.Adm
         {
             int idValue, fidValue;
             if (!int.TryParse(id, out idValue) || !int.TryParse(fid, out fidValue)) { return false; }
-            if (!string.Equals(Convert.ToString(Lib.GetField("Web_Archive", "Addresser", "Id = " + idValue)), HttpContext.Current.User.Identity.Name, StringComparison.OrdinalIgnoreCase) && !HttpContext.Current.User.IsInRole("WebArchiveAdmin") && !HttpContext.Current.User.IsInRole("WebAdmin") && !InRuleManage(Convert.ToString(Lib.GetField("Web_Archive", "Kind", "Id = " + idValue)))) { return false; }
+            if (!Lib.IsAddresser("Web_Archive", idValue, HttpContext.Current.User.Identity.Name) && !HttpContext.Current.User.IsInRole("WebArchiveAdmin") && !HttpContext.Current.User.IsInRole("WebAdmin") && !InRuleManage(Convert.ToString(Lib.GetField("Web_Archive", "Kind", "Id = " + idValue)))) { return false; }
             return Lib.SetField("Web_Archive", "File" + fidValue + " = NULL, File" + fidValue + "Name = NULL, File" + fidValue + "Type = NULL, File" + fidValue + "Size = 0", "Id = " + idValue);
         }
 
@@ -116,7 +116,7 @@ namespace Web.App.Web.Archive.Adm
             if (hdfId.Value != "")
             {
                 int draftId;
-                if (!int.TryParse(hdfId.Value, out draftId) || !string.Equals(Convert.ToString(Lib.GetField("Web_Archive", "Addresser", "Id = " + draftId)), User.Identity.Name, StringComparison.OrdinalIgnoreCase)) { e.Cancel = true; return; }
+                if (!int.TryParse(hdfId.Value, out draftId) || !Lib.IsAddresser("Web_Archive", draftId, User.Identity.Name)) { e.Cancel = true; return; }
                 string strKind = ddl_Kind.SelectedValue;
                 SqlDataSource1.UpdateParameters["Subject"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Subject")).Text;
                 SqlDataSource1.UpdateParameters["Title"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Title")).Text;

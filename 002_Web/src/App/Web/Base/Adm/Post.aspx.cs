@@ -37,7 +37,7 @@ namespace Web.App.Web.Base.Adm
             }
             string user = HttpContext.Current.User.Identity.Name;
             string recordKind = Convert.ToString(Lib.GetField("Web_Base", "Kind", "Id = " + recordId));
-            if (!string.Equals(Convert.ToString(Lib.GetField("Web_Base", "Addresser", "Id = " + recordId)), user, StringComparison.OrdinalIgnoreCase) && !HttpContext.Current.User.IsInRole("WebBaseAdmin") && !HttpContext.Current.User.IsInRole("WebAdmin") && !Lib.InRule(Lib.GetField("Web_BaseKind", "RuleManage", "Code = '" + recordKind.Replace("'", "''") + "'"), user, 1)) {
+            if (!Lib.IsAddresser("Web_Base", recordId, user) && !HttpContext.Current.User.IsInRole("WebBaseAdmin") && !HttpContext.Current.User.IsInRole("WebAdmin") && !Lib.InRule(Lib.GetField("Web_BaseKind", "RuleManage", "Code = '" + recordKind.Replace("'", "''") + "'"), user, 1)) {
                 return false;
             }
             return Lib.SetField("Web_Base", "File" + fileIndex + " = NULL, File" + fileIndex + "Name = NULL, File" + fileIndex + "Type = NULL, File" + fileIndex + "Size = 0", "Id = " + recordId);
@@ -84,7 +84,7 @@ namespace Web.App.Web.Base.Adm
         protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e) {
             if (hdfId.Value != "") {
                 int draftId;
-                if (!int.TryParse(hdfId.Value, out draftId) || !string.Equals(Convert.ToString(Lib.GetField("Web_Base", "Addresser", "Id = " + draftId)), User.Identity.Name, StringComparison.OrdinalIgnoreCase)) {
+                if (!int.TryParse(hdfId.Value, out draftId) || !Lib.IsAddresser("Web_Base", draftId, User.Identity.Name)) {
                     e.Cancel = true;
                     return;
                 }

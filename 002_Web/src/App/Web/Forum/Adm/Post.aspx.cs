@@ -40,7 +40,7 @@ namespace Web.App.Web.Forum.Adm {
             if (!long.TryParse(id, out idValue) || !int.TryParse(fid, out fidValue) || fidValue < 0 || fidValue > 9) {
                 return false;
             }
-            if (!string.Equals(Convert.ToString(Lib.GetField("Web_Forum", "Addresser", "Id = " + idValue)), HttpContext.Current.User.Identity.Name, StringComparison.OrdinalIgnoreCase) && !HttpContext.Current.User.IsInRole("WebAdmin") && !Lib.InRule(Lib.GetField("Web_ForumKind", "RuleManage", "Code = '" + Convert.ToString(Lib.GetField("Web_Forum", "Kind", "Id = " + idValue)).Replace("'", "''") + "'"), HttpContext.Current.User.Identity.Name, 1)) { return false; }
+            if (!Lib.IsAddresser("Web_Forum", idValue, HttpContext.Current.User.Identity.Name) && !HttpContext.Current.User.IsInRole("WebAdmin") && !Lib.InRule(Lib.GetField("Web_ForumKind", "RuleManage", "Code = '" + Convert.ToString(Lib.GetField("Web_Forum", "Kind", "Id = " + idValue)).Replace("'", "''") + "'"), HttpContext.Current.User.Identity.Name, 1)) { return false; }
             return Lib.SetField("Web_Forum", "File" + fidValue + " = NULL, File" + fidValue + "Name = NULL, File" + fidValue + "Type = NULL, File" + fidValue + "Size = 0", "Id = " + idValue);
         }
         //在多视图改模式
@@ -83,7 +83,7 @@ namespace Web.App.Web.Forum.Adm {
         protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e) {
             if (hdfId.Value != "") {
                 int draftId;
-                if (!int.TryParse(hdfId.Value, out draftId) || !string.Equals(Convert.ToString(Lib.GetField("Web_Forum", "Addresser", "Id = " + draftId)), User.Identity.Name, StringComparison.OrdinalIgnoreCase)) { e.Cancel = true; return; }
+                if (!int.TryParse(hdfId.Value, out draftId) || !Lib.IsAddresser("Web_Forum", draftId, User.Identity.Name)) { e.Cancel = true; return; }
                 string sKind = ((DropDownList)FormView1.FindControl("ddl_Kind")).SelectedValue;
                 SqlDataSource1.UpdateParameters["Subject"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Subject")).Text;
                 SqlDataSource1.UpdateParameters["Kind"].DefaultValue = sKind;

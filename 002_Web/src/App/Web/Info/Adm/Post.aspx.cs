@@ -47,7 +47,7 @@ namespace Web.App.Web.Info.Adm
             if (!int.TryParse(fid, out fileIndex) || !long.TryParse(id, out recordId))
                 return false;
             string user = HttpContext.Current.User.Identity.Name;
-            if (string.IsNullOrEmpty(user) || !string.Equals(user, Convert.ToString(Lib.GetField("Web_Info", "Addresser", "Id = " + recordId)), StringComparison.OrdinalIgnoreCase))
+            if (string.IsNullOrEmpty(user) || !Lib.IsAddresser("Web_Info", recordId, user))
             {
                 string kind = Convert.ToString(Lib.GetField("Web_Info", "Kind", "Id = " + recordId));
                 if (!HttpContext.Current.User.IsInRole("WebInfoAdmin") && !HttpContext.Current.User.IsInRole("WebAdmin") && !Lib.InRule(Lib.GetField("Web_InfoKind", "RuleManage", "Code = '" + kind.Replace("'", "''") + "'"), user, 1))
@@ -123,6 +123,8 @@ namespace Web.App.Web.Info.Adm
         {
             if (hdfId.Value != "")
             {
+                int draftId;
+                if (!int.TryParse(hdfId.Value, out draftId) || !Lib.IsAddresser("Web_Info", draftId, User.Identity.Name)) { e.Cancel = true; return; }
                 string kind = ((DropDownList)FormView1.FindControl("ddl_Kind")).SelectedValue;
 
                 SqlDataSource1.UpdateParameters["Subject"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Subject")).Text;
@@ -136,9 +138,9 @@ namespace Web.App.Web.Info.Adm
                 SqlDataSource1.UpdateParameters["Source"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Source")).Text;
                 SqlDataSource1.UpdateParameters["Author"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Author")).Text;
 
-                SqlDataSource1.UpdateParameters["Addresser"].DefaultValue = hdfUser.Value;
-                SqlDataSource1.UpdateParameters["AddresserText"].DefaultValue = hdfUserText.Value;
-                SqlDataSource1.UpdateParameters["original_Id"].DefaultValue = hdfId.Value;
+                SqlDataSource1.UpdateParameters["Addresser"].DefaultValue = User.Identity.Name;
+                SqlDataSource1.UpdateParameters["AddresserText"].DefaultValue = ((Dictionary<string, string>)Session["userData"])["name"].ToString();
+                SqlDataSource1.UpdateParameters["original_Id"].DefaultValue = draftId.ToString();
 
                 SqlDataSource1.Update();
                 e.Cancel = true; // 前面已写入一条，这里取消

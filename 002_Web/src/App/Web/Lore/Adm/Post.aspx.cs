@@ -47,7 +47,7 @@ namespace Web.App.Web.Lore.Adm {
             if (!long.TryParse(id, out nId) || !int.TryParse(fid, out nFid)) return false;
             string user = HttpContext.Current.User.Identity.Name;
             if (string.IsNullOrEmpty(user)) return false;
-            if (!string.Equals(Convert.ToString(Lib.GetField("Web_Lore", "Addresser", "Id = " + nId)), user, StringComparison.OrdinalIgnoreCase) && !HttpContext.Current.User.IsInRole("WebLoreAdmin") && !HttpContext.Current.User.IsInRole("WebAdmin") && !InRuleManage(Convert.ToString(Lib.GetField("Web_Lore", "Kind", "Id = " + nId)))) return false;
+            if (!Lib.IsAddresser("Web_Lore", nId, user) && !HttpContext.Current.User.IsInRole("WebLoreAdmin") && !HttpContext.Current.User.IsInRole("WebAdmin") && !InRuleManage(Convert.ToString(Lib.GetField("Web_Lore", "Kind", "Id = " + nId)))) return false;
             return Lib.SetField("Web_Lore", "File" + nFid + " = NULL, File" + nFid + "Name = NULL, File" + nFid + "Type = NULL, File" + nFid + "Size = 0", "Id = " + nId);
         }
 
@@ -102,7 +102,7 @@ namespace Web.App.Web.Lore.Adm {
         protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e) {
             if (hdfId.Value != "") {
                 int draftId;
-                if (!int.TryParse(hdfId.Value, out draftId) || !string.Equals(Convert.ToString(Lib.GetField("Web_Lore", "Addresser", "Id = " + draftId)), User.Identity.Name, StringComparison.OrdinalIgnoreCase)) { e.Cancel = true; return; }
+                if (!int.TryParse(hdfId.Value, out draftId) || !Lib.IsAddresser("Web_Lore", draftId, User.Identity.Name)) { e.Cancel = true; return; }
                 string kind = ((DropDownList)FormView1.FindControl("ddl_Kind")).SelectedValue;
                 SqlDataSource1.UpdateParameters["Subject"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Subject")).Text;
                 SqlDataSource1.UpdateParameters["Title"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Title")).Text;

@@ -23,7 +23,7 @@ namespace Web.App.Web.News.Adm
         {
             int nId, nFid;
             if (!int.TryParse(id, out nId) || !int.TryParse(fid, out nFid)) { return false; }
-            if (!string.Equals(Convert.ToString(Lib.GetField("Web_News", "Addresser", "Id = " + nId)), HttpContext.Current.User.Identity.Name, StringComparison.OrdinalIgnoreCase) && !HttpContext.Current.User.IsInRole("WebNewsAdmin") && !HttpContext.Current.User.IsInRole("WebAdmin") && !InRuleManage(Convert.ToString(Lib.GetField("Web_News", "Kind", "Id = " + nId)))) { return false; }
+            if (!Lib.IsAddresser("Web_News", nId, HttpContext.Current.User.Identity.Name) && !HttpContext.Current.User.IsInRole("WebNewsAdmin") && !HttpContext.Current.User.IsInRole("WebAdmin") && !InRuleManage(Convert.ToString(Lib.GetField("Web_News", "Kind", "Id = " + nId)))) { return false; }
             return Lib.SetField("Web_News", "File" + nFid + " = NULL, File" + nFid + "Name = NULL, File" + nFid + "Type = NULL, File" + nFid + "Size = 0", "Id = " + nId);
         }
 
@@ -102,7 +102,7 @@ namespace Web.App.Web.News.Adm
             if (hdfId.Value != "")
             {
                 int draftId;
-                if (!int.TryParse(hdfId.Value, out draftId) || !string.Equals(Convert.ToString(Lib.GetField("Web_News", "Addresser", "Id = " + draftId)), User.Identity.Name, StringComparison.OrdinalIgnoreCase)) { e.Cancel = true; return; }
+                if (!int.TryParse(hdfId.Value, out draftId) || !Lib.IsAddresser("Web_News", draftId, User.Identity.Name)) { e.Cancel = true; return; }
                 // 由于缓存页面数据，当重复点击插入按钮时，所做的操作由更新来代替
                 string kind = ((DropDownList)FormView1.FindControl("ddl_Kind")).SelectedValue;
                 SqlDataSource1.UpdateParameters["Subject"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Subject")).Text;

@@ -40,7 +40,7 @@ namespace Web.App.Web.Serve.Adm
         {
             int idValue, fidValue;
             if (!int.TryParse(id, out idValue) || !int.TryParse(fid, out fidValue)) { return false; }
-            if (!string.Equals(Convert.ToString(Lib.GetField("Web_Serve", "Addresser", "Id = " + idValue)), HttpContext.Current.User.Identity.Name, StringComparison.OrdinalIgnoreCase) && !HttpContext.Current.User.IsInRole("WebServeAdmin") && !HttpContext.Current.User.IsInRole("WebAdmin") && !InRuleManage(Convert.ToString(Lib.GetField("Web_Serve", "Kind", "Id = " + idValue)))) { return false; }
+            if (!Lib.IsAddresser("Web_Serve", idValue, HttpContext.Current.User.Identity.Name) && !HttpContext.Current.User.IsInRole("WebServeAdmin") && !HttpContext.Current.User.IsInRole("WebAdmin") && !InRuleManage(Convert.ToString(Lib.GetField("Web_Serve", "Kind", "Id = " + idValue)))) { return false; }
             return Lib.SetField("Web_Serve", "File" + fid + " = NULL, File" + fid + "Name = NULL, File" + fid + "Type = NULL, File" + fid + "Size = 0", "Id = " + id);
         }
 
@@ -112,7 +112,7 @@ namespace Web.App.Web.Serve.Adm
             if (hdfId.Value != "")
             {
                 int draftId;
-                if (!int.TryParse(hdfId.Value, out draftId) || !string.Equals(Convert.ToString(Lib.GetField("Web_Serve", "Addresser", "Id = " + draftId)), User.Identity.Name, StringComparison.OrdinalIgnoreCase)) { e.Cancel = true; return; }
+                if (!int.TryParse(hdfId.Value, out draftId) || !Lib.IsAddresser("Web_Serve", draftId, User.Identity.Name)) { e.Cancel = true; return; }
                 string n = ((DropDownList)FormView1.FindControl("ddl_Kind")).SelectedValue;
                 SqlDataSource1.UpdateParameters["Subject"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Subject")).Text;
                 SqlDataSource1.UpdateParameters["Title"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Title")).Text;

@@ -32,7 +32,7 @@ namespace Web.App.Web.Show.Adm
             {
                 return false;
             }
-            if (!string.Equals(Convert.ToString(Lib.GetField("Web_Show", "Addresser", "Id = " + idValue)), System.Web.HttpContext.Current.User.Identity.Name, StringComparison.OrdinalIgnoreCase) && !System.Web.HttpContext.Current.User.IsInRole("WebShowAdmin") && !System.Web.HttpContext.Current.User.IsInRole("WebAdmin") && !InRuleManage(Convert.ToString(Lib.GetField("Web_Show", "Kind", "Id = " + idValue)))) { return false; }
+            if (!Lib.IsAddresser("Web_Show", idValue, System.Web.HttpContext.Current.User.Identity.Name) && !System.Web.HttpContext.Current.User.IsInRole("WebShowAdmin") && !System.Web.HttpContext.Current.User.IsInRole("WebAdmin") && !InRuleManage(Convert.ToString(Lib.GetField("Web_Show", "Kind", "Id = " + idValue)))) { return false; }
             return Lib.SetField("Web_Show", "File" + fidValue + " = NULL, File" + fidValue + "Name = NULL, File" + fidValue + "Type = NULL, File" + fidValue + "Size = 0", "Id = " + idValue);
         }
 
@@ -106,7 +106,7 @@ namespace Web.App.Web.Show.Adm
             if (hdfId.Value != "")
             {
                 int draftId;
-                if (!int.TryParse(hdfId.Value, out draftId) || !string.Equals(Convert.ToString(Lib.GetField("Web_Show", "Addresser", "Id = " + draftId)), User.Identity.Name, StringComparison.OrdinalIgnoreCase)) { e.Cancel = true; return; }
+                if (!int.TryParse(hdfId.Value, out draftId) || !Lib.IsAddresser("Web_Show", draftId, User.Identity.Name)) { e.Cancel = true; return; }
                 string Kind = ((DropDownList)FormView1.FindControl("ddl_Kind")).SelectedValue;
                 SqlDataSource1.UpdateParameters["Subject"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Subject")).Text;
                 SqlDataSource1.UpdateParameters["Title"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Title")).Text;

@@ -66,6 +66,7 @@ namespace Web.App.Web.Sys.Adm
             {
                 return false;
             }
+            if (!Lib.IsAddresser("Web_Sys", recordId, HttpContext.Current.User.Identity.Name) && !HttpContext.Current.User.IsInRole("WebAdmin") && !Lib.InRule(Lib.GetField("Web_SysKind", "RuleManage", "Code = '" + Convert.ToString(Lib.GetField("Web_Sys", "Kind", "Id = " + recordId)).Replace("'", "''") + "'"), HttpContext.Current.User.Identity.Name, 1)) { return false; }
             return Lib.SetField("Web_Sys", "File" + fileIndex + " = NULL, File" + fileIndex + "Name = NULL, File" + fileIndex + "Type = NULL, File" + fileIndex + "Size = 0", "Id = " + recordId);
         }
        /// <summary>
@@ -147,6 +148,8 @@ namespace Web.App.Web.Sys.Adm
         {
             if (hdfId.Value != "")
             {
+                int draftId;
+                if (!int.TryParse(hdfId.Value, out draftId) || !Lib.IsAddresser("Web_Sys", draftId, User.Identity.Name)) { e.Cancel = true; return; }
                 string kind = ((DropDownList)FormView1.FindControl("ddl_Kind")).SelectedValue;
                 SqlDataSource1.UpdateParameters["Subject"].DefaultValue = ((TextBox)FormView1.FindControl("tbx_Subject")).Text;
                 SqlDataSource1.UpdateParameters["Kind"].DefaultValue = kind;
@@ -154,9 +157,9 @@ namespace Web.App.Web.Sys.Adm
                 SqlDataSource1.UpdateParameters["Censor"].DefaultValue = ((CheckBox)FormView1.FindControl("cbx_Censor")).Checked.ToString();
                 SqlDataSource1.UpdateParameters["Body"].DefaultValue = ((TextBox)FormView1.FindControl("tbxBody")).Text;
                 SqlDataSource1.UpdateParameters["Team"].DefaultValue = ((DropDownList)FormView1.FindControl("ddl_Team")).SelectedValue;
-                SqlDataSource1.UpdateParameters["Addresser"].DefaultValue = ((HiddenField)FormView1.FindControl("hdf_Addresser")).Value;
-                SqlDataSource1.UpdateParameters["AddresserText"].DefaultValue = ((HiddenField)FormView1.FindControl("hdf_AddresserText")).Value;
-                SqlDataSource1.UpdateParameters["original_Id"].DefaultValue = hdfId.Value;
+                SqlDataSource1.UpdateParameters["Addresser"].DefaultValue = User.Identity.Name;
+                SqlDataSource1.UpdateParameters["AddresserText"].DefaultValue = ((Dictionary<string, string>)Session["userData"])["name"].ToString();
+                SqlDataSource1.UpdateParameters["original_Id"].DefaultValue = draftId.ToString();
                 SqlDataSource1.Update();
                 e.Cancel = true;
                 Response.Write("<script>alert('成功：当前信息添加成功！');parent.tabpanel.refresh(\"tab_WebSys\");parent.tabpanel.refresh(\"tab_WebSysList\");location.href='Post.aspx?kind=" + kind + "';</script>");
