@@ -103,6 +103,19 @@ namespace Web.Tests
             Assert.Equal(Png, await Anon.GetByteArrayAsync($"{s}/Img.ashx?id={id}&fid=0&width=640"));
         }
 
+        // ImgJs writes a subject with an apostrophe, quotes and markup into its banner as text.
+        [Theory]
+        [InlineData("Serve")]
+        [InlineData("Show")]
+        public async Task ImgJsKeepsASubjectWithQuotesAndMarkupAsText(string s)
+        {
+            string subject = "It's <b>" + Unique("项") + "</b> \"q\"";
+            var (_, _, id) = await Item(await Admin(), s, subject, true);
+            string js = await Anon.GetStringAsync($"{s}/ImgJs.ashx?id={id}");
+            Assert.DoesNotContain("It's", js);
+            Assert.Contains("title=\"" + subject + "\" alt=\"p.png\"", Decode(Regex.Unescape(js)));
+        }
+
         // ListJs opened with a page but no referrer (Anon sends none) still writes its pager.
         [Theory]
         [InlineData("Serve")]

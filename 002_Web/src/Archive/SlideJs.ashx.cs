@@ -127,14 +127,14 @@ namespace Web.Archive
                         // All pictures but the first are hidden, and the caption and its click
                         // start on the first picture.
                         strResult += "$(\"#banner_list a:not(:first-child)\").hide();";
-                        strResult += "$(\"#banner_info\").html($(\"#banner_list a:first-child\").find(\"img\").attr(\"alt\"));";
+                        strResult += "$(\"#banner_info\").text($(\"#banner_list a:first-child\").find(\"img\").attr(\"alt\"));";
                         strResult += "$(\"#banner_info\").click(function(){window.open($(\"#banner_list a:first-child\").attr(\"href\"), \"_blank\");});";
                         strResult += "$(\"#banner li\").click(function() {";
                         strResult += "var i = $(this).text() - 1;"; //获取Li元素内的值，即1，2，3，4
                         // Setting n here lets auto-advance continue from the clicked picture; an
                         // index past the last picture stops the handler.
                         strResult += "n = i;if (i >= count) return;";
-                        strResult += "$(\"#banner_info\").html($(\"#banner_list a\").eq(i).find(\"img\").attr(\"alt\"));";
+                        strResult += "$(\"#banner_info\").text($(\"#banner_list a\").eq(i).find(\"img\").attr(\"alt\"));";
                         // unbind drops the previous caption handler, so a click opens only the
                         // current picture's link.
                         strResult += "$(\"#banner_info\").unbind().click(function(){window.open($(\"#banner_list a\").eq(i).attr(\"href\"), \"_blank\");});";

@@ -175,7 +175,7 @@ namespace Web.Archive
 							{
 								j++;
 								strTemp += "<li>" + j.ToString() + "</li>";
-								strTemp2 += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Archive/Img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(dr["Subject"].ToString())) + "\" alt=\"" + dr["File" + i + "Name"].ToString() + "\"/>";
+								strTemp2 += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Archive/Img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(dr["Subject"].ToString())) + "\" alt=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(dr["File" + i + "Name"].ToString())) + "\"/>";
 							}
 						}
 						strTemp += "</ul>";
@@ -194,11 +194,11 @@ namespace Web.Archive
 						strTemp += "if (document.readyState == \"complete\") {";
 						strTemp += "count=$(\"#banner_list img\").length;";
 						strTemp += "$(\"#banner_list img:not(:first-child)\").hide();";
-						strTemp += "$(\"#banner_info\").html($(\"#banner_list img:first-child\").attr(\"alt\"));";
+						strTemp += "$(\"#banner_info\").text($(\"#banner_list img:first-child\").attr(\"alt\"));";
 						strTemp += "$(\"#banner li\").click(function() {";
 						strTemp += "var i = $(this).text() - 1;";
 						strTemp += "n = i;if (i >= count) return;";
-						strTemp += "$(\"#banner_info\").html($(\"#banner_list img\").eq(i).attr(\"alt\"));";
+						strTemp += "$(\"#banner_info\").text($(\"#banner_list img\").eq(i).attr(\"alt\"));";
 						strTemp += "$(\"#banner_list img\").filter(\":visible\").fadeOut(500).parent().children().eq(i).fadeIn(1000);";
 						strTemp += "$(this).css({\"background\":\"#be2424\",\"color\":\"#000\"}).siblings().css({\"background\":\"#6f4f67\",\"color\":\"#fff\"});});";
 						strTemp += "t = setInterval(\"showAuto()\", 4000);";

@@ -72,7 +72,7 @@ namespace Web.Base
                                 n++;
                                 html += "<li>" + n.ToString() + "</li>";
 
-                                list += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/Img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(ds["Subject"].ToString())) + "\" alt=\"" + ds["File" + i + "Name"].ToString() + "\"/>";
+                                list += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/Img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(ds["Subject"].ToString())) + "\" alt=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(ds["File" + i + "Name"].ToString())) + "\"/>";
                             }
                         }
 
@@ -95,11 +95,11 @@ namespace Web.Base
                         html += "if (document.readyState == \"complete\") {";
                         html += "count=$(\"#banner_list img\").length;";
                         html += "$(\"#banner_list img:not(:first-child)\").hide();";
-                        html += "$(\"#banner_info\").html($(\"#banner_list img:first-child\").attr(\"alt\"));";
+                        html += "$(\"#banner_info\").text($(\"#banner_list img:first-child\").attr(\"alt\"));";
                         html += "$(\"#banner li\").click(function() {";
                         html += "var i = $(this).text() - 1;";
                         html += "n = i;if (i >= count) return;";
-                        html += "$(\"#banner_info\").html($(\"#banner_list img\").eq(i).attr(\"alt\"));";
+                        html += "$(\"#banner_info\").text($(\"#banner_list img\").eq(i).attr(\"alt\"));";
                         html += "$(\"#banner_list img\").filter(\":visible\").fadeOut(500).parent().children().eq(i).fadeIn(1000);";
                         html += "$(this).css({\"background\":\"#be2424\",\"color\":\"#000\"}).siblings().css({\"background\":\"#6f4f67\",\"color\":\"#fff\"});});";
                         html += "t = setInterval(\"showAuto()\", 4000);";

@@ -117,12 +117,12 @@ namespace Web.Base
                         html += "if (document.readyState == \"complete\") {";
                         html += "count=$(\"#banner_list a\").length;";
                         html += "$(\"#banner_list a:not(:first-child)\").hide();";
-                        html += "$(\"#banner_info\").html($(\"#banner_list a:first-child\").find(\"img\").attr(\"alt\"));";
+                        html += "$(\"#banner_info\").text($(\"#banner_list a:first-child\").find(\"img\").attr(\"alt\"));";
                         html += "$(\"#banner_info\").click(function(){window.open($(\"#banner_list a:first-child\").attr(\"href\"), \"_blank\");});";
                         html += "$(\"#banner li\").click(function() {";
                         html += "var i = $(this).text() - 1;";
                         html += "n = i;if (i >= count) return;";
-                        html += "$(\"#banner_info\").html($(\"#banner_list a\").eq(i).find(\"img\").attr(\"alt\"));";
+                        html += "$(\"#banner_info\").text($(\"#banner_list a\").eq(i).find(\"img\").attr(\"alt\"));";
                         html += "$(\"#banner_info\").unbind().click(function(){window.open($(\"#banner_list a\").eq(i).attr(\"href\"), \"_blank\");});";
                         html += "$(\"#banner_list a\").filter(\":visible\").fadeOut(500).parent().children().eq(i).fadeIn(1000);";
                         html += "$(this).css({\"background\":\"#be2424\",\"color\":\"#000\"}).siblings().css({\"background\":\"#6f4f67\",\"color\":\"#fff\"});});";

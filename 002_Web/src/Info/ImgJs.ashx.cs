@@ -84,7 +84,7 @@ namespace Web.Info
                                 ImgNum++;
                                 //竖列菜单
                                 Pimg += "<li>" + (ImgNum).ToString() + "</li>";
-                                Imgs += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/Img.ashx?id=" + Id + "&fid=" + i + "&width=" + width + "\" title=\"" + Row["Subject"].ToString() + "\" alt=\"" + Row["File" + i + "Name"].ToString() + "\"/>";
+                                Imgs += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Info/Img.ashx?id=" + Id + "&fid=" + i + "&width=" + width + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(Row["Subject"].ToString())) + "\" alt=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(Row["File" + i + "Name"].ToString())) + "\"/>";
                             }
                         }
 
@@ -110,11 +110,11 @@ namespace Web.Info
                         Script += "if (document.readyState == \"complete\") {";//页面加载完成后执行该函数
                         Script += "count=$(\"#banner_list img\").length;";
                         Script += "$(\"#banner_list img:not(:first-child)\").hide();";
-                        Script += "$(\"#banner_info\").html($(\"#banner_list img:first-child\").attr(\"alt\"));";
+                        Script += "$(\"#banner_info\").text($(\"#banner_list img:first-child\").attr(\"alt\"));";
                         Script += "$(\"#banner li\").click(function() {";//竖列菜单
                         Script += "var i = $(this).text() - 1;";//竖列菜单
                         Script += "n = i;if (i >= count) return;";
-                        Script += "$(\"#banner_info\").html($(\"#banner_list img\").eq(i).attr(\"alt\"));";
+                        Script += "$(\"#banner_info\").text($(\"#banner_list img\").eq(i).attr(\"alt\"));";
                         Script += "$(\"#banner_list img\").filter(\":visible\").fadeOut(500).parent().children().eq(i).fadeIn(1000);";
                         Script += "$(this).css({\"background\":\"#be2424\",\"color\":\"#000\"}).siblings().css({\"background\":\"#6f4f67\",\"color\":\"#fff\"});});";//竖列菜单
                         Script += "t = setInterval(\"showAuto()\", 4000);";

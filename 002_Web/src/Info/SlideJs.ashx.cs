@@ -141,12 +141,12 @@ namespace Web.Info
                         str += "if (document.readyState == \"complete\") {";
                         str += "count=$(\"#banner_list a\").length;";
                         str += "$(\"#banner_list a:not(:first-child)\").hide();";
-                        str += "$(\"#banner_info\").html($(\"#banner_list a:first-child\").find(\"img\").attr(\"alt\"));";
+                        str += "$(\"#banner_info\").text($(\"#banner_list a:first-child\").find(\"img\").attr(\"alt\"));";
                         str += "$(\"#banner_info\").click(function(){window.open($(\"#banner_list a:first-child\").attr(\"href\"), \"_blank\");});";
                         str += "$(\"#banner li\").click(function() {";
                         str += "var i = $(this).text() - 1;";
                         str += "n = i;if (i >= count) return;";
-                        str += "$(\"#banner_info\").html($(\"#banner_list a\").eq(i).find(\"img\").attr(\"alt\"));";
+                        str += "$(\"#banner_info\").text($(\"#banner_list a\").eq(i).find(\"img\").attr(\"alt\"));";
                         str += "$(\"#banner_info\").unbind().click(function(){window.open($(\"#banner_list a\").eq(i).attr(\"href\"), \"_blank\");});";
                         str += "$(\"#banner_list a\").filter(\":visible\").fadeOut(500).parent().children().eq(i).fadeIn(1000);";
                         str += "$(this).css({\"background\":\"#be2424\",\"color\":\"#000\"}).siblings().css({\"background\":\"#6f4f67\",\"color\":\"#fff\"});});";

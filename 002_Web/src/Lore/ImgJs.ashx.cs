@@ -75,7 +75,7 @@ namespace Web.Lore
                             {
                                 num++;
                                 style += "<li>" + num + "</li>";
-                                imgtag += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/Img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + lore["Subject"] + "\" alt=\"" + lore["File" + i + "Name"] + "\"/>";
+                                imgtag += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Lore/Img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(lore["Subject"].ToString())) + "\" alt=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(lore["File" + i + "Name"].ToString())) + "\"/>";
                             }
                         }
 
@@ -100,11 +100,11 @@ namespace Web.Lore
 
                         style += "count=$(\"#banner_list img\").length;";
                         style += "$(\"#banner_list img:not(:first-child)\").hide();";
-                        style += "$(\"#banner_info\").html($(\"#banner_list img:first-child\").attr(\"alt\"));";
+                        style += "$(\"#banner_info\").text($(\"#banner_list img:first-child\").attr(\"alt\"));";
                         style += "$(\"#banner li\").click(function() {";
                         style += "var i = $(this).text() - 1;";
                         style += "n = i;if (i >= count) return;";
-                        style += "$(\"#banner_info\").html($(\"#banner_list img\").eq(i).attr(\"alt\"));";
+                        style += "$(\"#banner_info\").text($(\"#banner_list img\").eq(i).attr(\"alt\"));";
                         style += "$(\"#banner_list img\").filter(\":visible\").fadeOut(500).parent().children().eq(i).fadeIn(1000);";
                         style += "$(this).css({\"background\":\"#be2424\",\"color\":\"#000\"}).siblings().css({\"background\":\"#6f4f67\",\"color\":\"#fff\"});});";
                         style += "t = setInterval(\"showAuto()\", 4000);";

@@ -101,12 +101,12 @@ namespace Web.Lore
 						strTemp += "if (document.readyState == \"complete\") {";
 						strTemp += "count=$(\"#banner_list a\").length;";
 						strTemp += "$(\"#banner_list a:not(:first-child)\").hide();";
-						strTemp += "$(\"#banner_info\").html($(\"#banner_list a:first-child\").find(\"img\").attr(\"alt\"));";
+						strTemp += "$(\"#banner_info\").text($(\"#banner_list a:first-child\").find(\"img\").attr(\"alt\"));";
 						strTemp += "$(\"#banner_info\").click(function(){window.open($(\"#banner_list a:first-child\").attr(\"href\"), \"_blank\");});";
 						strTemp += "$(\"#banner li\").click(function() {";
 						strTemp += "var i = $(this).text() - 1;";
 						strTemp += "n = i;if (i >= count) return;";
-						strTemp += "$(\"#banner_info\").html($(\"#banner_list a\").eq(i).find(\"img\").attr(\"alt\"));";
+						strTemp += "$(\"#banner_info\").text($(\"#banner_list a\").eq(i).find(\"img\").attr(\"alt\"));";
 						strTemp += "$(\"#banner_info\").unbind().click(function(){window.open($(\"#banner_list a\").eq(i).attr(\"href\"), \"_blank\");});";
 						strTemp += "$(\"#banner_list a\").filter(\":visible\").fadeOut(500).parent().children().eq(i).fadeIn(1000);";
 						strTemp += "$(this).css({\"background\":\"#be2424\",\"color\":\"#000\"}).siblings().css({\"background\":\"#6f4f67\",\"color\":\"#fff\"});});";

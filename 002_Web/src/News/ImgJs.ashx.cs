@@ -60,7 +60,7 @@ namespace Web.News
                             {
                                 num += 1;
                                 bannerHTML = bannerHTML + "<li>" + num.ToString() + "</li>";
-                                List = List + "<img src=\"" + ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/News/Img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + rowNews["Subject"].ToString() + "\" alt=\"" + rowNews["File" + i + "Name"].ToString() + "\"/>";
+                                List = List + "<img src=\"" + ((HttpRuntime.AppDomainAppVirtualPath == "/") ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/News/Img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(rowNews["Subject"].ToString())) + "\" alt=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(rowNews["File" + i + "Name"].ToString())) + "\"/>";
                             }
                         }
                         bannerHTML = bannerHTML + "</ul>";
@@ -79,11 +79,11 @@ namespace Web.News
                         bannerJS = bannerJS + "if (document.readyState == \"complete\") {";
                         bannerJS = bannerJS + "count=$(\"#banner_list img\").length;";
                         bannerJS = bannerJS + "$(\"#banner_list img:not(:first-child)\").hide();";
-                        bannerJS = bannerJS + "$(\"#banner_info\").html($(\"#banner_list img:first-child\").attr(\"alt\"));";
+                        bannerJS = bannerJS + "$(\"#banner_info\").text($(\"#banner_list img:first-child\").attr(\"alt\"));";
                         bannerJS = bannerJS + "$(\"#banner li\").click(function() {";
                         bannerJS = bannerJS + "var i = $(this).text() - 1;";
                         bannerJS = bannerJS + "n = i;if (i >= count) return;";
-                        bannerJS = bannerJS + "$(\"#banner_info\").html($(\"#banner_list img\").eq(i).attr(\"alt\"));";
+                        bannerJS = bannerJS + "$(\"#banner_info\").text($(\"#banner_list img\").eq(i).attr(\"alt\"));";
                         bannerJS = bannerJS + "$(\"#banner_list img\").filter(\":visible\").fadeOut(500).parent().children().eq(i).fadeIn(1000);";
                         bannerJS = bannerJS + "$(this).css({\"background\":\"#be2424\",\"color\":\"#000\"}).siblings().css({\"background\":\"#6f4f67\",\"color\":\"#fff\"});});";
                         bannerJS = bannerJS + "t = setInterval(\"showAuto()\", 4000);";

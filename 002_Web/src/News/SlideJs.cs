@@ -112,12 +112,12 @@ namespace Web.News
                         js += "if (document.readyState == \"complete\") {";
                         js += "count=$(\"#banner_list a\").length;";
                         js += "$(\"#banner_list a:not(:first-child)\").hide();";
-                        js += "$(\"#banner_info\").html($(\"#banner_list a:first-child\").find(\"img\").attr(\"alt\"));";
+                        js += "$(\"#banner_info\").text($(\"#banner_list a:first-child\").find(\"img\").attr(\"alt\"));";
                         js += "$(\"#banner_info\").click(function(){window.open($(\"#banner_list a:first-child\").attr(\"href\"), \"_blank\");});";
                         js += "$(\"#banner li\").click(function() {";
                         js += "var i = $(this).text() - 1;";
                         js += "n = i;if (i >= count) return;";
-                        js += "$(\"#banner_info\").html($(\"#banner_list a\").eq(i).find(\"img\").attr(\"alt\"));";
+                        js += "$(\"#banner_info\").text($(\"#banner_list a\").eq(i).find(\"img\").attr(\"alt\"));";
                         js += "$(\"#banner_info\").unbind().click(function(){window.open($(\"#banner_list a\").eq(i).attr(\"href\"), \"_blank\");});";
                         js += "$(\"#banner_list a\").filter(\":visible\").fadeOut(500).parent().children().eq(i).fadeIn(1000);";
                         js += "$(this).css({\"background\":\"#be2424\",\"color\":\"#000\"}).siblings().css({\"background\":\"#6f4f67\",\"color\":\"#fff\"});});";

@@ -86,7 +86,7 @@ namespace Web.Serve
                             {
                                 t++;
                                 buf += "<li>" + t + "</li>";
-                                imgs += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Serve/Img.ashx?id=" + HttpUtility.UrlEncode(id) + "&fid=" + i + "&width=" + this.width + "\" title=\"" + rowSect["Subject"].ToString() + "\" alt=\"" + rowSect["File" + i + "Name"].ToString() + "\"/>";
+                                imgs += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Serve/Img.ashx?id=" + HttpUtility.UrlEncode(id) + "&fid=" + i + "&width=" + this.width + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(rowSect["Subject"].ToString())) + "\" alt=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(rowSect["File" + i + "Name"].ToString())) + "\"/>";
                             }
                         }
                         buf += "</ul>";
@@ -104,11 +104,11 @@ namespace Web.Serve
                         sb.Append("if (document.readyState == \"complete\") {");//loading解析，complete，loaded加载完成
                         sb.Append("count=$(\"#banner_list img\").length;");
                         sb.Append("$(\"#banner_list img:not(:first-child)\").hide();");
-                        sb.Append("$(\"#banner_info\").html($(\"#banner_list img:first-child\").attr(\"alt\"));");
+                        sb.Append("$(\"#banner_info\").text($(\"#banner_list img:first-child\").attr(\"alt\"));");
                         sb.Append("$(\"#banner li\").click(function() {");
                         sb.Append("var i = $(this).text() - 1;");/*获取Li元素内的值，即1，2，3，4*/
                         sb.Append("n = i;if (i >= count) return;");
-                        sb.Append("$(\"#banner_info\").html($(\"#banner_list img\").eq(i).attr(\"alt\"));");
+                        sb.Append("$(\"#banner_info\").text($(\"#banner_list img\").eq(i).attr(\"alt\"));");
                         sb.Append("$(\"#banner_list img\").filter(\":visible\").fadeOut(500).parent().children().eq(i).fadeIn(1000);");
                         sb.Append("$(this).css({\"background\":\"#be2424\",\"color\":\"#000\"}).siblings().css({\"background\":\"#6f4f67\",\"color\":\"#fff\"});});");
                         sb.Append("t = setInterval(\"showAuto()\", 4000);");

@@ -120,12 +120,12 @@ namespace Web.Serve
                     script.Append("if (document.readyState == \"complete\") {");
                     script.Append("count=$(\"#banner_list a\").length;");
                     script.Append("$(\"#banner_list a:not(:first-child)\").hide();");
-                    script.Append("$(\"#banner_info\").html($(\"#banner_list a:first-child\").find(\"img\").attr(\"alt\"));");
+                    script.Append("$(\"#banner_info\").text($(\"#banner_list a:first-child\").find(\"img\").attr(\"alt\"));");
                     script.Append("$(\"#banner_info\").click(function(){window.open($(\"#banner_list a:first-child\").attr(\"href\"), \"_blank\");});");
                     script.Append("$(\"#banner li\").click(function() {");
                     script.Append("var i = $(this).text() - 1;");
                     script.Append("n = i;if (i >= count) return;");
-                    script.Append("$(\"#banner_info\").html($(\"#banner_list a\").eq(i).find(\"img\").attr(\"alt\"));");
+                    script.Append("$(\"#banner_info\").text($(\"#banner_list a\").eq(i).find(\"img\").attr(\"alt\"));");
                     script.Append("$(\"#banner_info\").unbind().click(function(){window.open($(\"#banner_list a\").eq(i).attr(\"href\"), \"_blank\");});");
                     script.Append("$(\"#banner_list a\").filter(\":visible\").fadeOut(500).parent().children().eq(i).fadeIn(1000);");
                     script.Append("$(this).css({\"background\":\"#be2424\",\"color\":\"#000\"}).siblings().css({\"background\":\"#6f4f67\",\"color\":\"#fff\"});});");

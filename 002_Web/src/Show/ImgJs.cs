@@ -67,7 +67,7 @@ namespace Web.Show
                             {
                                 n++;
                                 js += "<li>" + n.ToString() + "</li>";
-                                image += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Show/Img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + dataRow["Subject"].ToString() + "\" alt=\"" + dataRow["File" + i + "Name"].ToString() + "\"/>";
+                                image += "<img src=\"" + (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Show/Img.ashx?id=" + id + "&fid=" + i + "&width=" + width + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(dataRow["Subject"].ToString())) + "\" alt=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(dataRow["File" + i + "Name"].ToString())) + "\"/>";
                             }
                         }
                         js += "</ul>";
@@ -86,11 +86,11 @@ namespace Web.Show
                         js += "if (document.readyState == \"complete\") {";
                         js += "count=$(\"#banner_list img\").length;";
                         js += "$(\"#banner_list img:not(:first-child)\").hide();";
-                        js += "$(\"#banner_info\").html($(\"#banner_list img:first-child\").attr(\"alt\"));";
+                        js += "$(\"#banner_info\").text($(\"#banner_list img:first-child\").attr(\"alt\"));";
                         js += "$(\"#banner li\").click(function() {";
                         js += "var i = $(this).text() - 1;";
                         js += "n = i;if (i >= count) return;";
-                        js += "$(\"#banner_info\").html($(\"#banner_list img\").eq(i).attr(\"alt\"));";
+                        js += "$(\"#banner_info\").text($(\"#banner_list img\").eq(i).attr(\"alt\"));";
                         js += "$(\"#banner_list img\").filter(\":visible\").fadeOut(500).parent().children().eq(i).fadeIn(1000);";
                         js += "$(this).css({\"background\":\"#be2424\",\"color\":\"#000\"}).siblings().css({\"background\":\"#6f4f67\",\"color\":\"#fff\"});});";
                         js += "t = setInterval(\"showAuto()\", 4000);";
