@@ -77,6 +77,21 @@ namespace Web.Tests
                 await DeleteUsers(admin, id);
             }
         }
+        // View shows an attachment's name as text, markup included.
+        [Fact]
+        public async Task ViewShowsMarkupInAnAttachmentNameAsText()
+        {
+            var admin = await Admin();
+            string id = Id(), kind = await AddKind(admin, "类别" + id, "");
+            await admin.PostMultipart("App/OA/Lore/Adm/Upload.ashx", "", new Dictionary<string, string> { { "id", "" }, { "kind", kind } },
+                "file0", "a<b>" + id + ".txt", "text/plain", Encoding.UTF8.GetBytes("x"));
+            Assert.Contains("成功：当前信息发布成功！", await OaPost(admin, "Lore", kind, "知识" + id, "x"));
+            string nid = Regex.Match((await admin.Get("App/OA/Lore/List.aspx?Kind=" + kind)).body, "List.aspx\\?id=(\\d+)&amp;Kind=" + kind).Groups[1].Value;
+            var view = (await admin.Get("App/OA/Lore/View.aspx?id=" + nid)).body;
+            Assert.Contains("a&lt;b&gt;" + id + ".txt</a>", view);
+            Assert.DoesNotContain("<b>" + id, view);
+        }
+
         [Fact]
         public async Task AKindThatHoldsItemsIsNotDeleted()
         {

@@ -71,7 +71,7 @@ namespace WebOA.App.OA.Lore
                 {
                     string type = string.Format(@"<a href=""{0}"" title=""{1}"" style=""color: blue;"">{1}</a>"
                         , FileUrl(dt.Rows[i][0].ToString())
-                        , dt.Rows[i][0].ToString());
+                        , HttpUtility.HtmlEncode(dt.Rows[i][0].ToString()));
                     switch (dt.Rows[i][0].ToString().Substring(dt.Rows[i][0].ToString().LastIndexOf(".") + 1, dt.Rows[i][0].ToString().Length - dt.Rows[i][0].ToString().LastIndexOf(".") - 1).ToLower())
                     {
                         case "htm":
