@@ -33,6 +33,9 @@ namespace Web.Tests
             Assert.DoesNotContain("本单位", found.body);
             var none = await site.PostForm(url, page.body, new Dictionary<string, string> { { "tbx_Keyword", Unique("none") }, { "btnSearch", "搜索" } });
             Assert.Equal("", AdminBox(none.body));
+            // No keyword fills the units again; they keep their boxes for a user who may pick many.
+            var all = await site.PostForm(url, page.body, new Dictionary<string, string> { { "tbx_Keyword", "" }, { "btnSearch", "搜索" } });
+            Assert.Contains("<input name=\"TreeView1_cs_1_0\" type=\"checkbox\" /><a id=\"TreeView1_1_0_txt\"", all.body);
         }
 
         [Fact]

@@ -17,15 +17,14 @@ namespace Web.App.Common
             Response.Cache.SetCacheability(HttpCacheability.NoCache);
             Response.Cache.SetNoStore();
             this.tbx_Keyword.Focus();
+            Dictionary<string, string> dtSession = (Dictionary<string, string>)Session["userData"];
+            //判断是否多选
+            if (dtSession.ContainsKey("mass") && dtSession["mass"].ToString() != "" && dtSession["mass"].ToString() != "0")
+            {
+                Mass = true;
+            }
             if (!IsPostBack)
             {
-                Dictionary<string, string> dtSession = (Dictionary<string, string>)Session["userData"];
-                //判断是否多选
-                if (dtSession.ContainsKey("mass") && dtSession["mass"].ToString() != "" && dtSession["mass"].ToString() != "0")
-                {
-                    Mass = true;
-                }
-
                 PopulateOrganization(this.TreeView1.Nodes[1]);
             }
         }
