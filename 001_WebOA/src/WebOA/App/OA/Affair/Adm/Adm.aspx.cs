@@ -54,6 +54,7 @@ namespace WebOA.App.OA.Affair.Adm
             // succeeded.
             Web.Lib.FinalPage();
             lbl_SysMsg.Text = e.Exception == null ? "修改操作成功" : "操作失败,原因是:" + e.Exception.Message;
+            e.ExceptionHandled = true;
         }
 
         protected void GridView1_DataBound(object sender, EventArgs e)
