@@ -113,7 +113,8 @@ namespace Web.Tests
         }
 
         // Adm/_Flow.aspx (shell row OaAffairFlow): a node added to a flow with its seal, a seal of another type refused,
-        // the node edited (turning on 传附件 refused: nobody holds OA_Affair_Adm_Flow_Modify), the seal kept, the node deleted.
+        // the node edited (turning on 传附件 refused: nobody holds OA_Affair_Adm_Flow_Modify), the seal kept, the node deleted;
+        // its 修改 on a page opened before the delete is refused.
         [Fact]
         public async Task AFlowNodeIsAddedEditedAndDeletedOnTheFlowPage()
         {
@@ -152,6 +153,7 @@ namespace Web.Tests
             page = await edit(page);
             Assert.Contains("删除成功！", (await admin.PostForm(path, page, new Dictionary<string, string> { { "ddlKind", flow }, { "__EVENTTARGET", "FormView0$lbtDelete" } })).body);
             Assert.DoesNotContain(">" + node + "<", (await admin.Get(path)).body);
+            Assert.Contains("您将要修改的节点编号不存在或越权", await edit(page));
         }
 
         [Fact]

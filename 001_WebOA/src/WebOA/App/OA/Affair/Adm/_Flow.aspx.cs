@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -203,18 +204,19 @@ namespace WebOA.App.OA.Affair.Adm
 
             while (GridView1.PageIndex < GridView1.PageCount)
             {
-                if (e.CommandArgument.ToString() == ((DataRowView)FormView0.DataItem)["Code"].ToString())
+                GridView1.DataBind();
+                if (GridView1.Rows.Cast<GridViewRow>().Any(row => row.Cells[1].Text == e.CommandArgument.ToString()))
                 {
                     break;
                 }
                 GridView1.PageIndex = GridView1.PageIndex + 1;
             }
-            GridView1.PageIndex = p;
             if (GridView1.PageIndex == GridView1.PageCount)
             {
                 ltlAlert.Text = Lib.Alert("您将要修改的节点编号不存在或越权");
                 FormView0.ChangeMode(FormViewMode.Insert);
             }
+            GridView1.PageIndex = p;
         }
         #endregion
 
