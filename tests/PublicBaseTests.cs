@@ -11,10 +11,10 @@ namespace Web.Tests
         static async Task<string> AddKind(Site site, string name) => (await WebKind(site, "Base", name)).code;
 
         // An item of the kind with a picture as its first attachment; answers its id.
-        static async Task<string> AddItem(Site site, string kind, string subject, string body, bool censor)
+        static async Task<string> AddItem(Site site, string kind, string subject, string body, bool censor, string file = "logo.png")
         {
             var (_, json) = await site.PostMultipart("App/Web/Base/Adm/Upload.ashx", "", new Dictionary<string, string> { { "id", "" }, { "kind", kind } },
-                "file", "logo.png", "image/png", Png);
+                "file", file, "image/png", Png);
             string id = Regex.Match(json, "^\\[\\{\"id\":\"(\\d+)\"").Groups[1].Value;
             string post = "App/Web/Base/Adm/Post.aspx?kind=" + kind;
             var fields = new Dictionary<string, string> {
@@ -76,7 +76,7 @@ namespace Web.Tests
             string kind = await AddKind(admin, Unique("链接"));
             string older = Unique("伙伴"), newer = Unique("伙伴");
             string idOld = await AddItem(admin, kind, older, "<p>旧</p>", true);
-            string idNew = await AddItem(admin, kind, newer, "<p>新的简介</p>", true);
+            string idNew = await AddItem(admin, kind, newer, "<p>新的简介</p>", true, "it's.png");
             string hidden = Unique("待审");
             string idHidden = await AddItem(admin, kind, hidden, "<p>未审</p>", false);
 
@@ -89,8 +89,11 @@ namespace Web.Tests
             Assert.DoesNotContain(hidden, links + sum);
             Assert.Equal("", await Script("Base/ViewJs.ashx?id=" + idHidden, "Base/View.aspx"));
 
-            // On a picture page opened with the kind only, the pictures are those of the kind's latest item.
-            Assert.Contains("<img src=\"/Base/Img.ashx?id=" + idNew + "&fid=0&height=120\" title=\"" + newer + "\"", await Script("Base/ImgsJs.ashx", "Base/Imgs.aspx?kind=" + kind));
+            // On a picture page opened with the kind only, the pictures are those of the kind's latest item; an apostrophe
+            // in a picture's name leaves the script whole.
+            string imgs = await Script("Base/ImgsJs.ashx", "Base/Imgs.aspx?kind=" + kind);
+            Assert.Contains("<img src=\"/Base/Img.ashx?id=" + idNew + "&fid=0&height=120\" title=\"" + newer + "\"", imgs);
+            Assert.DoesNotContain("it's", imgs);
         }
 
         // A list page opened with an empty page value (List.aspx?kind=...&page=) gets its list, not a server error.

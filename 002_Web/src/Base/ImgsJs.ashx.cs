@@ -81,7 +81,7 @@ namespace Web.Base
 
                                 string url = (HttpRuntime.AppDomainAppVirtualPath == "/" ? "" : HttpRuntime.AppDomainAppVirtualPath) + "/Base/Img.ashx?id=" + id + "&fid=" + i;
 
-                                rtValue += "<a href=\"" + url + "\" target = \"_blank\"><img src=\"" + url + "&height=" + height + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(drP["Subject"].ToString())) + "\" alt=\"" + drP["File" + i + "Name"].ToString() + "\"/></a>";
+                                rtValue += "<a href=\"" + url + "\" target = \"_blank\"><img src=\"" + url + "&height=" + height + "\" title=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(drP["Subject"].ToString())) + "\" alt=\"" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlAttributeEncode(drP["File" + i + "Name"].ToString())) + "\"/></a>";
 
                                 amount++;
                             }
